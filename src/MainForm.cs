@@ -173,22 +173,22 @@ namespace App . Drawing
 				int dimG8Y = bottom - 20 ;
 				ControlSetters . SetStringAlignment196 ( format , StringAlignment . Center ) ;
 				ControlSetters . SetStringLineAlignment197 ( format , StringAlignment . Far ) ;
-				if ( ControlSetters . GetActiveControl198 ( this ) == ArrayG8Input || ControlSetters . GetActiveControl199 ( this ) == ArrayH8Input )
+				if ( ControlSetters . GetActiveControl198 ( this ) == ArrayG8Input || ControlSetters . GetActiveControl198 ( this ) == ArrayH8Input )
 				{
-					ControlSetters . DrawPenLine202 ( graphics , redPen , dimG8X , dimG8Y , dimG8X + 70 , dimG8Y ) ;
-					ControlSetters . DrawStringText203 ( graphics , EmbeddedStrings . ReadText1970x4 ( ) , ControlSetters . GetControlFont201 ( this ) , new SolidBrush ( redColor ) , ( float ) ( dimG8X + 35 ) , ( float ) dimG8Y , format ) ;
+					ControlSetters . DrawPenLine193 ( graphics , redPen , dimG8X , dimG8Y , dimG8X + 70 , dimG8Y ) ;
+					ControlSetters . DrawStringText195 ( graphics , EmbeddedStrings . ReadText1970x4 ( ) , ControlSetters . GetControlFont194 ( this ) , new SolidBrush ( redColor ) , ( float ) ( dimG8X + 35 ) , ( float ) dimG8Y , format ) ;
 				}
 				else
 				{
-					ControlSetters . DrawPenLine205 ( graphics , blackPen , dimG8X , dimG8Y , dimG8X + 70 , dimG8Y ) ;
-					ControlSetters . DrawStringText206 ( graphics , EmbeddedStrings . ReadText1970x4 ( ) , ControlSetters . GetControlFont204 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( dimG8X + 35 ) , ( float ) dimG8Y , format ) ;
+					ControlSetters . DrawPenLine193 ( graphics , blackPen , dimG8X , dimG8Y , dimG8X + 70 , dimG8Y ) ;
+					ControlSetters . DrawStringText195 ( graphics , EmbeddedStrings . ReadText1970x4 ( ) , ControlSetters . GetControlFont194 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( dimG8X + 35 ) , ( float ) dimG8Y , format ) ;
 				}
 				// This dashed pen is created and disposed inside this branch only. It carries a
 				// guide line from the end of the 70 px dimension up to the bottom dimension.
 				Pen newDashPen = new Pen ( blackColor , 1f ) ;
-				ControlSetters . SetPenDashStyle207 ( newDashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
+				ControlSetters . SetPenDashStyle ( newDashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
 				Pen dashPen = newDashPen ;
-				ControlSetters . DrawPenLine208 ( graphics , dashPen , dimG8X + 70 , dimG8Y + 5 , dimG8X + 70 , dimBottomY ) ;
+				ControlSetters . DrawPenLine193 ( graphics , dashPen , dimG8X + 70 , dimG8Y + 5 , dimG8X + 70 , dimBottomY ) ;
 				// First zone: from 70 px past the column edge up to dimG7X, vertically between the
 				// two 30 px dimensions. The fill colour is green at alpha 96, so the lines under
 				// it stay visible.
@@ -196,7 +196,7 @@ namespace App . Drawing
 				int areaY = dimTopY + 30 ;
 				int areaWidth = dimG7X - areaX ;
 				int areaHeight = dimBottomY - ( dimTopY + 30 ) ;
-				ControlSetters . FillBrushRectangle209 ( graphics , new SolidBrush ( highlightColor ) , areaX , areaY , areaWidth , areaHeight ) ;
+				ControlSetters . FillBrushRectangle109 ( graphics , new SolidBrush ( highlightColor ) , areaX , areaY , areaWidth , areaHeight ) ;
 				// Second zone: a 20 px strip between x+50 and x+70, between the inner 45 px
 				// dimensions. Together with the first zone, it leaves the part past the 70 px
 				// dimension covered at full height only between the 30 px marks.
@@ -204,8 +204,8 @@ namespace App . Drawing
 				areaY = dimUpperY + 45 ;
 				areaWidth = 20 ;
 				areaHeight = dimLowerY - ( dimUpperY + 45 ) ;
-				ControlSetters . FillBrushRectangle210 ( graphics , new SolidBrush ( highlightColor ) , areaX , areaY , areaWidth , areaHeight ) ;
-				ControlSetters . DisposePen211 ( dashPen ) ;
+				ControlSetters . FillBrushRectangle109 ( graphics , new SolidBrush ( highlightColor ) , areaX , areaY , areaWidth , areaHeight ) ;
+				ControlSetters . DisposePen ( dashPen ) ;
 			}
 			else
 			{
@@ -214,30 +214,30 @@ namespace App . Drawing
 				int fillY = dimTopY + 30 ;
 				int fillWidth = dimG7X - fillX ;
 				int fillHeight = dimBottomY - ( dimTopY + 30 ) ;
-				ControlSetters . FillBrushRectangle212 ( graphics , new SolidBrush ( highlightColor ) , fillX , fillY , fillWidth , fillHeight ) ;
+				ControlSetters . FillBrushRectangle109 ( graphics , new SolidBrush ( highlightColor ) , fillX , fillY , fillWidth , fillHeight ) ;
 			}
 			// The total depth dimension runs the full 120 px beam height, 40 px right of the outer
 			// vertical dimensions. It is always black because no input is tied to it.
 			int depthX = dimTopX + 40 ;
 			int depthY = beamTop ;
-			ControlSetters . SetStringAlignment213 ( format , StringAlignment . Far ) ;
-			ControlSetters . SetStringLineAlignment214 ( format , StringAlignment . Center ) ;
-			ControlSetters . DrawPenLine215 ( graphics , blackPen , depthX , depthY , depthX , depthY + 120 ) ;
-			ControlSetters . DrawStringText216 ( graphics , EmbeddedStrings . ReadText7016x16 ( ) , ControlSetters . GetControlFont217 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( depthX - 5 ) , ( float ) ( depthY + 60 ) , format ) ;
+			ControlSetters . SetStringAlignment196 ( format , StringAlignment . Far ) ;
+			ControlSetters . SetStringLineAlignment197 ( format , StringAlignment . Center ) ;
+			ControlSetters . DrawPenLine193 ( graphics , blackPen , depthX , depthY , depthX , depthY + 120 ) ;
+			ControlSetters . DrawStringText195 ( graphics , EmbeddedStrings . ReadText7016x16 ( ) , ControlSetters . GetControlFont194 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( depthX - 5 ) , ( float ) ( depthY + 60 ) , format ) ;
 			int spanY = bottom - 10 ;
-			ControlSetters . SetStringAlignment218 ( format , StringAlignment . Center ) ;
-			ControlSetters . SetStringLineAlignment219 ( format , StringAlignment . Far ) ;
+			ControlSetters . SetStringAlignment196 ( format , StringAlignment . Center ) ;
+			ControlSetters . SetStringLineAlignment197 ( format , StringAlignment . Far ) ;
 			// The start cap is made flat just before the span line, so that line has an arrow only
 			// at its beam end. The end cap is then made flat too, so DrawNode gets a plain pen.
-			ControlSetters . SetPenStartCap220 ( blackPen , System . Drawing . Drawing2D . LineCap . Flat ) ;
-			ControlSetters . DrawPenLine221 ( graphics , blackPen , columnRight , spanY , beamRight , spanY ) ;
+			ControlSetters . SetPenStartCap ( blackPen , System . Drawing . Drawing2D . LineCap . Flat ) ;
+			ControlSetters . DrawPenLine193 ( graphics , blackPen , columnRight , spanY , beamRight , spanY ) ;
 			// The span label is centred over the beam, not over the drawn line, which starts at
 			// the column edge.
-			ControlSetters . DrawStringText222 ( graphics , EmbeddedStrings . ReadText2824x4 ( ) , ControlSetters . GetControlFont223 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( ( beamLeft + beamRight ) / 2 ) , ( float ) spanY , format ) ;
-			ControlSetters . SetPenEndCap224 ( blackPen , System . Drawing . Drawing2D . LineCap . Flat ) ;
+			ControlSetters . DrawStringText195 ( graphics , EmbeddedStrings . ReadText2824x4 ( ) , ControlSetters . GetControlFont194 ( this ) , new SolidBrush ( blackColor ) , ( float ) ( ( beamLeft + beamRight ) / 2 ) , ( float ) spanY , format ) ;
+			ControlSetters . SetPenEndCap ( blackPen , System . Drawing . Drawing2D . LineCap . Flat ) ;
 			DrawNode ( graphics , beamRight - 50 , spanY , blackPen ) ;
-			ControlSetters . DisposePen225 ( blackPen ) ;
-			ControlSetters . DisposePen226 ( redPen ) ;
+			ControlSetters . DisposePen ( blackPen ) ;
+			ControlSetters . DisposePen ( redPen ) ;
 		}
 		
 		/// <summary>
@@ -416,7 +416,7 @@ namespace App . Drawing
 			int index = 0 ;
 			for ( int i = 0 ; i < GeometryUtil . ReinforcementArray . Length ; i ++ )
 			{
-				if ( ControlSetters . AreStringsEqual ( GeometryUtil . ReinforcementArray [ i ] . Name , name ) )
+				if ( ControlSetters . AreStringsEqual ( GeometryUtil . ReinforcementArray [ i ] . Code , name ) )
 				{
 					index = i ;
 					break ;
@@ -431,9 +431,9 @@ namespace App . Drawing
 		/// </summary>
 		private void SetNumericValue ( NumericUpDown input , double value )
 		{
-			if ( ( double ) ControlSetters . ConvertNumber ( ControlSetters . GetNumericMinimum ( input ) ) <= value && value <= ( double ) ControlSetters . ConvertDecimalToDouble2 ( ControlSetters . GetNumericMaximum ( input ) ) )
+			if ( ( double ) ControlSetters . ConvertDecimalToDouble1 ( ControlSetters . GetNumericMinimum ( input ) ) <= value && value <= ( double ) ControlSetters . ConvertDecimalToDouble2 ( ControlSetters . GetNumericMaximum ( input ) ) )
 			{
-				ControlSetters . SetNumericValue ( input , ControlSetters . ConvertNumber ( value ) ) ;
+				ControlSetters . SetNumericValue ( input , ControlSetters . ConvertDoubleToDecimal ( value ) ) ;
 			}
 		}
 
@@ -444,143 +444,143 @@ namespace App . Drawing
 		/// </summary>
 		private void LoadControlsFromSettings ( )
 		{
-			SetNumericValue ( Cell11Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 1 ] ) ;
-			SetNumericValue ( Cell12Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 2 ] ) ;
-			SetNumericValue ( Cell13Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 3 ] ) ;
-			SetNumericValue ( Cell14Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 4 ] ) ;
-			SetNumericValue ( Cell15Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 5 ] ) ;
-			SetNumericValue ( Cell16Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 6 ] ) ;
-			SetNumericValue ( ArrayG1Input , GeometryUtil . ActiveParameters . ArrayG [ 1 ] ) ;
-			SetNumericValue ( ArrayG2Input , GeometryUtil . ActiveParameters . ArrayG [ 2 ] ) ;
-			SetNumericValue ( ArrayG3Input , GeometryUtil . ActiveParameters . ArrayG [ 3 ] ) ;
-			SetNumericValue ( ArrayG4Input , GeometryUtil . ActiveParameters . ArrayG [ 4 ] ) ;
-			SetNumericValue ( ArrayG5Input , GeometryUtil . ActiveParameters . ArrayG [ 5 ] ) ;
-			SetNumericValue ( CellF11Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 1 ] ) ;
-			SetNumericValue ( CellF12Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 2 ] ) ;
-			SetNumericValue ( CellF13Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 3 ] ) ;
-			SetNumericValue ( CellF14Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 4 ] ) ;
-			SetNumericValue ( CellF15Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 5 ] ) ;
-			SetNumericValue ( CellF16Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 6 ] ) ;
-			SetNumericValue ( ArrayH1Input , GeometryUtil . ActiveParameters . ArrayH [ 1 ] ) ;
-			SetNumericValue ( ArrayH2Input , GeometryUtil . ActiveParameters . ArrayH [ 2 ] ) ;
-			SetNumericValue ( ArrayH3Input , GeometryUtil . ActiveParameters . ArrayH [ 3 ] ) ;
-			SetNumericValue ( ArrayH4Input , GeometryUtil . ActiveParameters . ArrayH [ 4 ] ) ;
-			SetNumericValue ( ArrayH5Input , GeometryUtil . ActiveParameters . ArrayH [ 5 ] ) ;
-			SetNumericValue ( Cell17Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 7 ] ) ;
-			SetNumericValue ( Cell18Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 8 ] ) ;
-			SetNumericValue ( Cell19Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 9 ] ) ;
-			SetNumericValue ( Cell110Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 10 ] ) ;
-			SetNumericValue ( ArrayG6Input , GeometryUtil . ActiveParameters . ArrayG [ 6 ] ) ;
-			SetNumericValue ( ArrayG7Input , GeometryUtil . ActiveParameters . ArrayG [ 7 ] ) ;
-			SetNumericValue ( ArrayG8Input , GeometryUtil . ActiveParameters . ArrayG [ 8 ] ) ;
-			SetNumericValue ( CellF17Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 7 ] ) ;
-			SetNumericValue ( CellF18Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 8 ] ) ;
-			SetNumericValue ( CellF19Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 9 ] ) ;
-			SetNumericValue ( CellF110Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 10 ] ) ;
-			SetNumericValue ( ArrayH6Input , GeometryUtil . ActiveParameters . ArrayH [ 6 ] ) ;
-			SetNumericValue ( ArrayH7Input , GeometryUtil . ActiveParameters . ArrayH [ 7 ] ) ;
-			SetNumericValue ( ArrayH8Input , GeometryUtil . ActiveParameters . ArrayH [ 8 ] ) ;
-			SetNumericValue ( Cell111Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 11 ] ) ;
-			SetNumericValue ( Cell112Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 12 ] ) ;
-			SetNumericValue ( Cell113Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 13 ] ) ;
-			SetNumericValue ( Cell114Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 14 ] ) ;
-			SetNumericValue ( Cell115Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 15 ] ) ;
-			SetNumericValue ( Cell116Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 16 ] ) ;
-			SetNumericValue ( Cell117Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 17 ] ) ;
-			SetNumericValue ( Cell118Input , GeometryUtil . ActiveParameters . CellValues [ 1 , 18 ] ) ;
-			SetNumericValue ( ArrayG9Input , GeometryUtil . ActiveParameters . ArrayG [ 9 ] ) ;
-			SetNumericValue ( ArrayG10Input , GeometryUtil . ActiveParameters . ArrayG [ 10 ] ) ;
-			SetNumericValue ( ArrayG11Input , GeometryUtil . ActiveParameters . ArrayG [ 11 ] ) ;
-			SetNumericValue ( ArrayG12Input , GeometryUtil . ActiveParameters . ArrayG [ 12 ] ) ;
-			SetNumericValue ( ArrayG13Input , GeometryUtil . ActiveParameters . ArrayG [ 13 ] ) ;
-			SetNumericValue ( ArrayG14Input , GeometryUtil . ActiveParameters . ArrayG [ 14 ] ) ;
-			SetNumericValue ( ArrayG15Input , GeometryUtil . ActiveParameters . ArrayG [ 15 ] ) ;
-			SetNumericValue ( ArrayG16Input , GeometryUtil . ActiveParameters . ArrayG [ 16 ] ) ;
-			SetNumericValue ( ArrayG17Input , GeometryUtil . ActiveParameters . ArrayG [ 17 ] ) ;
-			SetNumericValue ( ArrayG18Input , GeometryUtil . ActiveParameters . ArrayG [ 18 ] ) ;
-			SetNumericValue ( ArrayG19Input , GeometryUtil . ActiveParameters . ArrayG [ 19 ] ) ;
-			SetNumericValue ( ArrayG20Input , GeometryUtil . ActiveParameters . ArrayG [ 20 ] ) ;
-			SetNumericValue ( ArrayG21Input , GeometryUtil . ActiveParameters . ArrayG [ 21 ] ) ;
-			SetNumericValue ( ArrayG22Input , GeometryUtil . ActiveParameters . ArrayG [ 22 ] ) ;
-			SetNumericValue ( CellF111Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 11 ] ) ;
-			SetNumericValue ( CellF112Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 12 ] ) ;
-			SetNumericValue ( CellF113Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 13 ] ) ;
-			SetNumericValue ( CellF114Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 14 ] ) ;
-			SetNumericValue ( CellF115Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 15 ] ) ;
-			SetNumericValue ( CellF116Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 16 ] ) ;
-			SetNumericValue ( CellF117Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 17 ] ) ;
-			SetNumericValue ( CellF118Input , GeometryUtil . ActiveParameters . CellFValues [ 1 , 18 ] ) ;
-			SetNumericValue ( ArrayH9Input , GeometryUtil . ActiveParameters . ArrayH [ 9 ] ) ;
-			SetNumericValue ( ArrayH10Input , GeometryUtil . ActiveParameters . ArrayH [ 10 ] ) ;
-			SetNumericValue ( ArrayH11Input , GeometryUtil . ActiveParameters . ArrayH [ 11 ] ) ;
-			SetNumericValue ( ArrayH13Input , GeometryUtil . ActiveParameters . ArrayH [ 13 ] ) ;
-			SetNumericValue ( ArrayH15Input , GeometryUtil . ActiveParameters . ArrayH [ 15 ] ) ;
-			SetNumericValue ( ArrayH16Input , GeometryUtil . ActiveParameters . ArrayH [ 16 ] ) ;
-			SetNumericValue ( ArrayH18Input , GeometryUtil . ActiveParameters . ArrayH [ 18 ] ) ;
-			SetNumericValue ( ArrayH19Input , GeometryUtil . ActiveParameters . ArrayH [ 19 ] ) ;
-			SetNumericValue ( ArrayH21Input , GeometryUtil . ActiveParameters . ArrayH [ 21 ] ) ;
-			SetNumericValue ( ArrayH22Input , GeometryUtil . ActiveParameters . ArrayH [ 22 ] ) ;
+			SetNumericValue ( Cell11Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 1 ] ) ;
+			SetNumericValue ( Cell12Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 2 ] ) ;
+			SetNumericValue ( Cell13Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 3 ] ) ;
+			SetNumericValue ( Cell14Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 4 ] ) ;
+			SetNumericValue ( Cell15Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 5 ] ) ;
+			SetNumericValue ( Cell16Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 6 ] ) ;
+			SetNumericValue ( ArrayG1Input , GeometryUtil . ActiveParameters . ComponentFactors [ 1 ] ) ;
+			SetNumericValue ( ArrayG2Input , GeometryUtil . ActiveParameters . ComponentFactors [ 2 ] ) ;
+			SetNumericValue ( ArrayG3Input , GeometryUtil . ActiveParameters . ComponentFactors [ 3 ] ) ;
+			SetNumericValue ( ArrayG4Input , GeometryUtil . ActiveParameters . ComponentFactors [ 4 ] ) ;
+			SetNumericValue ( ArrayG5Input , GeometryUtil . ActiveParameters . ComponentFactors [ 5 ] ) ;
+			SetNumericValue ( CellF11Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 1 ] ) ;
+			SetNumericValue ( CellF12Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 2 ] ) ;
+			SetNumericValue ( CellF13Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 3 ] ) ;
+			SetNumericValue ( CellF14Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 4 ] ) ;
+			SetNumericValue ( CellF15Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 5 ] ) ;
+			SetNumericValue ( CellF16Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 6 ] ) ;
+			SetNumericValue ( ArrayH1Input , GeometryUtil . ActiveParameters . ComponentLimits [ 1 ] ) ;
+			SetNumericValue ( ArrayH2Input , GeometryUtil . ActiveParameters . ComponentLimits [ 2 ] ) ;
+			SetNumericValue ( ArrayH3Input , GeometryUtil . ActiveParameters . ComponentLimits [ 3 ] ) ;
+			SetNumericValue ( ArrayH4Input , GeometryUtil . ActiveParameters . ComponentLimits [ 4 ] ) ;
+			SetNumericValue ( ArrayH5Input , GeometryUtil . ActiveParameters . ComponentLimits [ 5 ] ) ;
+			SetNumericValue ( Cell17Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 7 ] ) ;
+			SetNumericValue ( Cell18Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 8 ] ) ;
+			SetNumericValue ( Cell19Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 9 ] ) ;
+			SetNumericValue ( Cell110Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 10 ] ) ;
+			SetNumericValue ( ArrayG6Input , GeometryUtil . ActiveParameters . ComponentFactors [ 6 ] ) ;
+			SetNumericValue ( ArrayG7Input , GeometryUtil . ActiveParameters . ComponentFactors [ 7 ] ) ;
+			SetNumericValue ( ArrayG8Input , GeometryUtil . ActiveParameters . ComponentFactors [ 8 ] ) ;
+			SetNumericValue ( CellF17Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 7 ] ) ;
+			SetNumericValue ( CellF18Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 8 ] ) ;
+			SetNumericValue ( CellF19Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 9 ] ) ;
+			SetNumericValue ( CellF110Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 10 ] ) ;
+			SetNumericValue ( ArrayH6Input , GeometryUtil . ActiveParameters . ComponentLimits [ 6 ] ) ;
+			SetNumericValue ( ArrayH7Input , GeometryUtil . ActiveParameters . ComponentLimits [ 7 ] ) ;
+			SetNumericValue ( ArrayH8Input , GeometryUtil . ActiveParameters . ComponentLimits [ 8 ] ) ;
+			SetNumericValue ( Cell111Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 11 ] ) ;
+			SetNumericValue ( Cell112Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 12 ] ) ;
+			SetNumericValue ( Cell113Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 13 ] ) ;
+			SetNumericValue ( Cell114Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 14 ] ) ;
+			SetNumericValue ( Cell115Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 15 ] ) ;
+			SetNumericValue ( Cell116Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 16 ] ) ;
+			SetNumericValue ( Cell117Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 17 ] ) ;
+			SetNumericValue ( Cell118Input , GeometryUtil . ActiveParameters . PrimaryTable [ 1 , 18 ] ) ;
+			SetNumericValue ( ArrayG9Input , GeometryUtil . ActiveParameters . ComponentFactors [ 9 ] ) ;
+			SetNumericValue ( ArrayG10Input , GeometryUtil . ActiveParameters . ComponentFactors [ 10 ] ) ;
+			SetNumericValue ( ArrayG11Input , GeometryUtil . ActiveParameters . ComponentFactors [ 11 ] ) ;
+			SetNumericValue ( ArrayG12Input , GeometryUtil . ActiveParameters . ComponentFactors [ 12 ] ) ;
+			SetNumericValue ( ArrayG13Input , GeometryUtil . ActiveParameters . ComponentFactors [ 13 ] ) ;
+			SetNumericValue ( ArrayG14Input , GeometryUtil . ActiveParameters . ComponentFactors [ 14 ] ) ;
+			SetNumericValue ( ArrayG15Input , GeometryUtil . ActiveParameters . ComponentFactors [ 15 ] ) ;
+			SetNumericValue ( ArrayG16Input , GeometryUtil . ActiveParameters . ComponentFactors [ 16 ] ) ;
+			SetNumericValue ( ArrayG17Input , GeometryUtil . ActiveParameters . ComponentFactors [ 17 ] ) ;
+			SetNumericValue ( ArrayG18Input , GeometryUtil . ActiveParameters . ComponentFactors [ 18 ] ) ;
+			SetNumericValue ( ArrayG19Input , GeometryUtil . ActiveParameters . ComponentFactors [ 19 ] ) ;
+			SetNumericValue ( ArrayG20Input , GeometryUtil . ActiveParameters . ComponentFactors [ 20 ] ) ;
+			SetNumericValue ( ArrayG21Input , GeometryUtil . ActiveParameters . ComponentFactors [ 21 ] ) ;
+			SetNumericValue ( ArrayG22Input , GeometryUtil . ActiveParameters . ComponentFactors [ 22 ] ) ;
+			SetNumericValue ( CellF111Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 11 ] ) ;
+			SetNumericValue ( CellF112Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 12 ] ) ;
+			SetNumericValue ( CellF113Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 13 ] ) ;
+			SetNumericValue ( CellF114Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 14 ] ) ;
+			SetNumericValue ( CellF115Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 15 ] ) ;
+			SetNumericValue ( CellF116Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 16 ] ) ;
+			SetNumericValue ( CellF117Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 17 ] ) ;
+			SetNumericValue ( CellF118Input , GeometryUtil . ActiveParameters . SecondaryTable [ 1 , 18 ] ) ;
+			SetNumericValue ( ArrayH9Input , GeometryUtil . ActiveParameters . ComponentLimits [ 9 ] ) ;
+			SetNumericValue ( ArrayH10Input , GeometryUtil . ActiveParameters . ComponentLimits [ 10 ] ) ;
+			SetNumericValue ( ArrayH11Input , GeometryUtil . ActiveParameters . ComponentLimits [ 11 ] ) ;
+			SetNumericValue ( ArrayH13Input , GeometryUtil . ActiveParameters . ComponentLimits [ 13 ] ) ;
+			SetNumericValue ( ArrayH15Input , GeometryUtil . ActiveParameters . ComponentLimits [ 15 ] ) ;
+			SetNumericValue ( ArrayH16Input , GeometryUtil . ActiveParameters . ComponentLimits [ 16 ] ) ;
+			SetNumericValue ( ArrayH18Input , GeometryUtil . ActiveParameters . ComponentLimits [ 18 ] ) ;
+			SetNumericValue ( ArrayH19Input , GeometryUtil . ActiveParameters . ComponentLimits [ 19 ] ) ;
+			SetNumericValue ( ArrayH21Input , GeometryUtil . ActiveParameters . ComponentLimits [ 21 ] ) ;
+			SetNumericValue ( ArrayH22Input , GeometryUtil . ActiveParameters . ComponentLimits [ 22 ] ) ;
 			// These assignments are not range-checked. A stored index outside the combo's item
 			// range throws, unlike the numeric inputs above.
-			ComboAai9 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 9 ] ;
-			ComboAai10 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 10 ] ;
-			ComboAai15 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 15 ] ;
-			ComboAai18 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 18 ] ;
-			ComboAai21 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 21 ] ;
-			ComboAai22 . SelectedIndex = GeometryUtil . ActiveParameters . ComboIndices [ 22 ] ;
-			SetNumericValue ( Cell21Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 1 ] ) ;
-			SetNumericValue ( Cell22Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 2 ] ) ;
-			SetNumericValue ( Cell23Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 3 ] ) ;
-			SetNumericValue ( Cell24Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 4 ] ) ;
-			SetNumericValue ( Cell25Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 5 ] ) ;
-			SetNumericValue ( Cell26Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 6 ] ) ;
-			SetNumericValue ( CellF21Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 1 ] ) ;
-			SetNumericValue ( CellF22Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 2 ] ) ;
-			SetNumericValue ( CellF23Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 3 ] ) ;
-			SetNumericValue ( CellF24Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 4 ] ) ;
-			SetNumericValue ( CellF25Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 5 ] ) ;
-			SetNumericValue ( CellF26Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 6 ] ) ;
-			SetNumericValue ( Cell27Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 7 ] ) ;
-			SetNumericValue ( Cell28Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 8 ] ) ;
-			SetNumericValue ( Cell29Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 9 ] ) ;
-			SetNumericValue ( Cell210Input , GeometryUtil . ActiveParameters . CellValues [ 2 , 10 ] ) ;
-			SetNumericValue ( CellF27Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 7 ] ) ;
-			SetNumericValue ( CellF28Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 8 ] ) ;
-			SetNumericValue ( CellF29Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 9 ] ) ;
-			SetNumericValue ( CellF210Input , GeometryUtil . ActiveParameters . CellFValues [ 2 , 10 ] ) ;
-			SetNumericValue ( ValueA0Input , GeometryUtil . ActiveParameters . ValuesJ [ 0 ] ) ;
-			SetNumericValue ( ValueK0Input , GeometryUtil . ActiveParameters . ValuesK [ 0 ] ) ;
-			SetNumericValue ( ValueJ1Input , GeometryUtil . ActiveParameters . ValuesJ [ 1 ] ) ;
-			SetNumericValue ( ValueK1Input , GeometryUtil . ActiveParameters . ValuesK [ 1 ] ) ;
-			SetNumericValue ( ValueAaxInput , GeometryUtil . ActiveParameters . ValueX ) ;
-			SetNumericValue ( ValueAayInput , GeometryUtil . ActiveParameters . ValueY ) ;
-			FirstFlagCheckBox . Checked = GeometryUtil . ActiveParameters . FirstFlag ;
-			SecondFlagCheckBox . Checked = GeometryUtil . ActiveParameters . SecondFlag ;
-			ThirdFlagCheckBox . Checked = GeometryUtil . ActiveParameters . ThirdFlag ;
-			FourthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . FourthFlag ;
-			SetNumericValue ( ScaleInput , GeometryUtil . ActiveParameters . Scale ) ;
-			FifthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . FifthFlag ;
+			ComboAai9 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 9 ] ;
+			ComboAai10 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 10 ] ;
+			ComboAai15 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 15 ] ;
+			ComboAai18 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 18 ] ;
+			ComboAai21 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 21 ] ;
+			ComboAai22 . SelectedIndex = GeometryUtil . ActiveParameters . ComponentFlags [ 22 ] ;
+			SetNumericValue ( Cell21Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 1 ] ) ;
+			SetNumericValue ( Cell22Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 2 ] ) ;
+			SetNumericValue ( Cell23Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 3 ] ) ;
+			SetNumericValue ( Cell24Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 4 ] ) ;
+			SetNumericValue ( Cell25Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 5 ] ) ;
+			SetNumericValue ( Cell26Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 6 ] ) ;
+			SetNumericValue ( CellF21Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 1 ] ) ;
+			SetNumericValue ( CellF22Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 2 ] ) ;
+			SetNumericValue ( CellF23Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 3 ] ) ;
+			SetNumericValue ( CellF24Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 4 ] ) ;
+			SetNumericValue ( CellF25Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 5 ] ) ;
+			SetNumericValue ( CellF26Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 6 ] ) ;
+			SetNumericValue ( Cell27Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 7 ] ) ;
+			SetNumericValue ( Cell28Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 8 ] ) ;
+			SetNumericValue ( Cell29Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 9 ] ) ;
+			SetNumericValue ( Cell210Input , GeometryUtil . ActiveParameters . PrimaryTable [ 2 , 10 ] ) ;
+			SetNumericValue ( CellF27Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 7 ] ) ;
+			SetNumericValue ( CellF28Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 8 ] ) ;
+			SetNumericValue ( CellF29Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 9 ] ) ;
+			SetNumericValue ( CellF210Input , GeometryUtil . ActiveParameters . SecondaryTable [ 2 , 10 ] ) ;
+			SetNumericValue ( ValueA0Input , GeometryUtil . ActiveParameters . StateFactors [ 0 ] ) ;
+			SetNumericValue ( ValueK0Input , GeometryUtil . ActiveParameters . StateLimits [ 0 ] ) ;
+			SetNumericValue ( ValueJ1Input , GeometryUtil . ActiveParameters . StateFactors [ 1 ] ) ;
+			SetNumericValue ( ValueK1Input , GeometryUtil . ActiveParameters . StateLimits [ 1 ] ) ;
+			SetNumericValue ( ValueAaxInput , GeometryUtil . ActiveParameters . Factor ) ;
+			SetNumericValue ( ValueAayInput , GeometryUtil . ActiveParameters . Offset ) ;
+			FirstFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseDeckLoad ;
+			SecondFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseHaunch ;
+			ThirdFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseCreep ;
+			FourthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseShrinkage ;
+			SetNumericValue ( ScaleInput , GeometryUtil . ActiveParameters . Tolerance ) ;
+			FifthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . IsSymmetric ;
 			// Exactly one mode radio ends up checked only when Mode equals one of these five
 			// values.
-			ModeZeroRadio . Checked = GeometryUtil . ActiveParameters . Mode == GeometryUtil . ReportMode . ModeZero ;
-			ModeOneRadio . Checked = GeometryUtil . ActiveParameters . Mode == GeometryUtil . ReportMode . ModeOne ;
-			ModeTwoRadio . Checked = GeometryUtil . ActiveParameters . Mode == GeometryUtil . ReportMode . ModeTwo ;
-			ModeThreeRadio . Checked = GeometryUtil . ActiveParameters . Mode == GeometryUtil . ReportMode . ModeThree ;
-			ModeFourRadio . Checked = GeometryUtil . ActiveParameters . Mode == GeometryUtil . ReportMode . ModeFour ;
+			ModeZeroRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode0 ;
+			ModeOneRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode1 ;
+			ModeTwoRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode2 ;
+			ModeThreeRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode3 ;
+			ModeFourRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode4 ;
 			// Bit 1 and bit 2 of IncrementFlags map to two independent checkboxes. For example, 3
 			// checks both and 2 checks only the second.
-			IncrementCheckBox . Checked = ( GeometryUtil . ActiveParameters . IncrementFlags & 1 ) == 1 ;
-			AddTwoCheckBox . Checked = ( GeometryUtil . ActiveParameters . IncrementFlags & 2 ) == 2 ;
+			IncrementCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 1 ) == 1 ;
+			AddTwoCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 2 ) == 2 ;
 			// Any CheckMode other than 1 or 2 leaves both radios as they were.
-			if ( GeometryUtil . ActiveParameters . CheckMode == 1 )
+			if ( GeometryUtil . ActiveParameters . LimitCase == 1 )
 			{
 				ModeOneCheckRadio . Checked = true ;
 			}
-			else if ( GeometryUtil . ActiveParameters . CheckMode == 2 )
+			else if ( GeometryUtil . ActiveParameters . LimitCase == 2 )
 			{
 				ModeTwoCheckRadio . Checked = true ;
 			}
-			ToggleCheckBox . Checked = GeometryUtil . ActiveParameters . Toggle == 1 ;
+			ToggleCheckBox . Checked = GeometryUtil . ActiveParameters . LoadPattern == 1 ;
 		}
 	}
 }

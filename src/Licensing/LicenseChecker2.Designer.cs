@@ -18,6 +18,32 @@ namespace Licensing
 
 		private const string ClientDisplayName = "SCNPCLIENT";
 
+		internal static short QueryLicenseStatus(long applicationId, string applicationName, int majorVersion, int minorVersion, int revision, bool optionExists, string installationDir, string caption = "", string secondaryCaption = "", bool allowSilent = false)
+		{
+			licensingEnabled = false;
+			try
+			{
+				useManager = IsClientInstalled();
+			}
+			catch
+			{
+				useManager = false;
+			}
+			if (useManager)
+			{
+				if (!LicenseManager.Initialize(applicationId, applicationName, majorVersion, minorVersion, revision, optionExists, installationDir, caption, secondaryCaption, allowSilent))
+				{
+					return 0;
+				}
+			}
+			else if (!LicenseChecker.IsActivated())
+			{
+				return 2;
+			}
+			licensingEnabled = true;
+			return 1;
+		}
+
 		internal static bool IsClientInstalled()
 		{
 			if (IsInstalledInRegistry((string)EmbeddedStrings.ReadText7510x102()))

@@ -40,7 +40,7 @@ namespace App.Drawing
                 dgvSections.Rows[i].Cells[5].Value = EmbeddedStrings.ReadText5360x4();
                 dgvSections.Rows[i].Cells[5].Style.BackColor = _commonColour;
 
-                dgvSections.Rows[i].Cells[0].Value = GeometryUtil.ThicknessRanges[i].StartChainage;
+                dgvSections.Rows[i].Cells[0].Value = GeometryUtil.ThicknessRanges[i].MinThickness;
 
                 if (i == dgvSections.Rows.Count - 1)
                 {
@@ -52,18 +52,18 @@ namespace App.Drawing
                 {
                     // A row ends where the next row starts, so the ranges stay contiguous with no
                     // gaps or overlaps.
-                    dgvSections.Rows[i].Cells[2].Value = GeometryUtil.ThicknessRanges[i + 1].StartChainage;
+                    dgvSections.Rows[i].Cells[2].Value = GeometryUtil.ThicknessRanges[i + 1].MinThickness;
                 }
 
                 dgvSections.Rows[i].Cells[2].Style.BackColor = _commonColour;
                 dgvSections.Rows[i].Cells[2].ReadOnly = true;
 
-                dgvSections.Rows[i].Cells[3].Value = GeometryUtil.ThicknessRanges[i].I1Height;
-                dgvSections.Rows[i].Cells[4].Value = GeometryUtil.ThicknessRanges[i].I3Height;
+                dgvSections.Rows[i].Cells[3].Value = GeometryUtil.ThicknessRanges[i].Value;
+                dgvSections.Rows[i].Cells[4].Value = GeometryUtil.ThicknessRanges[i].Factor;
 
                 // This applies the same lock rule used when editing, so loaded rows match what the
                 // user would see after typing the value.
-                if (GeometryUtil.ThicknessRanges[i].I1Height > 0d)
+                if (GeometryUtil.ThicknessRanges[i].Value > 0d)
                 {
                     dgvSections.Rows[i].Cells[4].Style.BackColor = _commonColour;
                     dgvSections.Rows[i].Cells[4].ReadOnly = true;
@@ -113,6 +113,34 @@ namespace App.Drawing
                 dgvSections.Rows[e.RowIndex].Cells[4].Style.BackColor = dgvSections.DefaultCellStyle.BackColor;
                 dgvSections.Rows[e.RowIndex].Cells[4].ReadOnly = false;
             }
+        }
+
+        /// <summary>
+        /// Writes the rows back as ranges (start, flat and haunch columns), ascending by start as
+        /// RangeValueFor needs.
+        /// </summary>
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            List<GeometryUtil.ThicknessRange> ranges = new List<GeometryUtil.ThicknessRange>();
+            for (int i = 0; i < dgvSections.Rows.Count; i++)
+            {
+                GeometryUtil.ThicknessRange range = default(GeometryUtil.ThicknessRange);
+                double.TryParse(Convert.ToString(dgvSections.Rows[i].Cells[0].Value), out range.MinThickness);
+                double.TryParse(Convert.ToString(dgvSections.Rows[i].Cells[3].Value), out range.Value);
+                double.TryParse(Convert.ToString(dgvSections.Rows[i].Cells[4].Value), out range.Factor);
+                ranges.Add(range);
+            }
+
+            ranges.Sort(GeometryUtil.CompareThicknessRange);
+            GeometryUtil.ThicknessRanges.Clear();
+            GeometryUtil.ThicknessRanges.AddRange(ranges);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void dgvSections_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // The grid's own painting serves every cell.
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

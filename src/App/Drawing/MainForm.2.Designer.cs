@@ -19,7 +19,6 @@ namespace App.Drawing
                 internal static int AddComboBoxItem1(object target, object value) { return ((ComboBox.ObjectCollection)target).Add(value); }
                 internal static ComboBox.ObjectCollection GetComboBoxItems3(object target) { return ((ComboBox)target).Items; }
                 internal static int AddComboBoxItem2(object target, object value) { return ((ComboBox.ObjectCollection)target).Add(value); }
-                internal static void SetListSelectedIndex(object target, int value) { ((ListControl)target).SelectedIndex = value; }
                 internal static decimal GetNumericValue(object target) { return ((NumericUpDown)target).Value; }
                 internal static double ConvertDecimalToDouble(decimal value) { return (double)value; }
                 internal static double RoundValue(double value, int digits, MidpointRounding mode) { return Math.Round(value, digits, mode); }

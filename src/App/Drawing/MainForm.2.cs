@@ -651,11 +651,6 @@ namespace App.Drawing
                 return ((System.Windows.Forms.Form)form).ShowDialog();
             }
 
-            internal static System.Drawing.Color GetBlackColor()
-            {
-                return System.Drawing.Color.Black;
-            }
-
             internal static System.Drawing.Color GetRedColor()
             {
                 return System.Drawing.Color.Red;
@@ -677,15 +672,6 @@ namespace App.Drawing
             internal static System.Drawing.Color MakeColorFromArgb(int alpha, int red, int green, int blue)
             {
                 return System.Drawing.Color.FromArgb(alpha, red, green, blue);
-            }
-
-            /// <summary>
-            /// Sets horizontal alignment of text relative to the DrawString anchor point. Near is
-            /// left of the point for left-to-right text, Center straddles it and Far ends at it.
-            /// </summary>
-            internal static void SetStringAlignment(object format, System.Drawing.StringAlignment alignment)
-            {
-                ((System.Drawing.StringFormat)format).Alignment = alignment;
             }
 
             /// <summary>
@@ -834,30 +820,12 @@ namespace App.Drawing
             }
 
             /// <summary>
-            /// Setting Width on a shared pen from System.Drawing.Pens throws ArgumentException.
-            /// Only pens created with new Pen can be changed here.
-            /// </summary>
-            internal static void SetPenWidth(object pen, float width)
-            {
-                ((System.Drawing.Pen)pen).Width = width;
-            }
-
-            /// <summary>
             /// Same rule as SetPenWidth: the pen must be one the caller created, not a shared
             /// system pen.
             /// </summary>
             internal static void SetPenThickness(object pen, float width)
             {
                 ((System.Drawing.Pen)pen).Width = width;
-            }
-
-            /// <summary>
-            /// The cap applies to the start point of every later line drawn with this pen until it
-            /// is replaced. Shared system pens reject the change.
-            /// </summary>
-            internal static void SetPenStartCap(object pen, System.Drawing.Drawing2D.CustomLineCap cap)
-            {
-                ((System.Drawing.Pen)pen).CustomStartCap = cap;
             }
 
             /// <summary>
@@ -1392,15 +1360,6 @@ namespace App.Drawing
             internal static void DrawRulerText(object graphics, string text, System.Drawing.Font font, System.Drawing.Brush brush, float x, float y, System.Drawing.StringFormat format)
             {
                 ((System.Drawing.Graphics)graphics).DrawString(text, font, brush, x, y, format);
-            }
-
-            /// <summary>
-            /// DashStyle.Custom draws by the pen's DashPattern. The other styles scale their dashes
-            /// with the pen width, so a 2-pixel pen gives dashes twice as long as a 1-pixel pen.
-            /// </summary>
-            internal static void SetPenDashStyle(object pen, System.Drawing.Drawing2D.DashStyle style)
-            {
-                ((System.Drawing.Pen)pen).DashStyle = style;
             }
 
             internal static void DrawTickLine(object graphics, System.Drawing.Pen pen, int x1, int y1, int x2, int y2)

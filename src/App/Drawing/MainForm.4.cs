@@ -748,15 +748,6 @@ namespace App.Drawing
 				 return ((System.Windows.Forms.Control)control).Height;
 			}
 
-			/// <summary>
-			/// Width is the full outer size, including the border. Using it as a paint bound can
-			/// place drawing under the border.
-			/// </summary>
-			internal static int GetControlWidth(object control)
-			{
-				 return ((System.Windows.Forms.Control)control).Width;
-			}
-
 			internal static void FillRectangle3(object graphics, System.Drawing.Brush brush, int x, int y, int width, int height)
 			{
 				((System.Drawing.Graphics)graphics).FillRectangle(brush, x, y, width, height);

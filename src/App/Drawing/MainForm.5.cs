@@ -261,18 +261,6 @@ namespace App.Drawing
 				((System.Drawing.StringFormat)format).LineAlignment=alignment;
 			}
 			/// <summary>
-			/// Height and Width include borders and any scroll bars. Use ClientSize for the area
-			/// available for drawing.
-			/// </summary>
-			internal static int GetControlHeight(object control)
-			{
-				return ((System.Windows.Forms.Control)control).Height;
-			}
-			internal static int GetControlWidth(object control)
-			{
-				return ((System.Windows.Forms.Control)control).Width;
-			}
-			/// <summary>
 			/// Fills exactly width by height pixels from (x, y). A zero or negative size draws
 			/// nothing, and the fill sits one pixel inside a DrawRectangle outline of the same
 			/// size.
@@ -559,15 +547,6 @@ namespace App.Drawing
 			/// for magnitudes beyond about 7.9e28, so check the value before converting.
 			/// </summary>
 			internal static decimal ConvertDoubleToDecimal(System.Double value) { return (decimal)value;}
-			/// <summary>
-			/// The NumericUpDown.Value setter throws ArgumentOutOfRangeException when the value
-			/// lies outside Minimum..Maximum. Clamp it against GetNumericMinimum and
-			/// GetNumericMaximum first. Setting it also raises ValueChanged when the value differs.
-			/// </summary>
-			internal static void SetNumericValue(object numeric, decimal value)
-			{
-				((System.Windows.Forms.NumericUpDown)numeric).Value=value;
-			}
 			/// <summary>
 			/// A RadioButton reads as checked only for the one chosen in its container. The others
 			/// in the same group are cleared automatically when it is set.

@@ -13,7 +13,7 @@ namespace App.Drawing
 		/// throws NullReferenceException, both before anything is assigned. Numbered twins of the
 		/// same setter behave the same, so any of them can serve a given control.
 		/// </summary>
-		internal class ControlSetters
+		internal partial class ControlSetters
 		{
 			/// <summary>
 			/// ImeMode controls the input method editor state while the field has focus. Numeric
@@ -47,10 +47,6 @@ namespace App.Drawing
 			internal static void SetControlName110(object target, string value)
 			{
 				((Control)target).Name = value;
-			}
-			internal static void SetControlSize1(object target, Size value)
-			{
-				((Control)target).Size = value;
 			}
 			/// <summary>
 			/// TabIndex must be zero or more or ArgumentOutOfRangeException is thrown. Equal

@@ -37,25 +37,25 @@ namespace App.Drawing
 				// is excluded, and 2 (set in MergeOverlappingMembers) means it was absorbed into
 				// another member. Marking a member 1 here does not stop the end search below,
 				// which still runs and may add placements.
-				switch (GeometryUtil.ActiveParameters.Mode)
+				switch (GeometryUtil.ActiveParameters.Report)
 				{
-					case GeometryUtil.ReportMode.ExteriorGirder://If this is an exterior girder the exterior flange can't be braced
+					case GeometryUtil.ReportMode.Mode1://If this is an exterior girder the exterior flange can't be braced
 						if (GeometryUtil.SectionArray[member].Variant != 0)//If the flange is not the exterior flange
 							GeometryUtil.SectionArray[member].SegmentCount = 1;//Stop
 
 						break;
-					case GeometryUtil.ReportMode.InteriorGirder://If this is an interior girder the interior flange can't be braced
+					case GeometryUtil.ReportMode.Mode2://If this is an interior girder the interior flange can't be braced
 						if (GeometryUtil.SectionArray[member].Variant != 1)//If the flange is not the interior flange
 							GeometryUtil.SectionArray[member].SegmentCount = 1;//Stop
 
 						break;
-					case GeometryUtil.ReportMode.BoxBeam://If this is a box beam the exterior flange can't be braced
+					case GeometryUtil.ReportMode.Mode3://If this is a box beam the exterior flange can't be braced
 						if (GeometryUtil.SectionArray[member].PanelCount == 0)
 							GeometryUtil.SectionArray[member].SegmentCount = 1;
 
 						break;
-					case GeometryUtil.ReportMode.SpanRange://If this is a span by span or jump span model, check to make sure the member is in the right place
-						if (GeometryUtil.ActiveParameters.FirstRow > GeometryUtil.SectionArray[member].Row || GeometryUtil.SectionArray[member].Row > GeometryUtil.ActiveParameters.LastRow)
+					case GeometryUtil.ReportMode.Mode4://If this is a span by span or jump span model, check to make sure the member is in the right place
+						if (GeometryUtil.ActiveParameters.Iterations > GeometryUtil.SectionArray[member].Row || GeometryUtil.SectionArray[member].Row > GeometryUtil.ActiveParameters.MaxIterations)
 							GeometryUtil.SectionArray[member].SegmentCount = 1;
 
 						break;
@@ -196,15 +196,15 @@ namespace App.Drawing
 			double closest = Double.MaxValue;
 			for (int strand = 0; strand < GeometryUtil.StrandArray.Length; strand++)
 			{
-				int row = GeometryUtil.StrandArray[strand].Row;
-				Vector3 strandPoint = GeometryUtil.StrandArray[strand].BottomPoint;
+				int row = GeometryUtil.StrandArray[strand].Count;
+				Vector3 strandPoint = GeometryUtil.StrandArray[strand].First;
 				if (GeometryUtil.SectionArray[member].Row == row)//only check if node are on the same station
 				{
 					// HasPlacement keeps a stringer already used at the other end from being
 					// attached twice to the same member.
-					if ((end == 0 || end == 1) && HasPlacement(member, GeometryUtil.StressCase.Continuous, strand) == false)
+					if ((end == 0 || end == 1) && HasPlacement(member, GeometryUtil.StressCase.Case3, strand) == false)
 					{
-						if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0)) < GeometryUtil.StrandArray[strand].HalfWidth + Tolerance && GeometryUtil.StrandArray[strand].BottomPoint.Z <= flangePoint.Z && flangePoint.Z <= GeometryUtil.StrandArray[strand].TopPoint.Z)
+						if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0)) < GeometryUtil.StrandArray[strand].StrandOffset + Tolerance && GeometryUtil.StrandArray[strand].First.Z <= flangePoint.Z && flangePoint.Z <= GeometryUtil.StrandArray[strand].Last.Z)
 						{
 							double distance = new Vector3(center.X, center.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0));
 							if (closest > distance)
@@ -219,7 +219,7 @@ namespace App.Drawing
 
 			if (found >= 0)
 			{
-				GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Continuous, found, endPoint, 0, end));
+				GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case3, found, endPoint, 0, end));
 				// A continuous stringer at either end marks the member with IsComposite = 1.
 				// CreateCut and BuildFlangeNodes later treat such members like cantilevers.
 				if (GeometryUtil.SectionArray[member].IsComposite != 1)//set cantilever flag
@@ -251,26 +251,26 @@ namespace App.Drawing
 			{
 				for (int brace = 0; brace < GeometryUtil.ProfileArray.Length; brace++)//loop through each brace
 				{
-					Vector3 bracePoint = GeometryUtil.ProfileArray[brace].StartPoint;
+					Vector3 bracePoint = GeometryUtil.ProfileArray[brace].Start;
 					if (side == 1)
 					{
-						bracePoint = GeometryUtil.ProfileArray[brace].EndPoint;
+						bracePoint = GeometryUtil.ProfileArray[brace].End;
 					}
 					else
 					{
-						if (GeometryUtil.ProfileArray[brace].IsTapered == 1)//can't attach to tapered braces
+						if (GeometryUtil.ProfileArray[brace].Layers == 1)//can't attach to tapered braces
 							continue;
 					}
 
 					// Braces carry a row range, so a brace applies to every member whose Row falls
 					// inside FirstRow..LastRow, inclusive.
-					if (GeometryUtil.ProfileArray[brace].FirstRow <= GeometryUtil.SectionArray[member].Row && GeometryUtil.SectionArray[member].Row <= GeometryUtil.ProfileArray[brace].LastRow && HasPlacement(member, GeometryUtil.StressCase.Brace, brace) == false)//is the brace on top of this member?
+					if (GeometryUtil.ProfileArray[brace].Rows <= GeometryUtil.SectionArray[member].Row && GeometryUtil.SectionArray[member].Row <= GeometryUtil.ProfileArray[brace].Columns && HasPlacement(member, GeometryUtil.StressCase.Case0, brace) == false)//is the brace on top of this member?
 					{
 						// The vertical test treats StartPoint.Z as the top of the brace and
 						// EndPoint.Z as its bottom. The flange band runs from the end Z down by
 						// Depth.
-						double braceTop = GeometryUtil.ProfileArray[brace].StartPoint.Z;
-						double braceBottom = GeometryUtil.ProfileArray[brace].EndPoint.Z;
+						double braceTop = GeometryUtil.ProfileArray[brace].Start.Z;
+						double braceBottom = GeometryUtil.ProfileArray[brace].End.Z;
 
 						double flangeTop = 0;
 						double flangeBottom = 0;
@@ -289,10 +289,10 @@ namespace App.Drawing
 								// The plan radius is half the larger brace dimension plus
 								// Tolerance. For example, a width of 300 and a thickness of 20
 								// give 150 + 100 = 250.
-								if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(bracePoint.X, bracePoint.Y, 0.0)) < MathWrapper.Maximum(GeometryUtil.ProfileArray[brace].Width, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance)//check web and brace spacing
+								if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(bracePoint.X, bracePoint.Y, 0.0)) < MathWrapper.Maximum(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance)//check web and brace spacing
 								{
-									GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Brace, brace, endPoint, side, end));
-									if (GeometryUtil.ProfileArray[brace].IsTapered == 1)//set cantilever flag
+									GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case0, brace, endPoint, side, end));
+									if (GeometryUtil.ProfileArray[brace].Layers == 1)//set cantilever flag
 										if (GeometryUtil.SectionArray[member].IsComposite != 1)
 											GeometryUtil.SectionArray[member].IsComposite = 1;
 									return brace;
@@ -303,7 +303,7 @@ namespace App.Drawing
 								// Mid-span braces are accepted within half the brace size + half
 								// the member width + Tolerance of the member line in plan.
 								// SegmentDistance is taken as absolute, so it may be signed.
-								if (MathWrapper.Absolute(GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[member].TopPoint.X, GeometryUtil.SectionArray[member].TopPoint.Y, GeometryUtil.SectionArray[member].BottomPoint.X, GeometryUtil.SectionArray[member].BottomPoint.Y, bracePoint.X, bracePoint.Y)) < MathWrapper.MaxOfPair(GeometryUtil.ProfileArray[brace].Width, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + GeometryUtil.SectionArray[member].Width / 2.0 + Tolerance)//check brace distance to the member
+								if (MathWrapper.Absolute(GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[member].TopPoint.X, GeometryUtil.SectionArray[member].TopPoint.Y, GeometryUtil.SectionArray[member].BottomPoint.X, GeometryUtil.SectionArray[member].BottomPoint.Y, bracePoint.X, bracePoint.Y)) < MathWrapper.MaxOfPair(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + GeometryUtil.SectionArray[member].Width / 2.0 + Tolerance)//check brace distance to the member
 								{
 									Vector3 crossing = new Vector3(0.0, 0.0, 0.0);
 									// The crossing comes from intersecting the member with a line
@@ -312,7 +312,7 @@ namespace App.Drawing
 									// is reported.
 									GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, bracePoint, Vector3.Add(bracePoint, GeometryUtil.SectionArray[member].Origin), out crossing, 0);
 
-									double endDistance = MathWrapper.LargerOfTwo(GeometryUtil.ProfileArray[brace].Width, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance;
+									double endDistance = MathWrapper.LargerOfTwo(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance;
 									// Crossings within half the brace size + Tolerance of either
 									// member end are dropped, because end braces were already
 									// placed in round 1.
@@ -322,7 +322,7 @@ namespace App.Drawing
 										// later distance comparisons along the member are
 										// consistent.
 										crossing = ProjectOntoGirder(member, crossing);
-										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Brace, brace, crossing, side, end));
+										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case0, brace, crossing, side, end));
 									}
 								}
 							}
@@ -359,7 +359,7 @@ namespace App.Drawing
 				if (member == other)//don't check against yourself
 					continue;
 
-				if (GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && HasPlacement(member, GeometryUtil.StressCase.Member, other) == false)
+				if (GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && HasPlacement(member, GeometryUtil.StressCase.Case1, other) == false)
 				{
 					Vector3 crossing = new Vector3(0.0, 0.0, 0.0);
 
@@ -398,7 +398,7 @@ namespace App.Drawing
 							if (flatEnd.DistanceTo(new Vector3(crossing.X, crossing.Y, 0.0)) < GeometryUtil.SectionArray[other].Width / 2.0 + Tolerance && GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[other].TopPoint.X, GeometryUtil.SectionArray[other].TopPoint.Y, GeometryUtil.SectionArray[other].BottomPoint.X, GeometryUtil.SectionArray[other].BottomPoint.Y, crossing.X, crossing.Y) != Double.MaxValue)
 							{
 								crossing = ProjectOntoGirder(member, crossing);
-								GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
+								GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
 								return other;
 							}
 						}
@@ -437,7 +437,7 @@ namespace App.Drawing
 									continue;
 
 								crossing = ProjectOntoGirder(member, crossing);
-								InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
+								InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
 							}
 							else if (intersection == 2)//member crossed - must be in plane
 							{
@@ -461,7 +461,7 @@ namespace App.Drawing
 									if ((memberBottom <= otherTop && otherTop <= memberTop) || (memberBottom <= otherBottom && otherBottom <= memberTop))
 									{
 										crossing = ProjectOntoGirder(member, crossing);
-										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
+										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
 									}
 								}
 							}
@@ -537,7 +537,7 @@ namespace App.Drawing
 												// ends. For example, ends at x = 0 and x = 40 give a
 												// break at x = 20.
 												Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].TopPoint), 2.0);
-												breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));//add a node at the junction of both members
+												breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));//add a node at the junction of both members
 
 												GeometryUtil.SectionArray[other].SegmentCount = 2;//this member is now redundant
 												candidates.RemoveAt(i);
@@ -559,7 +559,7 @@ namespace App.Drawing
 											GeometryUtil.SectionArray[member].Placements.InsertRange(0, GeometryUtil.SectionArray[other].Placements);
 
 											Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].BottomPoint), 2.0);
-											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
+											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
 
 											GeometryUtil.SectionArray[other].SegmentCount = 2;
 											candidates.RemoveAt(i);
@@ -583,7 +583,7 @@ namespace App.Drawing
 											GeometryUtil.SectionArray[member].Placements.AddRange(GeometryUtil.SectionArray[other].Placements);
 
 											Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].TopPoint), 2.0);
-											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
+											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
 
 											GeometryUtil.SectionArray[other].SegmentCount = 2;
 											candidates.RemoveAt(i);
@@ -608,7 +608,7 @@ namespace App.Drawing
 										GeometryUtil.SectionArray[member].Placements.AddRange(GeometryUtil.SectionArray[other].Placements);
 
 										Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].BottomPoint), 2.0);
-										breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
+										breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
 
 										GeometryUtil.SectionArray[other].SegmentCount = 2;
 										candidates.RemoveAt(i);
@@ -661,7 +661,7 @@ namespace App.Drawing
 						point = Vector3.Add(GeometryUtil.SectionArray[member].TopPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, GeometryUtil.SectionArray[member].Widths[i]));
 					else
 						point = Vector3.Subtract(GeometryUtil.SectionArray[member].BottomPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, GeometryUtil.SectionArray[member].Widths[i]));
-					InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, point, 0, 0));
+					InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, point, 0, 0));
 				}
 			}
 
@@ -680,13 +680,13 @@ namespace App.Drawing
 			{
 				// The Break test is redundant with the kind test unless kind is Break, so
 				// HasPlacement(…, Break, …) is always false and breaks are never filtered here.
-				if (GeometryUtil.SectionArray[member].Placements[i].Stress != GeometryUtil.StressCase.Break && GeometryUtil.SectionArray[member].Placements[i].Stress == kind)//don't run for nodes and make sure it is the correct kind
+				if (GeometryUtil.SectionArray[member].Placements[i].Stress != GeometryUtil.StressCase.Case4 && GeometryUtil.SectionArray[member].Placements[i].Stress == kind)//don't run for nodes and make sure it is the correct kind
 				{
 					if (GeometryUtil.SectionArray[member].Placements[i].Index == index)//test the index
 					{
 						return true;
 					}
-					else if (kind == GeometryUtil.StressCase.Member && GeometryUtil.SectionArray[index].Stages.Count > 1)//if this is a member test to see if its merged members are already there
+					else if (kind == GeometryUtil.StressCase.Case1 && GeometryUtil.SectionArray[index].Stages.Count > 1)//if this is a member test to see if its merged members are already there
 					{
 						for (int j = 0; j < GeometryUtil.SectionArray[index].Stages.Count; j++)
 						{
@@ -719,13 +719,13 @@ namespace App.Drawing
 			double distance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(placement.Anchor);
 			for (int i = 0; i < GeometryUtil.SectionArray[member].Placements.Count; i++)
 			{
-				if (placement.Stress == GeometryUtil.StressCase.Member || i != 0)//only members check the first index
+				if (placement.Stress == GeometryUtil.StressCase.Case1 || i != 0)//only members check the first index
 				{
 					double existing = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor);
 
 					if (distance <= existing)
 					{
-						if (placement.Stress == GeometryUtil.StressCase.Member)//only run on members
+						if (placement.Stress == GeometryUtil.StressCase.Case1)//only run on members
 						{
 							if (i == 0)
 							{
@@ -741,27 +741,27 @@ namespace App.Drawing
 								return;
 
 							//make sure the break isn't too close to a brace at the start of the member
-							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Brace)
+							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case0)
 							{
 								if (IsClearOfBrace(member, placement, 0) == false)//if true the break is okay
 								{
 									return;
 								}
 							}
-							else if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Continuous && IsClearOfStringer(member, placement, 0) == false)
+							else if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 && IsClearOfStringer(member, placement, 0) == false)
 							{
 								return;
 							}
 
 							//do the same at the back end of the member
-							if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Brace)
+							if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case0)
 							{
 								if (IsClearOfBrace(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
 								{
 									return;
 								}
 							}
-							else if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Continuous && IsClearOfStringer(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
+							else if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3 && IsClearOfStringer(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
 							{
 								return;
 							}
@@ -786,7 +786,7 @@ namespace App.Drawing
 									// that side.
 									if (GeometryUtil.SectionArray[member].Placements.Count > position)
 									{
-										if (GeometryUtil.SectionArray[member].Placements[position].Stress != GeometryUtil.StressCase.Brace)
+										if (GeometryUtil.SectionArray[member].Placements[position].Stress != GeometryUtil.StressCase.Case0)
 											continue;
 										if (IsClearOfBrace(member, placement, position) == false)//too close to the brace
 											return;
@@ -813,9 +813,9 @@ namespace App.Drawing
 		{
 			int brace = GeometryUtil.SectionArray[member].Placements[position].Index;//index of brace
 
-			Vector3 bracePoint = GeometryUtil.ProfileArray[brace].StartPoint;
+			Vector3 bracePoint = GeometryUtil.ProfileArray[brace].Start;
 			if (placement.StartIndex == 1)
-				bracePoint = GeometryUtil.ProfileArray[brace].EndPoint;
+				bracePoint = GeometryUtil.ProfileArray[brace].End;
 			bracePoint = new Vector3(bracePoint.X, bracePoint.Y, 0.0);
 			Vector3 breakPoint = placement.Anchor;//break point
 			breakPoint = new Vector3(breakPoint.X, breakPoint.Y, 0.0);
@@ -824,7 +824,7 @@ namespace App.Drawing
 			double distance = breakPoint.DistanceTo(bracePoint);
 
 			//min length of break to brace
-			double minimum = GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Brace) + MathWrapper.GreaterOfTwo(GeometryUtil.ProfileArray[brace].Width, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.InteriorMember));
+			double minimum = GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Case0) + MathWrapper.GreaterOfTwo(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Case2));
 
 			if (distance < minimum)
 				return false;
@@ -840,7 +840,7 @@ namespace App.Drawing
 		{
 			int strand = GeometryUtil.SectionArray[member].Placements[position].Index;//index of stringer
 
-			Vector3 strandPoint = GeometryUtil.StrandArray[strand].BottomPoint;
+			Vector3 strandPoint = GeometryUtil.StrandArray[strand].First;
 			strandPoint = new Vector3(strandPoint.X, strandPoint.Y, 0.0);
 			Vector3 breakPoint = placement.Anchor;//break point
 			breakPoint = new Vector3(breakPoint.X, breakPoint.Y, 0.0);
@@ -849,7 +849,7 @@ namespace App.Drawing
 			double distance = breakPoint.DistanceTo(strandPoint);
 
 			//min length of break to stringer
-			double minimum = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6) + GeometryUtil.StrandArray[strand].HalfWidth - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component2));
+			double minimum = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6) + GeometryUtil.StrandArray[strand].StrandOffset - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component2));
 
 			if (distance < minimum)
 				return false;
@@ -963,7 +963,7 @@ namespace App.Drawing
 						if (point.Index == 1)
 						{
 							frontCuts.Add(point);
-							if (point.Stress == GeometryUtil.StressCase.Continuous)
+							if (point.Stress == GeometryUtil.StressCase.Case3)
 							{
 								frontBraced = true;//we have a braced node at the front of the member
 								continue;
@@ -972,7 +972,7 @@ namespace App.Drawing
 						if (point.Index == -1)
 						{
 							backCuts.Add(point);
-							if (point.Stress == GeometryUtil.StressCase.Continuous)
+							if (point.Stress == GeometryUtil.StressCase.Case3)
 								backBraced = true;//we have a braced node at the back of the member
 						}
 					}
@@ -988,7 +988,7 @@ namespace App.Drawing
 						double braceRatio = 0.0;
 						for (int i = 0; i < cuts.Count(); i++)
 						{
-							if (cuts[i].Index != -1 && cuts[i].Stress == GeometryUtil.StressCase.Continuous)
+							if (cuts[i].Index != -1 && cuts[i].Stress == GeometryUtil.StressCase.Case3)
 							{
 								braceRatio = cuts[i].Ratio;
 								break;
@@ -1001,7 +1001,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != -1 && cuts[i].Ratio < braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Member)
+								if (cuts[i].Index != -1 && cuts[i].Ratio < braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Case1)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1016,7 +1016,7 @@ namespace App.Drawing
 						double braceRatio = 0.0;
 						for (int i = cuts.Count() - 1; i >= 0; i--)
 						{
-							if (cuts[i].Index != 1 && cuts[i].Stress == GeometryUtil.StressCase.Continuous)
+							if (cuts[i].Index != 1 && cuts[i].Stress == GeometryUtil.StressCase.Case3)
 							{
 								braceRatio = cuts[i].Ratio;
 								break;
@@ -1027,7 +1027,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != 1 && cuts[i].Ratio > braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Member)
+								if (cuts[i].Index != 1 && cuts[i].Ratio > braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Case1)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1091,7 +1091,7 @@ namespace App.Drawing
 						bool frontEnd = false;
 						for (int i = 0; i < groups[groupIndex][0].Count(); i++)
 						{
-							if (groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Brace || groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Continuous)
+							if (groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Case3)
 							{
 								frontEnd = true;//we have a braced end point
 								break;
@@ -1105,7 +1105,7 @@ namespace App.Drawing
 						bool backEnd = false;
 						for (int i = 0; i < groups[groupIndex][1].Count(); i++)
 						{
-							if (groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Brace || groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Continuous)
+							if (groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Case3)
 							{
 								backEnd = true;//we have a braced end point
 								break;
@@ -1195,7 +1195,7 @@ namespace App.Drawing
 						if (GeometryUtil.SectionArray[member].Variant == 0)
 						{
 							double clearDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point1) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point2);
-							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Continuous || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Continuous)
+							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3)
 							{
 								clearDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point7) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point8);
 							}
@@ -1226,7 +1226,7 @@ namespace App.Drawing
 								double outerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point11) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point12);
 								double innerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point13) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point14);
 
-								if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Continuous || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Continuous)
+								if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3)
 								{
 									outerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point7) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point8);
 								}
@@ -1240,7 +1240,7 @@ namespace App.Drawing
 								//check the inside face
 								if (GeometryUtil.SectionArray[girder].Depth - innerDepth >= 50.0)
 								{
-									faces[1] = faces[1] | GeometryUtil.ActiveParameters.CheckExteriorInnerFace;
+									faces[1] = faces[1] | GeometryUtil.ActiveParameters.UseCreep;
 								}
 							}
 
@@ -1252,7 +1252,7 @@ namespace App.Drawing
 							double outerDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point15) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point16);
 							double innerDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point17) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point18);
 
-							runFaces[1] = GeometryUtil.ActiveParameters.CheckInteriorInnerFace;
+							runFaces[1] = GeometryUtil.ActiveParameters.UseShrinkage;
 
 							if (GeometryUtil.SectionArray[member].Depth - outerDepth < 50.0)
 								runFaces[0] = false;//flag to skip this face
@@ -1300,12 +1300,12 @@ namespace App.Drawing
 							// from 1/3 to 6/8, and the setting switches to UseWholeFlangeAtEnds.
 							double length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component1);
 							double reach = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component3);
-							bool allowWhole = GeometryUtil.ActiveParameters.UseWholeFlange;
-							if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Continuous)
+							bool allowWhole = GeometryUtil.ActiveParameters.UseDeckLoad;
+							if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case3)
 							{
 								length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6);
 								reach = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component8);
-								allowWhole = GeometryUtil.ActiveParameters.UseWholeFlangeAtEnds;
+								allowWhole = GeometryUtil.ActiveParameters.UseHaunch;
 							}
 							if (GeometryUtil.SectionArray[member].LoadMode == 1)
 								allowWhole = false;//never do this with multi beams
@@ -1319,7 +1319,7 @@ namespace App.Drawing
 								if (GeometryUtil.SectionArray[member].Variant == 0 && groups[groupIndex][side].Count == 1)
 								{
 									//only works if it's a brace
-									if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Brace || groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Continuous)
+									if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case3)
 									{
 										if (reach - length >= 50.0)
 										{
@@ -1400,11 +1400,11 @@ namespace App.Drawing
 										{
 											switch (groups[groupIndex][side][cutIndex].Stress)
 											{
-												case GeometryUtil.StressCase.Brace:
+												case GeometryUtil.StressCase.Case0:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9); break;
-												case GeometryUtil.StressCase.Member:
+												case GeometryUtil.StressCase.Case1:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component15); break;
-												case GeometryUtil.StressCase.InteriorMember:
+												case GeometryUtil.StressCase.Case2:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component18); break;
 											}
 										}
@@ -1412,13 +1412,13 @@ namespace App.Drawing
 										{
 											switch (groups[groupIndex][side][cutIndex].Stress)
 											{
-												case GeometryUtil.StressCase.Brace:
+												case GeometryUtil.StressCase.Case0:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9); break;
-												case GeometryUtil.StressCase.Member:
+												case GeometryUtil.StressCase.Case1:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component10); break;
-												case GeometryUtil.StressCase.InteriorMember:
+												case GeometryUtil.StressCase.Case2:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component10); break;
-												case GeometryUtil.StressCase.Break:
+												case GeometryUtil.StressCase.Case4:
 													// On exterior multi-beam members, a break near a
 													// brace is pushed out to at least the brace offset
 													// minus the gap to the brace. For example, an offset
@@ -1439,7 +1439,7 @@ namespace App.Drawing
 														{
 															for (int k = 0; k < groups[earlier][side].Count; k++)
 															{
-																if (groups[earlier][side][k].Stress == GeometryUtil.StressCase.Brace)
+																if (groups[earlier][side][k].Stress == GeometryUtil.StressCase.Case0)
 																{
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
 																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[earlier][side][k].Stress);
@@ -1463,7 +1463,7 @@ namespace App.Drawing
 														{
 															for (int k = 0; k < groups[later][side].Count; k++)
 															{
-																if (groups[later][side][k].Stress == GeometryUtil.StressCase.Brace)
+																if (groups[later][side][k].Stress == GeometryUtil.StressCase.Case0)
 																{
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
 																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[later][side][k].Stress);
@@ -1601,24 +1601,24 @@ namespace App.Drawing
 			GeometryUtil.StressCase kind = GeometryUtil.SectionArray[member].Placements[position].Stress;
 			switch (kind)
 			{
-				case GeometryUtil.StressCase.Continuous://stringer
+				case GeometryUtil.StressCase.Case3://stringer
 					double closest = Double.MaxValue;
 					int nearest = -1;
 
 					//Loop through the stringer outline edges
-					for (int corner = 0; corner < GeometryUtil.StrandArray[index].Outline.Length; corner++)
+					for (int corner = 0; corner < GeometryUtil.StrandArray[index].Strands.Length; corner++)
 					{
 						int next = corner + 1;
-						if (next >= GeometryUtil.StrandArray[index].Outline.Length)
+						if (next >= GeometryUtil.StrandArray[index].Strands.Length)
 							next = 0;
 
-						Vector3 edge = Vector3.Subtract(GeometryUtil.StrandArray[index].Outline[next], GeometryUtil.StrandArray[index].Outline[corner]).Normalized();
+						Vector3 edge = Vector3.Subtract(GeometryUtil.StrandArray[index].Strands[next], GeometryUtil.StrandArray[index].Strands[corner]).Normalized();
 
 						//Find the intersection point of the member and the edge
 						Vector3 crossing;
 						// Only edges that the member line crosses within both segments (code 0)
 						// count. The crossing nearest the chosen member end defines the plane.
-						if (GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, GeometryUtil.StrandArray[index].Outline[corner], GeometryUtil.StrandArray[index].Outline[next], out crossing, 0) == 0)
+						if (GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, GeometryUtil.StrandArray[index].Strands[corner], GeometryUtil.StrandArray[index].Strands[next], out crossing, 0) == 0)
 						{
 							double distance = endPoint.DistanceTo(crossing);
 							if (distance < closest)
@@ -1642,9 +1642,9 @@ namespace App.Drawing
 					{
 						//Just pick the closest point
 						closest = Double.MaxValue;
-						for (int corner = 0; corner < GeometryUtil.StrandArray[index].Outline.Length; corner++)
+						for (int corner = 0; corner < GeometryUtil.StrandArray[index].Strands.Length; corner++)
 						{
-							double distance = endPoint.DistanceTo(GeometryUtil.StrandArray[index].Outline[corner]);
+							double distance = endPoint.DistanceTo(GeometryUtil.StrandArray[index].Strands[corner]);
 							if (distance < closest)
 							{
 								closest = distance;
@@ -1652,7 +1652,7 @@ namespace App.Drawing
 							}
 						}
 
-						basePoint = GeometryUtil.StrandArray[index].Outline[nearest];
+						basePoint = GeometryUtil.StrandArray[index].Strands[nearest];
 						upPoint = Vector3.Add(basePoint, new Vector3(0.0, 0.0, 1.0));
 						sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].Origin);
 					}
@@ -1667,23 +1667,23 @@ namespace App.Drawing
 					cut.Direction = new Vector3(0.0, 0.0, 0.0);
 					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
 
-					cut.Stress = GeometryUtil.StressCase.Continuous;
+					cut.Stress = GeometryUtil.StressCase.Case3;
 					break;
-				case GeometryUtil.StressCase.Brace://brace
+				case GeometryUtil.StressCase.Case0://brace
 					// With ChordType 0 the plane goes through the brace node nearest the member
 					// end, taken from OuterNodes or InnerNodes by StartIndex. Otherwise it goes
 					// through the brace end shifted by half the brace width along Centroid, toward
 					// the side given by Index.
-					if (GeometryUtil.ProfileArray[index].ChordType == 0)//use the closest node of the brace
+					if (GeometryUtil.ProfileArray[index].Kind == 0)//use the closest node of the brace
 					{
 						List<Vector3> nodes = new List<Vector3>();
 						if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)//which edge are we dealing with
 						{
-							nodes.AddRange(GeometryUtil.ProfileArray[index].OuterNodes);
+							nodes.AddRange(GeometryUtil.ProfileArray[index].Edges);
 						}
 						else
 						{
-							nodes.AddRange(GeometryUtil.ProfileArray[index].InnerNodes);
+							nodes.AddRange(GeometryUtil.ProfileArray[index].Corners);
 						}
 
 						double shortest = Double.MaxValue;
@@ -1701,11 +1701,11 @@ namespace App.Drawing
 						basePoint = nodes[pick];
 					}
 					else if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].EndPoint, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].Width), 2.0));
+						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].End, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
 					else
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].StartPoint, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].Width), 2.0));
+						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].Start, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
 
-					upPoint = Vector3.Add(basePoint, GeometryUtil.ProfileArray[index].Direction);
+					upPoint = Vector3.Add(basePoint, GeometryUtil.ProfileArray[index].Center);
 					sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].Origin);
 
 					//normal vector of the cutting plane
@@ -1718,15 +1718,15 @@ namespace App.Drawing
 					cut.Direction = new Vector3(0.0, 0.0, 0.0);
 					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
 
-					cut.Stress = GeometryUtil.StressCase.Brace;
+					cut.Stress = GeometryUtil.StressCase.Case0;
 					// Cuts from braces on cantilever members, or from tapered braces, are reported
 					// as Continuous. That selects the stringer capacities later on.
-					if (GeometryUtil.SectionArray[member].IsComposite == 1 || GeometryUtil.ProfileArray[index].IsTapered == 1)//treat cantilevers and tapered braces like continuous braces
+					if (GeometryUtil.SectionArray[member].IsComposite == 1 || GeometryUtil.ProfileArray[index].Layers == 1)//treat cantilevers and tapered braces like continuous braces
 					{
-						cut.Stress = GeometryUtil.StressCase.Continuous;
+						cut.Stress = GeometryUtil.StressCase.Case3;
 					}
 					break;
-				case GeometryUtil.StressCase.Member://member
+				case GeometryUtil.StressCase.Case1://member
 					double halfWidth = GeometryUtil.SectionArray[index].Width / 2.0;
 					// The plane is placed on whichever face of the crossing member is nearer the
 					// chosen member end, half that member's width from its anchor.
@@ -1751,11 +1751,11 @@ namespace App.Drawing
 					// A crossing member with a Variant other than 0 or 1 keeps the default Stress
 					// value.
 					if (GeometryUtil.SectionArray[index].Variant == 0)//exterior flange
-						cut.Stress = GeometryUtil.StressCase.Member;
+						cut.Stress = GeometryUtil.StressCase.Case1;
 					else if (GeometryUtil.SectionArray[index].Variant == 1)//interior flange
-						cut.Stress = GeometryUtil.StressCase.InteriorMember;
+						cut.Stress = GeometryUtil.StressCase.Case2;
 					break;
-				case GeometryUtil.StressCase.Break://break
+				case GeometryUtil.StressCase.Case4://break
 					basePoint = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 
 					// Break planes are perpendicular to the member. Direction is the anchor
@@ -1764,7 +1764,7 @@ namespace App.Drawing
 
 					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
 
-					cut.Stress = GeometryUtil.StressCase.Break;
+					cut.Stress = GeometryUtil.StressCase.Case4;
 					cut.Direction = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 					break;
 			}
@@ -1795,7 +1795,7 @@ namespace App.Drawing
 		private static GeometryUtil.CrossSectionCut OffsetCut(GeometryUtil.CrossSectionCut cut, int member, int side)//shift a cut along the member by the flange reach
 		{
 			double offset = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component3);
-			if (cut.Stress == GeometryUtil.StressCase.Continuous)
+			if (cut.Stress == GeometryUtil.StressCase.Case3)
 				offset = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component8);
 
 			GeometryUtil.CrossSectionCut shifted = new GeometryUtil.CrossSectionCut()
@@ -1851,7 +1851,7 @@ namespace App.Drawing
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point3;
 				topKind = GeometryUtil.LimitStateKind.Point4;
-				if (cut.Stress == GeometryUtil.StressCase.Continuous)
+				if (cut.Stress == GeometryUtil.StressCase.Case3)
 				{
 					bottomKind = GeometryUtil.LimitStateKind.Point9;
 					topKind = GeometryUtil.LimitStateKind.Point10;
@@ -1862,7 +1862,7 @@ namespace App.Drawing
 					topKind = GeometryUtil.LimitStateKind.Point10;
 				}
 			}
-			else if (cut.Stress == GeometryUtil.StressCase.Continuous)
+			else if (cut.Stress == GeometryUtil.StressCase.Case3)
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point7;
 				topKind = GeometryUtil.LimitStateKind.Point8;
@@ -2193,7 +2193,7 @@ namespace App.Drawing
 			List<double> breakDistances = new List<double>();
 			for (int i = 0; i < GeometryUtil.SectionArray[member].Placements.Count; i++)
 			{
-				if (GeometryUtil.SectionArray[member].Placements[i].Stress == GeometryUtil.StressCase.Break)
+				if (GeometryUtil.SectionArray[member].Placements[i].Stress == GeometryUtil.StressCase.Case4)
 				{
 					double distance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor);
 					breakDistances.Add(distance);
@@ -2208,7 +2208,7 @@ namespace App.Drawing
 			{
 				if (cutDistance < breakDistances[i] || MathWrapper.AbsoluteValue(cutDistance - breakDistances[i]) < 0.01)//closer or within 0.01 inches
 				{
-					if (cut.Stress == GeometryUtil.StressCase.Break)
+					if (cut.Stress == GeometryUtil.StressCase.Case4)
 					{
 						if (cut.Index == -1)
 						{

@@ -83,14 +83,6 @@ namespace App.Drawing
 				((Control)target).Name = value;
 			}
 			/// <summary>
-			/// Padding affects the layout of child controls and AutoSize measurement, not the
-			/// control's own Location.
-			/// </summary>
-			internal static void SetControlPadding(object target, System.Windows.Forms.Padding value)
-			{
-				((Control)target).Padding = value;
-			}
-			/// <summary>
 			/// When AutoSize is true on a control that sizes to its content, a size set here can be
 			/// overridden. Set AutoSize before Size if the value must hold.
 			/// </summary>
@@ -105,10 +97,6 @@ namespace App.Drawing
 			internal static void SetTabPageTabIndex2(object target, int value)
 			{
 				((TabPage)target).TabIndex = value;
-			}
-			internal static void SetControlText(object target, string value)
-			{
-				((Control)target).Text = value;
 			}
 			/// <summary>
 			/// Each call adds one more handler. Calling it twice with the same delegate makes the
@@ -149,14 +137,6 @@ namespace App.Drawing
 			internal static void SetControlText22(object target, string value)
 			{
 				((Control)target).Text = value;
-			}
-			/// <summary>
-			/// A control set to false here still takes part in layout lookups but is skipped by tab
-			/// navigation and receives no paint.
-			/// </summary>
-			internal static void SetControlVisible(object target, bool value)
-			{
-				((Control)target).Visible = value;
 			}
 			/// <summary>
 			/// Only accepts a NumericUpDown. Values outside 0 to 99 throw
@@ -809,14 +789,6 @@ namespace App.Drawing
 			internal static Color GetWhiteColor2()
 			{
 				return System.Drawing.Color.White;
-			}
-			/// <summary>
-			/// Child controls that do not set their own BackColor inherit this value through the
-			/// ambient property.
-			/// </summary>
-			internal static void SetControlBackColor(object target, System.Drawing.Color value)
-			{
-				((Control)target).BackColor = value;
 			}
 			internal static void SetControlLocation19(object target, System.Drawing.Point value)
 			{

@@ -9,6 +9,9 @@ namespace App.Drawing {
         const int FormatVersion = 1;
         internal const string SettingsFileName = "Settings.txt";
 
+        // Set by a successful LoadSettingsFile; the dialog's OK plans that model once.
+        internal static bool ModelLoaded;
+
         internal static bool LoadSettingsFile() {
 
             string fileName = (string)EmbeddedStrings.ReadText4726x22();
@@ -257,6 +260,7 @@ namespace App.Drawing {
             catch {
             }
 
+            ModelLoaded = true;
             return true;
         }
 
@@ -270,6 +274,31 @@ namespace App.Drawing {
             TextHelper.TryParseDouble09(zText, out z);
             return new Vector3(x, y, z);
         }
+
+        /// <summary>
+        /// Hands the planned outlines back to the host: a text file in the temp folder under the
+        /// name LoadSettingsFile reads, in the same encoding, replacing any file there. One line
+        /// per outline in a section's TopOutlines: the label of the outline's slot-0 node, then
+        /// x,y,z of each node.
+        /// </summary>
+        internal static void WriteResultFile() {
+            string path = TextHelper.JoinPair02(TextHelper.GetTempFolderPath(), (string)EmbeddedStrings.ReadText4726x22());
+            string contents = "";
+            for (int sectionIndex = 0; sectionIndex < GeometryUtil.SectionArray.Length; sectionIndex++) {
+                foreach (Vector3[] nodes in GeometryUtil.SectionArray[sectionIndex].TopOutlines) {
+                    string line = ResolveSegmentName(sectionIndex, nodes[0]);
+                    for (int node = 0; node < nodes.Length; node++) {
+                        line = TextHelper.JoinQuad01(line, ",", nodes[node].X.ToString(), ",");
+                        line = TextHelper.JoinQuad02(line, nodes[node].Y.ToString(), ",", nodes[node].Z.ToString());
+                    }
+                    contents = TextHelper.JoinTriple01(contents, line, Environment.NewLine);
+                }
+            }
+            if (TextHelper.FileExistsCheck(path)) {
+                TextHelper.DeleteFile(path);
+            }
+            TextHelper.WriteTextFile(path, contents, TextHelper.GetEncodingOf((string)EmbeddedStrings.ReadText5182x18()));
+        }
         /// <summary>
         /// Picks the label of the stage a point falls in along the section axis. Joint placements
         /// are taken in list order, and the n-th Joint maps to Stages[n]. The first joint whose
@@ -281,7 +310,7 @@ namespace App.Drawing {
             if (GeometryUtil.SectionArray[sectionIndex].Stages.Count > 1) {
                 int stageIndex = 0;
                 for (int placementIndex = 0; placementIndex < GeometryUtil.SectionArray[sectionIndex].Placements.Count; placementIndex++) {
-                    if (GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Stress == GeometryUtil.StressCase.Joint) {
+                    if (GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Stress == GeometryUtil.StressCase.Case4) {
                         if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Anchor).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].Centroid) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].Stages.Count) {
                             int index = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
                             return GeometryUtil.SectionArray[index].Label;
@@ -323,28 +352,28 @@ namespace App.Drawing {
                     // The digits after the one-character prefix give 1–6. Each writes rows 1 and 2
                     // of aae and aaf at that index.
                     if (TextHelper.TryParseInt10(TextHelper.SkipPrefix06(tag, 1), out number) && 1 <= number && number <= 6) {
-                        double.TryParse(TextHelper.TrimText27(cols[1]), out GeometryUtil.ActiveParameters.aae[1, number]);
-                        double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aaf[1, number]);
-                        double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.aae[2, number]);
-                        double.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.aaf[2, number]);
+                        double.TryParse(TextHelper.TrimText27(cols[1]), out GeometryUtil.ActiveParameters.PrimaryTable[1, number]);
+                        double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[1, number]);
+                        double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.PrimaryTable[2, number]);
+                        double.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[2, number]);
                     }
                 }
                 else if (tag.StartsWith((string)EmbeddedStrings.ReadText5516x4()) && cols.Length >= 5) {
-                    int.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aai[9]);
-                    int.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aai[10]);
-                    int.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.aai[15]);
-                    int.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.aai[18]);
+                    int.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[9]);
+                    int.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[10]);
+                    int.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[15]);
+                    int.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[18]);
                     if (cols.Length >= 7) {
-                        int.TryParse(cols[5].Trim(), out GeometryUtil.ActiveParameters.aai[21]);
-                        int.TryParse(cols[6].Trim(), out GeometryUtil.ActiveParameters.aai[22]);
+                        int.TryParse(cols[5].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[21]);
+                        int.TryParse(cols[6].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[22]);
                     }
                 }
                 else if (tag.StartsWith((string)EmbeddedStrings.ReadText0x2()) && cols.Length >= 3) {
                     int number;
                     // Numbers 1–5 go straight to aag and aah at the same index.
                     if (int.TryParse(tag.Substring(1), out number) && 1 <= number && number <= 5) {
-                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aag[number]);
-                        double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aah[number]);
+                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
+                        double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                     }
                 }
                 else if (tag.StartsWith((string)EmbeddedStrings.ReadText4176x8()) && cols.Length >= 5) {
@@ -353,10 +382,10 @@ namespace App.Drawing {
                         // Tag numbers 1–4 map to indexes 7–10. Example: suffix 2 writes index 8.
                         number += 7 - 1;
                         if (7 <= number && number <= 10) {
-                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aae[1, number]);
-                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aaf[1, number]);
-                            double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.aae[2, number]);
-                            double.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.aaf[2, number]);
+                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.PrimaryTable[1, number]);
+                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[1, number]);
+                            double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.PrimaryTable[2, number]);
+                            double.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[2, number]);
                         }
                     }
                 }
@@ -366,8 +395,8 @@ namespace App.Drawing {
                         // Tag numbers 1–3 map to indexes 6–8.
                         number += 6 - 1;
                         if (6 <= number && number <= 8) {
-                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aag[number]);
-                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aah[number]);
+                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
+                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                         }
                     }
                 }
@@ -378,8 +407,8 @@ namespace App.Drawing {
                         // written here.
                         number += 11 - 1;
                         if (11 <= number && number <= 18) {
-                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aae[1, number]);
-                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aaf[1, number]);
+                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.PrimaryTable[1, number]);
+                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[1, number]);
                         }
                     }
                 }
@@ -389,8 +418,8 @@ namespace App.Drawing {
                         // Tag numbers 1–2 map to indexes 21–22.
                         number += 21 - 1;
                         if (21 <= number && number <= 22) {
-                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aag[number]);
-                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aah[number]);
+                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
+                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                         }
                     }
                 }
@@ -410,7 +439,7 @@ namespace App.Drawing {
                         }
                         number += 9 - 1;
                         if (9 <= number && number <= 20) {
-                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aag[number]);
+                            double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
                             // Indexes 11, 13, 16 and 19 take a second aag value into the next
                             // index, which is why 12, 14, 17 and 20 are skipped above. These rows
                             // read three value columns. All other indexes read one aag and one
@@ -423,39 +452,39 @@ namespace App.Drawing {
                                 break;
                             default:
                                 {
-                                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aah[number]);
+                                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                                     // This continue moves to the next line, past the three-column
                                     // reads below.
                                     continue;
                                 }
                             }
-                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aag[number + 1]);
-                            double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.aah[number]);
+                            double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number + 1]);
+                            double.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                         }
                     }
                 }
                 else if (tag.StartsWith((string)EmbeddedStrings.ReadText48x2()) && cols.Length >= 3) {
-                    double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aaj[0]);
-                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aaj[1]);
+                    double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.StateFactors[0]);
+                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.StateFactors[1]);
                 }
                 else if (tag.StartsWith((string)EmbeddedStrings.ReadText334x2()) && cols.Length >= 3) {
-                    double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aak[0]);
-                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.aak[1]);
+                    double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.StateLimits[0]);
+                    double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.StateLimits[1]);
                 }
                 else if (cols.Length >= 2) {
                     if (tag == (string)EmbeddedStrings.ReadText496x6()) {
                         // These flags are true only when the value equals the one expected text.
                         // Any other value, including a blank one, sets them false.
-                        GeometryUtil.ActiveParameters.aal = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseDeckLoad = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText5372x12()) {
-                        GeometryUtil.ActiveParameters.aam = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseHaunch = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText5676x10()) {
-                        GeometryUtil.ActiveParameters.aan = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseCreep = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText6396x10()) {
-                        GeometryUtil.ActiveParameters.aao = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseShrinkage = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText824x4()) {
                         int mode;
@@ -463,31 +492,31 @@ namespace App.Drawing {
                         // parsed directly with an out argument, such as those above and aax/aay,
                         // are set to 0 instead.
                         if (int.TryParse(cols[1].Trim(), out mode)) {
-                            GeometryUtil.ActiveParameters.aap = (GeometryUtil.ReportMode)mode;
+                            GeometryUtil.ActiveParameters.Report = (GeometryUtil.ReportMode)mode;
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText2974x8()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
-                            GeometryUtil.ActiveParameters.aau = value;
+                            GeometryUtil.ActiveParameters.Mode = value;
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText626x8()) {
                         double value;
                         if (double.TryParse(cols[1].Trim(), out value)) {
-                            GeometryUtil.ActiveParameters.aas = value;
+                            GeometryUtil.ActiveParameters.Tolerance = value;
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText112x10()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
-                            GeometryUtil.ActiveParameters.aav = value;
+                            GeometryUtil.ActiveParameters.LimitCase = value;
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText6704x16()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
-                            GeometryUtil.ActiveParameters.aaw = value;
+                            GeometryUtil.ActiveParameters.LoadPattern = value;
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText2426x12()) {
@@ -502,13 +531,13 @@ namespace App.Drawing {
                         }
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText6386x10()) {
-                        GeometryUtil.ActiveParameters.aat = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.IsSymmetric = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText1022x10()) {
-                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aax);
+                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.Factor);
                     }
                     else if (tag == (string)EmbeddedStrings.ReadText1020x12()) {
-                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.aay);
+                        double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.Offset);
                     }
                 }
             }
