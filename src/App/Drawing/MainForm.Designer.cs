@@ -438,7 +438,6 @@ namespace App.Drawing
             Cell11Input.Name = "Cell11Input";
             Cell11Input.Size = new System.Drawing.Size(70, 19);
             Cell11Input.TabIndex = 3;
-            Cell11Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell11Input.Enter += OnInputEnter;
             Cell11Input.Leave += OnInputLeave;
             //
@@ -458,7 +457,6 @@ namespace App.Drawing
             CellF11Input.Name = "CellF11Input";
             CellF11Input.Size = new System.Drawing.Size(70, 19);
             CellF11Input.TabIndex = 5;
-            CellF11Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF11Input.Enter += OnInputEnter;
             CellF11Input.Leave += OnInputLeave;
             //
@@ -478,7 +476,6 @@ namespace App.Drawing
             Cell21Input.Name = "Cell21Input";
             Cell21Input.Size = new System.Drawing.Size(70, 19);
             Cell21Input.TabIndex = 7;
-            Cell21Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell21Input.Enter += OnInputEnter;
             Cell21Input.Leave += OnInputLeave;
             //
@@ -498,7 +495,6 @@ namespace App.Drawing
             CellF21Input.Name = "CellF21Input";
             CellF21Input.Size = new System.Drawing.Size(70, 19);
             CellF21Input.TabIndex = 9;
-            CellF21Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF21Input.Enter += OnInputEnter;
             CellF21Input.Leave += OnInputLeave;
             //
@@ -518,7 +514,6 @@ namespace App.Drawing
             Cell12Input.Name = "Cell12Input";
             Cell12Input.Size = new System.Drawing.Size(70, 19);
             Cell12Input.TabIndex = 11;
-            Cell12Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell12Input.Enter += OnInputEnter;
             Cell12Input.Leave += OnInputLeave;
             //
@@ -538,7 +533,6 @@ namespace App.Drawing
             CellF12Input.Name = "CellF12Input";
             CellF12Input.Size = new System.Drawing.Size(70, 19);
             CellF12Input.TabIndex = 13;
-            CellF12Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF12Input.Enter += OnInputEnter;
             CellF12Input.Leave += OnInputLeave;
             //
@@ -558,7 +552,6 @@ namespace App.Drawing
             Cell22Input.Name = "Cell22Input";
             Cell22Input.Size = new System.Drawing.Size(70, 19);
             Cell22Input.TabIndex = 15;
-            Cell22Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell22Input.Enter += OnInputEnter;
             Cell22Input.Leave += OnInputLeave;
             //
@@ -578,7 +571,6 @@ namespace App.Drawing
             CellF22Input.Name = "CellF22Input";
             CellF22Input.Size = new System.Drawing.Size(70, 19);
             CellF22Input.TabIndex = 17;
-            CellF22Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF22Input.Enter += OnInputEnter;
             CellF22Input.Leave += OnInputLeave;
             //
@@ -620,7 +612,6 @@ namespace App.Drawing
             Cell13Input.Name = "Cell13Input";
             Cell13Input.Size = new System.Drawing.Size(70, 19);
             Cell13Input.TabIndex = 0;
-            Cell13Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell13Input.Enter += OnInputEnter;
             Cell13Input.Leave += OnInputLeave;
             //
@@ -640,7 +631,6 @@ namespace App.Drawing
             CellF13Input.Name = "CellF13Input";
             CellF13Input.Size = new System.Drawing.Size(70, 19);
             CellF13Input.TabIndex = 2;
-            CellF13Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF13Input.Enter += OnInputEnter;
             CellF13Input.Leave += OnInputLeave;
             //
@@ -652,7 +642,6 @@ namespace App.Drawing
             Cell23Input.Name = "Cell23Input";
             Cell23Input.Size = new System.Drawing.Size(70, 19);
             Cell23Input.TabIndex = 3;
-            Cell23Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell23Input.Enter += OnInputEnter;
             Cell23Input.Leave += OnInputLeave;
             //
@@ -672,7 +661,6 @@ namespace App.Drawing
             CellF23Input.Name = "CellF23Input";
             CellF23Input.Size = new System.Drawing.Size(70, 19);
             CellF23Input.TabIndex = 5;
-            CellF23Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF23Input.Enter += OnInputEnter;
             CellF23Input.Leave += OnInputLeave;
             //
@@ -684,7 +672,6 @@ namespace App.Drawing
             Cell14Input.Name = "Cell14Input";
             Cell14Input.Size = new System.Drawing.Size(70, 19);
             Cell14Input.TabIndex = 6;
-            Cell14Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell14Input.Enter += OnInputEnter;
             Cell14Input.Leave += OnInputLeave;
             //
@@ -704,7 +691,6 @@ namespace App.Drawing
             CellF14Input.Name = "CellF14Input";
             CellF14Input.Size = new System.Drawing.Size(70, 19);
             CellF14Input.TabIndex = 8;
-            CellF14Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF14Input.Enter += OnInputEnter;
             CellF14Input.Leave += OnInputLeave;
             //
@@ -716,7 +702,6 @@ namespace App.Drawing
             Cell24Input.Name = "Cell24Input";
             Cell24Input.Size = new System.Drawing.Size(70, 19);
             Cell24Input.TabIndex = 9;
-            Cell24Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell24Input.Enter += OnInputEnter;
             Cell24Input.Leave += OnInputLeave;
             //
@@ -736,7 +721,6 @@ namespace App.Drawing
             CellF24Input.Name = "CellF24Input";
             CellF24Input.Size = new System.Drawing.Size(70, 19);
             CellF24Input.TabIndex = 11;
-            CellF24Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF24Input.Enter += OnInputEnter;
             CellF24Input.Leave += OnInputLeave;
             //
@@ -748,7 +732,6 @@ namespace App.Drawing
             ArrayG1Input.Name = "ArrayG1Input";
             ArrayG1Input.Size = new System.Drawing.Size(70, 19);
             ArrayG1Input.TabIndex = 20;
-            ArrayG1Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG1Input.Enter += OnInputEnter;
             ArrayG1Input.Leave += OnInputLeave;
             //
@@ -760,7 +743,6 @@ namespace App.Drawing
             ArrayH1Input.Name = "ArrayH1Input";
             ArrayH1Input.Size = new System.Drawing.Size(70, 19);
             ArrayH1Input.TabIndex = 21;
-            ArrayH1Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH1Input.Enter += OnInputEnter;
             ArrayH1Input.Leave += OnInputLeave;
             //
@@ -772,7 +754,6 @@ namespace App.Drawing
             ArrayG2Input.Name = "ArrayG2Input";
             ArrayG2Input.Size = new System.Drawing.Size(70, 19);
             ArrayG2Input.TabIndex = 22;
-            ArrayG2Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG2Input.Enter += OnInputEnter;
             ArrayG2Input.Leave += OnInputLeave;
             //
@@ -784,7 +765,6 @@ namespace App.Drawing
             ArrayH2Input.Name = "ArrayH2Input";
             ArrayH2Input.Size = new System.Drawing.Size(70, 19);
             ArrayH2Input.TabIndex = 23;
-            ArrayH2Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH2Input.Enter += OnInputEnter;
             ArrayH2Input.Leave += OnInputLeave;
             //
@@ -796,7 +776,6 @@ namespace App.Drawing
             ArrayG3Input.Name = "ArrayG3Input";
             ArrayG3Input.Size = new System.Drawing.Size(70, 19);
             ArrayG3Input.TabIndex = 24;
-            ArrayG3Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG3Input.Enter += OnInputEnter;
             ArrayG3Input.Leave += OnInputLeave;
             //
@@ -808,7 +787,6 @@ namespace App.Drawing
             ArrayH3Input.Name = "ArrayH3Input";
             ArrayH3Input.Size = new System.Drawing.Size(70, 19);
             ArrayH3Input.TabIndex = 25;
-            ArrayH3Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH3Input.Enter += OnInputEnter;
             ArrayH3Input.Leave += OnInputLeave;
             //
@@ -828,7 +806,6 @@ namespace App.Drawing
             ValueA0Input.Name = "ValueA0Input";
             ValueA0Input.Size = new System.Drawing.Size(70, 19);
             ValueA0Input.TabIndex = 27;
-            ValueA0Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueA0Input.Enter += OnInputEnter;
             ValueA0Input.Leave += OnInputLeave;
             //
@@ -856,7 +833,6 @@ namespace App.Drawing
             ValueK0Input.Name = "ValueK0Input";
             ValueK0Input.Size = new System.Drawing.Size(70, 19);
             ValueK0Input.TabIndex = 30;
-            ValueK0Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueK0Input.Enter += OnInputEnter;
             ValueK0Input.Leave += OnInputLeave;
             //
@@ -876,7 +852,6 @@ namespace App.Drawing
             Cell15Input.Name = "Cell15Input";
             Cell15Input.Size = new System.Drawing.Size(70, 19);
             Cell15Input.TabIndex = 32;
-            Cell15Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell15Input.Enter += OnInputEnter;
             Cell15Input.Leave += OnInputLeave;
             //
@@ -888,7 +863,6 @@ namespace App.Drawing
             CellF15Input.Name = "CellF15Input";
             CellF15Input.Size = new System.Drawing.Size(70, 19);
             CellF15Input.TabIndex = 33;
-            CellF15Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF15Input.Enter += OnInputEnter;
             CellF15Input.Leave += OnInputLeave;
             //
@@ -900,7 +874,6 @@ namespace App.Drawing
             Cell25Input.Name = "Cell25Input";
             Cell25Input.Size = new System.Drawing.Size(70, 19);
             Cell25Input.TabIndex = 34;
-            Cell25Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell25Input.Enter += OnInputEnter;
             Cell25Input.Leave += OnInputLeave;
             //
@@ -912,7 +885,6 @@ namespace App.Drawing
             CellF25Input.Name = "CellF25Input";
             CellF25Input.Size = new System.Drawing.Size(70, 19);
             CellF25Input.TabIndex = 35;
-            CellF25Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF25Input.Enter += OnInputEnter;
             CellF25Input.Leave += OnInputLeave;
             //
@@ -924,7 +896,6 @@ namespace App.Drawing
             Cell16Input.Name = "Cell16Input";
             Cell16Input.Size = new System.Drawing.Size(70, 19);
             Cell16Input.TabIndex = 36;
-            Cell16Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell16Input.Enter += OnInputEnter;
             Cell16Input.Leave += OnInputLeave;
             //
@@ -936,7 +907,6 @@ namespace App.Drawing
             CellF16Input.Name = "CellF16Input";
             CellF16Input.Size = new System.Drawing.Size(70, 19);
             CellF16Input.TabIndex = 37;
-            CellF16Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF16Input.Enter += OnInputEnter;
             CellF16Input.Leave += OnInputLeave;
             //
@@ -948,7 +918,6 @@ namespace App.Drawing
             Cell26Input.Name = "Cell26Input";
             Cell26Input.Size = new System.Drawing.Size(70, 19);
             Cell26Input.TabIndex = 38;
-            Cell26Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell26Input.Enter += OnInputEnter;
             Cell26Input.Leave += OnInputLeave;
             //
@@ -960,7 +929,6 @@ namespace App.Drawing
             CellF26Input.Name = "CellF26Input";
             CellF26Input.Size = new System.Drawing.Size(70, 19);
             CellF26Input.TabIndex = 39;
-            CellF26Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF26Input.Enter += OnInputEnter;
             CellF26Input.Leave += OnInputLeave;
             //
@@ -972,7 +940,6 @@ namespace App.Drawing
             ArrayG4Input.Name = "ArrayG4Input";
             ArrayG4Input.Size = new System.Drawing.Size(70, 19);
             ArrayG4Input.TabIndex = 40;
-            ArrayG4Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG4Input.Enter += OnInputEnter;
             ArrayG4Input.Leave += OnInputLeave;
             //
@@ -984,7 +951,6 @@ namespace App.Drawing
             ArrayH4Input.Name = "ArrayH4Input";
             ArrayH4Input.Size = new System.Drawing.Size(70, 19);
             ArrayH4Input.TabIndex = 41;
-            ArrayH4Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH4Input.Enter += OnInputEnter;
             ArrayH4Input.Leave += OnInputLeave;
             //
@@ -996,7 +962,6 @@ namespace App.Drawing
             ArrayG5Input.Name = "ArrayG5Input";
             ArrayG5Input.Size = new System.Drawing.Size(70, 19);
             ArrayG5Input.TabIndex = 42;
-            ArrayG5Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG5Input.Enter += OnInputEnter;
             ArrayG5Input.Leave += OnInputLeave;
             //
@@ -1008,7 +973,6 @@ namespace App.Drawing
             ArrayH5Input.Name = "ArrayH5Input";
             ArrayH5Input.Size = new System.Drawing.Size(70, 19);
             ArrayH5Input.TabIndex = 43;
-            ArrayH5Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH5Input.Enter += OnInputEnter;
             ArrayH5Input.Leave += OnInputLeave;
             //
@@ -1115,7 +1079,6 @@ namespace App.Drawing
             Cell17Input.Name = "Cell17Input";
             Cell17Input.Size = new System.Drawing.Size(70, 19);
             Cell17Input.TabIndex = 3;
-            Cell17Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell17Input.Enter += OnInputEnter;
             Cell17Input.Leave += OnInputLeave;
             //
@@ -1135,7 +1098,6 @@ namespace App.Drawing
             CellF17Input.Name = "CellF17Input";
             CellF17Input.Size = new System.Drawing.Size(70, 19);
             CellF17Input.TabIndex = 5;
-            CellF17Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF17Input.Enter += OnInputEnter;
             CellF17Input.Leave += OnInputLeave;
             //
@@ -1155,7 +1117,6 @@ namespace App.Drawing
             Cell27Input.Name = "Cell27Input";
             Cell27Input.Size = new System.Drawing.Size(70, 19);
             Cell27Input.TabIndex = 7;
-            Cell27Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell27Input.Enter += OnInputEnter;
             Cell27Input.Leave += OnInputLeave;
             //
@@ -1175,7 +1136,6 @@ namespace App.Drawing
             CellF27Input.Name = "CellF27Input";
             CellF27Input.Size = new System.Drawing.Size(70, 19);
             CellF27Input.TabIndex = 9;
-            CellF27Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF27Input.Enter += OnInputEnter;
             CellF27Input.Leave += OnInputLeave;
             //
@@ -1195,7 +1155,6 @@ namespace App.Drawing
             Cell18Input.Name = "Cell18Input";
             Cell18Input.Size = new System.Drawing.Size(70, 19);
             Cell18Input.TabIndex = 11;
-            Cell18Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell18Input.Enter += OnInputEnter;
             Cell18Input.Leave += OnInputLeave;
             //
@@ -1215,7 +1174,6 @@ namespace App.Drawing
             CellF18Input.Name = "CellF18Input";
             CellF18Input.Size = new System.Drawing.Size(70, 19);
             CellF18Input.TabIndex = 13;
-            CellF18Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF18Input.Enter += OnInputEnter;
             CellF18Input.Leave += OnInputLeave;
             //
@@ -1235,7 +1193,6 @@ namespace App.Drawing
             Cell28Input.Name = "Cell28Input";
             Cell28Input.Size = new System.Drawing.Size(70, 19);
             Cell28Input.TabIndex = 15;
-            Cell28Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell28Input.Enter += OnInputEnter;
             Cell28Input.Leave += OnInputLeave;
             //
@@ -1255,7 +1212,6 @@ namespace App.Drawing
             CellF28Input.Name = "CellF28Input";
             CellF28Input.Size = new System.Drawing.Size(70, 19);
             CellF28Input.TabIndex = 17;
-            CellF28Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF28Input.Enter += OnInputEnter;
             CellF28Input.Leave += OnInputLeave;
             //
@@ -1297,7 +1253,6 @@ namespace App.Drawing
             Cell19Input.Name = "Cell19Input";
             Cell19Input.Size = new System.Drawing.Size(70, 19);
             Cell19Input.TabIndex = 0;
-            Cell19Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell19Input.Enter += OnInputEnter;
             Cell19Input.Leave += OnInputLeave;
             //
@@ -1317,7 +1272,6 @@ namespace App.Drawing
             CellF19Input.Name = "CellF19Input";
             CellF19Input.Size = new System.Drawing.Size(70, 19);
             CellF19Input.TabIndex = 2;
-            CellF19Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF19Input.Enter += OnInputEnter;
             CellF19Input.Leave += OnInputLeave;
             //
@@ -1329,7 +1283,6 @@ namespace App.Drawing
             Cell29Input.Name = "Cell29Input";
             Cell29Input.Size = new System.Drawing.Size(70, 19);
             Cell29Input.TabIndex = 3;
-            Cell29Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell29Input.Enter += OnInputEnter;
             Cell29Input.Leave += OnInputLeave;
             //
@@ -1349,7 +1302,6 @@ namespace App.Drawing
             CellF29Input.Name = "CellF29Input";
             CellF29Input.Size = new System.Drawing.Size(70, 19);
             CellF29Input.TabIndex = 5;
-            CellF29Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF29Input.Enter += OnInputEnter;
             CellF29Input.Leave += OnInputLeave;
             //
@@ -1361,7 +1313,6 @@ namespace App.Drawing
             Cell110Input.Name = "Cell110Input";
             Cell110Input.Size = new System.Drawing.Size(70, 19);
             Cell110Input.TabIndex = 6;
-            Cell110Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell110Input.Enter += OnInputEnter;
             Cell110Input.Leave += OnInputLeave;
             //
@@ -1381,7 +1332,6 @@ namespace App.Drawing
             CellF110Input.Name = "CellF110Input";
             CellF110Input.Size = new System.Drawing.Size(70, 19);
             CellF110Input.TabIndex = 8;
-            CellF110Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF110Input.Enter += OnInputEnter;
             CellF110Input.Leave += OnInputLeave;
             //
@@ -1393,7 +1343,6 @@ namespace App.Drawing
             Cell210Input.Name = "Cell210Input";
             Cell210Input.Size = new System.Drawing.Size(70, 19);
             Cell210Input.TabIndex = 9;
-            Cell210Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell210Input.Enter += OnInputEnter;
             Cell210Input.Leave += OnInputLeave;
             //
@@ -1413,7 +1362,6 @@ namespace App.Drawing
             CellF210Input.Name = "CellF210Input";
             CellF210Input.Size = new System.Drawing.Size(70, 19);
             CellF210Input.TabIndex = 11;
-            CellF210Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF210Input.Enter += OnInputEnter;
             CellF210Input.Leave += OnInputLeave;
             //
@@ -1425,7 +1373,6 @@ namespace App.Drawing
             ArrayG6Input.Name = "ArrayG6Input";
             ArrayG6Input.Size = new System.Drawing.Size(70, 19);
             ArrayG6Input.TabIndex = 20;
-            ArrayG6Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG6Input.Enter += OnInputEnter;
             ArrayG6Input.Leave += OnInputLeave;
             //
@@ -1437,7 +1384,6 @@ namespace App.Drawing
             ArrayH6Input.Name = "ArrayH6Input";
             ArrayH6Input.Size = new System.Drawing.Size(70, 19);
             ArrayH6Input.TabIndex = 21;
-            ArrayH6Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH6Input.Enter += OnInputEnter;
             ArrayH6Input.Leave += OnInputLeave;
             //
@@ -1449,7 +1395,6 @@ namespace App.Drawing
             ArrayG7Input.Name = "ArrayG7Input";
             ArrayG7Input.Size = new System.Drawing.Size(70, 19);
             ArrayG7Input.TabIndex = 22;
-            ArrayG7Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG7Input.Enter += OnInputEnter;
             ArrayG7Input.Leave += OnInputLeave;
             //
@@ -1461,7 +1406,6 @@ namespace App.Drawing
             ArrayH7Input.Name = "ArrayH7Input";
             ArrayH7Input.Size = new System.Drawing.Size(70, 19);
             ArrayH7Input.TabIndex = 23;
-            ArrayH7Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH7Input.Enter += OnInputEnter;
             ArrayH7Input.Leave += OnInputLeave;
             //
@@ -1473,7 +1417,6 @@ namespace App.Drawing
             ArrayG8Input.Name = "ArrayG8Input";
             ArrayG8Input.Size = new System.Drawing.Size(70, 19);
             ArrayG8Input.TabIndex = 24;
-            ArrayG8Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG8Input.Enter += OnInputEnter;
             ArrayG8Input.Leave += OnInputLeave;
             //
@@ -1485,7 +1428,6 @@ namespace App.Drawing
             ArrayH8Input.Name = "ArrayH8Input";
             ArrayH8Input.Size = new System.Drawing.Size(70, 19);
             ArrayH8Input.TabIndex = 25;
-            ArrayH8Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH8Input.Enter += OnInputEnter;
             ArrayH8Input.Leave += OnInputLeave;
             //
@@ -1505,7 +1447,6 @@ namespace App.Drawing
             ValueJ1Input.Name = "ValueJ1Input";
             ValueJ1Input.Size = new System.Drawing.Size(70, 19);
             ValueJ1Input.TabIndex = 27;
-            ValueJ1Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueJ1Input.Enter += OnInputEnter;
             ValueJ1Input.Leave += OnInputLeave;
             //
@@ -1533,7 +1474,6 @@ namespace App.Drawing
             ValueK1Input.Name = "ValueK1Input";
             ValueK1Input.Size = new System.Drawing.Size(70, 19);
             ValueK1Input.TabIndex = 30;
-            ValueK1Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueK1Input.Enter += OnInputEnter;
             ValueK1Input.Leave += OnInputLeave;
             //
@@ -1628,7 +1568,6 @@ namespace App.Drawing
             Cell111Input.Name = "Cell111Input";
             Cell111Input.Size = new System.Drawing.Size(70, 19);
             Cell111Input.TabIndex = 0;
-            Cell111Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell111Input.Enter += OnInputEnter;
             Cell111Input.Leave += OnInputLeave;
             //
@@ -1640,7 +1579,6 @@ namespace App.Drawing
             CellF111Input.Name = "CellF111Input";
             CellF111Input.Size = new System.Drawing.Size(70, 19);
             CellF111Input.TabIndex = 1;
-            CellF111Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF111Input.Enter += OnInputEnter;
             CellF111Input.Leave += OnInputLeave;
             //
@@ -1652,7 +1590,6 @@ namespace App.Drawing
             Cell112Input.Name = "Cell112Input";
             Cell112Input.Size = new System.Drawing.Size(70, 19);
             Cell112Input.TabIndex = 2;
-            Cell112Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell112Input.Enter += OnInputEnter;
             Cell112Input.Leave += OnInputLeave;
             //
@@ -1664,7 +1601,6 @@ namespace App.Drawing
             CellF112Input.Name = "CellF112Input";
             CellF112Input.Size = new System.Drawing.Size(70, 19);
             CellF112Input.TabIndex = 3;
-            CellF112Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF112Input.Enter += OnInputEnter;
             CellF112Input.Leave += OnInputLeave;
             //
@@ -1676,7 +1612,6 @@ namespace App.Drawing
             Cell113Input.Name = "Cell113Input";
             Cell113Input.Size = new System.Drawing.Size(70, 19);
             Cell113Input.TabIndex = 4;
-            Cell113Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell113Input.Enter += OnInputEnter;
             Cell113Input.Leave += OnInputLeave;
             //
@@ -1688,7 +1623,6 @@ namespace App.Drawing
             CellF113Input.Name = "CellF113Input";
             CellF113Input.Size = new System.Drawing.Size(70, 19);
             CellF113Input.TabIndex = 5;
-            CellF113Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF113Input.Enter += OnInputEnter;
             CellF113Input.Leave += OnInputLeave;
             //
@@ -1700,7 +1634,6 @@ namespace App.Drawing
             Cell114Input.Name = "Cell114Input";
             Cell114Input.Size = new System.Drawing.Size(70, 19);
             Cell114Input.TabIndex = 6;
-            Cell114Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell114Input.Enter += OnInputEnter;
             Cell114Input.Leave += OnInputLeave;
             //
@@ -1712,7 +1645,6 @@ namespace App.Drawing
             CellF114Input.Name = "CellF114Input";
             CellF114Input.Size = new System.Drawing.Size(70, 19);
             CellF114Input.TabIndex = 7;
-            CellF114Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF114Input.Enter += OnInputEnter;
             CellF114Input.Leave += OnInputLeave;
             //
@@ -1724,7 +1656,6 @@ namespace App.Drawing
             Cell115Input.Name = "Cell115Input";
             Cell115Input.Size = new System.Drawing.Size(70, 19);
             Cell115Input.TabIndex = 8;
-            Cell115Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell115Input.Enter += OnInputEnter;
             Cell115Input.Leave += OnInputLeave;
             //
@@ -1736,7 +1667,6 @@ namespace App.Drawing
             CellF115Input.Name = "CellF115Input";
             CellF115Input.Size = new System.Drawing.Size(70, 19);
             CellF115Input.TabIndex = 9;
-            CellF115Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF115Input.Enter += OnInputEnter;
             CellF115Input.Leave += OnInputLeave;
             //
@@ -1748,7 +1678,6 @@ namespace App.Drawing
             Cell116Input.Name = "Cell116Input";
             Cell116Input.Size = new System.Drawing.Size(70, 19);
             Cell116Input.TabIndex = 10;
-            Cell116Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell116Input.Enter += OnInputEnter;
             Cell116Input.Leave += OnInputLeave;
             //
@@ -1760,7 +1689,6 @@ namespace App.Drawing
             CellF116Input.Name = "CellF116Input";
             CellF116Input.Size = new System.Drawing.Size(70, 19);
             CellF116Input.TabIndex = 11;
-            CellF116Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF116Input.Enter += OnInputEnter;
             CellF116Input.Leave += OnInputLeave;
             //
@@ -1772,7 +1700,6 @@ namespace App.Drawing
             Cell117Input.Name = "Cell117Input";
             Cell117Input.Size = new System.Drawing.Size(70, 19);
             Cell117Input.TabIndex = 12;
-            Cell117Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell117Input.Enter += OnInputEnter;
             Cell117Input.Leave += OnInputLeave;
             //
@@ -1784,7 +1711,6 @@ namespace App.Drawing
             CellF117Input.Name = "CellF117Input";
             CellF117Input.Size = new System.Drawing.Size(70, 19);
             CellF117Input.TabIndex = 13;
-            CellF117Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF117Input.Enter += OnInputEnter;
             CellF117Input.Leave += OnInputLeave;
             //
@@ -1796,7 +1722,6 @@ namespace App.Drawing
             Cell118Input.Name = "Cell118Input";
             Cell118Input.Size = new System.Drawing.Size(70, 19);
             Cell118Input.TabIndex = 14;
-            Cell118Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             Cell118Input.Enter += OnInputEnter;
             Cell118Input.Leave += OnInputLeave;
             //
@@ -1808,7 +1733,6 @@ namespace App.Drawing
             CellF118Input.Name = "CellF118Input";
             CellF118Input.Size = new System.Drawing.Size(70, 19);
             CellF118Input.TabIndex = 15;
-            CellF118Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             CellF118Input.Enter += OnInputEnter;
             CellF118Input.Leave += OnInputLeave;
             //
@@ -1820,7 +1744,6 @@ namespace App.Drawing
             ArrayG9Input.Name = "ArrayG9Input";
             ArrayG9Input.Size = new System.Drawing.Size(70, 19);
             ArrayG9Input.TabIndex = 16;
-            ArrayG9Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG9Input.Enter += OnInputEnter;
             ArrayG9Input.Leave += OnInputLeave;
             //
@@ -1832,7 +1755,6 @@ namespace App.Drawing
             ArrayH9Input.Name = "ArrayH9Input";
             ArrayH9Input.Size = new System.Drawing.Size(70, 19);
             ArrayH9Input.TabIndex = 17;
-            ArrayH9Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH9Input.Enter += OnInputEnter;
             ArrayH9Input.Leave += OnInputLeave;
             //
@@ -1853,7 +1775,6 @@ namespace App.Drawing
             ArrayG10Input.Name = "ArrayG10Input";
             ArrayG10Input.Size = new System.Drawing.Size(70, 19);
             ArrayG10Input.TabIndex = 19;
-            ArrayG10Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG10Input.Enter += OnInputEnter;
             ArrayG10Input.Leave += OnInputLeave;
             //
@@ -1865,7 +1786,6 @@ namespace App.Drawing
             ArrayH10Input.Name = "ArrayH10Input";
             ArrayH10Input.Size = new System.Drawing.Size(70, 19);
             ArrayH10Input.TabIndex = 20;
-            ArrayH10Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH10Input.Enter += OnInputEnter;
             ArrayH10Input.Leave += OnInputLeave;
             //
@@ -1886,7 +1806,6 @@ namespace App.Drawing
             ArrayG11Input.Name = "ArrayG11Input";
             ArrayG11Input.Size = new System.Drawing.Size(70, 19);
             ArrayG11Input.TabIndex = 22;
-            ArrayG11Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG11Input.Enter += OnInputEnter;
             ArrayG11Input.Leave += OnInputLeave;
             //
@@ -1898,7 +1817,6 @@ namespace App.Drawing
             ArrayH11Input.Name = "ArrayH11Input";
             ArrayH11Input.Size = new System.Drawing.Size(70, 19);
             ArrayH11Input.TabIndex = 23;
-            ArrayH11Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH11Input.Enter += OnInputEnter;
             ArrayH11Input.Leave += OnInputLeave;
             //
@@ -1910,7 +1828,6 @@ namespace App.Drawing
             ArrayG12Input.Name = "ArrayG12Input";
             ArrayG12Input.Size = new System.Drawing.Size(70, 19);
             ArrayG12Input.TabIndex = 24;
-            ArrayG12Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG12Input.Enter += OnInputEnter;
             ArrayG12Input.Leave += OnInputLeave;
             //
@@ -1922,7 +1839,6 @@ namespace App.Drawing
             ArrayG13Input.Name = "ArrayG13Input";
             ArrayG13Input.Size = new System.Drawing.Size(70, 19);
             ArrayG13Input.TabIndex = 25;
-            ArrayG13Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG13Input.Enter += OnInputEnter;
             ArrayG13Input.Leave += OnInputLeave;
             //
@@ -1934,7 +1850,6 @@ namespace App.Drawing
             ArrayH13Input.Name = "ArrayH13Input";
             ArrayH13Input.Size = new System.Drawing.Size(70, 19);
             ArrayH13Input.TabIndex = 26;
-            ArrayH13Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH13Input.Enter += OnInputEnter;
             ArrayH13Input.Leave += OnInputLeave;
             //
@@ -1946,7 +1861,6 @@ namespace App.Drawing
             ArrayG14Input.Name = "ArrayG14Input";
             ArrayG14Input.Size = new System.Drawing.Size(70, 19);
             ArrayG14Input.TabIndex = 27;
-            ArrayG14Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG14Input.Enter += OnInputEnter;
             ArrayG14Input.Leave += OnInputLeave;
             //
@@ -1958,7 +1872,6 @@ namespace App.Drawing
             ArrayG15Input.Name = "ArrayG15Input";
             ArrayG15Input.Size = new System.Drawing.Size(70, 19);
             ArrayG15Input.TabIndex = 28;
-            ArrayG15Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG15Input.Enter += OnInputEnter;
             ArrayG15Input.Leave += OnInputLeave;
             //
@@ -1970,7 +1883,6 @@ namespace App.Drawing
             ArrayH15Input.Name = "ArrayH15Input";
             ArrayH15Input.Size = new System.Drawing.Size(70, 19);
             ArrayH15Input.TabIndex = 29;
-            ArrayH15Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH15Input.Enter += OnInputEnter;
             ArrayH15Input.Leave += OnInputLeave;
             //
@@ -1991,7 +1903,6 @@ namespace App.Drawing
             ArrayG16Input.Name = "ArrayG16Input";
             ArrayG16Input.Size = new System.Drawing.Size(70, 19);
             ArrayG16Input.TabIndex = 31;
-            ArrayG16Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG16Input.Enter += OnInputEnter;
             ArrayG16Input.Leave += OnInputLeave;
             //
@@ -2003,7 +1914,6 @@ namespace App.Drawing
             ArrayH16Input.Name = "ArrayH16Input";
             ArrayH16Input.Size = new System.Drawing.Size(70, 19);
             ArrayH16Input.TabIndex = 32;
-            ArrayH16Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH16Input.Enter += OnInputEnter;
             ArrayH16Input.Leave += OnInputLeave;
             //
@@ -2015,7 +1925,6 @@ namespace App.Drawing
             ArrayG17Input.Name = "ArrayG17Input";
             ArrayG17Input.Size = new System.Drawing.Size(70, 19);
             ArrayG17Input.TabIndex = 33;
-            ArrayG17Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG17Input.Enter += OnInputEnter;
             ArrayG17Input.Leave += OnInputLeave;
             //
@@ -2027,7 +1936,6 @@ namespace App.Drawing
             ArrayG18Input.Name = "ArrayG18Input";
             ArrayG18Input.Size = new System.Drawing.Size(70, 19);
             ArrayG18Input.TabIndex = 34;
-            ArrayG18Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG18Input.Enter += OnInputEnter;
             ArrayG18Input.Leave += OnInputLeave;
             //
@@ -2039,7 +1947,6 @@ namespace App.Drawing
             ArrayH18Input.Name = "ArrayH18Input";
             ArrayH18Input.Size = new System.Drawing.Size(70, 19);
             ArrayH18Input.TabIndex = 35;
-            ArrayH18Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH18Input.Enter += OnInputEnter;
             ArrayH18Input.Leave += OnInputLeave;
             //
@@ -2060,7 +1967,6 @@ namespace App.Drawing
             ArrayG19Input.Name = "ArrayG19Input";
             ArrayG19Input.Size = new System.Drawing.Size(70, 19);
             ArrayG19Input.TabIndex = 37;
-            ArrayG19Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG19Input.Enter += OnInputEnter;
             ArrayG19Input.Leave += OnInputLeave;
             //
@@ -2072,7 +1978,6 @@ namespace App.Drawing
             ArrayH19Input.Name = "ArrayH19Input";
             ArrayH19Input.Size = new System.Drawing.Size(70, 19);
             ArrayH19Input.TabIndex = 38;
-            ArrayH19Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH19Input.Enter += OnInputEnter;
             ArrayH19Input.Leave += OnInputLeave;
             //
@@ -2084,7 +1989,6 @@ namespace App.Drawing
             ArrayG20Input.Name = "ArrayG20Input";
             ArrayG20Input.Size = new System.Drawing.Size(70, 19);
             ArrayG20Input.TabIndex = 39;
-            ArrayG20Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG20Input.Enter += OnInputEnter;
             ArrayG20Input.Leave += OnInputLeave;
             //
@@ -2096,7 +2000,6 @@ namespace App.Drawing
             ArrayG21Input.Name = "ArrayG21Input";
             ArrayG21Input.Size = new System.Drawing.Size(70, 19);
             ArrayG21Input.TabIndex = 40;
-            ArrayG21Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG21Input.Enter += OnInputEnter;
             ArrayG21Input.Leave += OnInputLeave;
             //
@@ -2108,7 +2011,6 @@ namespace App.Drawing
             ArrayH21Input.Name = "ArrayH21Input";
             ArrayH21Input.Size = new System.Drawing.Size(70, 19);
             ArrayH21Input.TabIndex = 41;
-            ArrayH21Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH21Input.Enter += OnInputEnter;
             ArrayH21Input.Leave += OnInputLeave;
             //
@@ -2129,7 +2031,6 @@ namespace App.Drawing
             ArrayG22Input.Name = "ArrayG22Input";
             ArrayG22Input.Size = new System.Drawing.Size(70, 19);
             ArrayG22Input.TabIndex = 43;
-            ArrayG22Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayG22Input.Enter += OnInputEnter;
             ArrayG22Input.Leave += OnInputLeave;
             //
@@ -2141,7 +2042,6 @@ namespace App.Drawing
             ArrayH22Input.Name = "ArrayH22Input";
             ArrayH22Input.Size = new System.Drawing.Size(70, 19);
             ArrayH22Input.TabIndex = 44;
-            ArrayH22Input.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ArrayH22Input.Enter += OnInputEnter;
             ArrayH22Input.Leave += OnInputLeave;
             //
@@ -2192,7 +2092,6 @@ namespace App.Drawing
             ScaleInput.Name = "ScaleInput";
             ScaleInput.Size = new System.Drawing.Size(70, 19);
             ScaleInput.TabIndex = 49;
-            ScaleInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ScaleInput.Enter += OnInputEnter;
             ScaleInput.Leave += OnInputLeave;
             //
@@ -2204,7 +2103,6 @@ namespace App.Drawing
             ValueAaxInput.Name = "ValueAaxInput";
             ValueAaxInput.Size = new System.Drawing.Size(70, 19);
             ValueAaxInput.TabIndex = 50;
-            ValueAaxInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueAaxInput.Enter += OnInputEnter;
             ValueAaxInput.Leave += OnInputLeave;
             //
@@ -2216,7 +2114,6 @@ namespace App.Drawing
             ValueAayInput.Name = "ValueAayInput";
             ValueAayInput.Size = new System.Drawing.Size(70, 19);
             ValueAayInput.TabIndex = 51;
-            ValueAayInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             ValueAayInput.Enter += OnInputEnter;
             ValueAayInput.Leave += OnInputLeave;
             //
@@ -2755,18 +2652,25 @@ namespace App.Drawing
         {
             NumericUpDown input = (NumericUpDown)sender;
             input.Select(0, input.Text.Length);
-            Refresh();
+            InvalidatePreviews();
         }
 
         private void OnInputLeave(object sender, EventArgs e)
         {
-            Refresh();
+            InvalidatePreviews();
+        }
+
+        private void InvalidatePreviews()
+        {
+            PreviewPictureBox.Invalidate();
+            PreviewPictureBox2.Invalidate();
+            secondPictureBox.Invalidate();
         }
 
         private void OnFlagChanged(object sender, EventArgs e)
         {
             OnModeRadioChanged(sender, e);
-            Refresh();
+            InvalidatePreviews();
         }
 
         private void OnModeFourChanged(object sender, EventArgs e)
