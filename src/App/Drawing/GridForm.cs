@@ -28,7 +28,8 @@ namespace App.Drawing
         private void FormComp_Load(object sender, EventArgs e)
         {
             // Set the number of rows in the datagridview.
-            dgvSections.Rows.Add(GeometryUtil.ThicknessRanges.Count);
+            if (GeometryUtil.ThicknessRanges.Count > 0)
+                dgvSections.Rows.Add(GeometryUtil.ThicknessRanges.Count);
 
             // The grid holds exactly one row per range, so i + 1 is a valid range index on every
             // row except the last.
