@@ -46,11 +46,11 @@ namespace App . Drawing
 			// Fills are painted before the outlines and lines so the filled areas do not cover any
 			// edge.
 			ControlSetters . FillBrushRectangle104 ( graphics , new SolidBrush ( fillColor ) , beamLeft , beamTop , beamRight - beamLeft , 120 ) ;
-			ControlSetters . DrawPenLine105 ( graphics , blackPen , beamLeft , beamTop , beamRight , beamTop ) ;
-			ControlSetters . DrawPenLine106 ( graphics , blackPen , beamLeft , beamBottom , beamRight , beamBottom ) ;
 			ControlSetters . FillBrushRectangle107 ( graphics , new SolidBrush ( boxFillColor ) , columnLeft , columnTop , 150 , bottom - columnTop ) ;
 			ControlSetters . FillBrushRectangle108 ( graphics , new SolidBrush ( boxFillColor ) , postLeft , postTop , 70 , postBottom - postTop ) ;
 			ControlSetters . FillBrushRectangle109 ( graphics , new SolidBrush ( fillColor ) , bearingLeft , bearingTop , 50 , 90 ) ;
+			ControlSetters . DrawPenLine105 ( graphics , blackPen , beamLeft , beamTop , beamRight , beamTop ) ;
+			ControlSetters . DrawPenLine106 ( graphics , blackPen , beamLeft , beamBottom , beamRight , beamBottom ) ;
 			ControlSetters . DrawPenLine110 ( graphics , blackPen , postLeft , postTop , postLineX , postBottom ) ;
 			ControlSetters . DrawPenLine111 ( graphics , blackPen , postLeft + 70 , postTop , postLineX + 70 , postBottom ) ;
 			ControlSetters . DrawPenLine112 ( graphics , blackPen , postLeft , postTop , postLeft + 70 , postTop ) ;

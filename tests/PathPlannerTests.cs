@@ -149,6 +149,74 @@ namespace App.Drawing.Tests
             }
         }
 
+        /// <summary>Members running opposite ways, joined start to start or bottom to bottom, each braced at its far end.</summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void MergingAReversedMemberFlagsTheNewEnd(bool startToStart)
+        {
+            Load(startToStart
+                ? new[] { Member("A", 1, 0, 5000, 0, 10000, 0, 0, 1), Member("B", 1, 0, 4980, 0, 0, 0, 0, 1) }
+                : new[] { Member("A", 1, 0, 0, 0, 5000, 0, 0, 1), Member("B", 1, 0, 10000, 0, 5020, 0, 0, 1) },
+                Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000));
+            ApplyParameters(ReportMode.Mode0);
+            Assert.Equal(1, PathPlanner.PlaceParts());
+            var a = SectionArray[0];
+            Assert.Equal(3, a.StageCount);
+            Assert.Equal(new[] { 0, -1, 1 }, a.Placements.Select(p => p.Index));
+            AssertPoint(startToStart ? 4990 : 5010, 0, 1000, a.Placements[1].Anchor);
+        }
+
+        [Fact]
+        public void MergedMemberWithAnOpenEndKeepsItsJunction()
+        {
+            // Only A is braced; after the merge the open far end finds the crossing member C.
+            Load(new[] { Member("A", 1, 0, 0, 0, 5000, 0, 0, 1), Member("B", 1, 0, 5020, 0, 10000, 0, 0, 1), Member("C", 1, 0, 10000, -2000, 10000, 2000) },
+                Brace("P0", 0, 0, 3000));
+            ApplyParameters(ReportMode.Mode0);
+            Assert.Equal(1, PathPlanner.PlaceParts());
+            var a = SectionArray[0];
+            Assert.Equal(new[] { StressCase.Case0, StressCase.Case4, StressCase.Case1 }, a.Placements.Select(p => p.Stress).ToArray());
+            AssertPoint(5010, 0, 1000, a.Placements[1].Anchor);
+        }
+
+        [Fact]
+        public void InteriorFlangeBracedAtItsEndsTakesAnOverlap()
+        {
+            // The end braces have indexes 3 and 4, past the two members.
+            Load(new[] { Member("G", 1, 1, 0, 0, 10000, 0, 2), Member("C", 1, 0, 5000, -2000, 5000, 2000) },
+                Brace("Q0", 20000, 0, 3000), Brace("Q1", 30000, 0, 3000), Brace("Q2", 40000, 0, 3000), Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000));
+            ApplyParameters(ReportMode.Mode0);
+            Assert.Equal(1, PathPlanner.PlaceParts());
+            var parts = SectionArray[0].Placements;
+            Assert.Equal(new[] { StressCase.Case0, StressCase.Case1, StressCase.Case0 }, parts.Select(p => p.Stress).ToArray());
+            Assert.Equal(new[] { 3, 1, 4 }, parts.Select(p => p.Index));
+        }
+
+        /// <summary>A member C crossing G1 or G2 at x; the braces' clearance here is 150 + 100 - 150 = 100.</summary>
+        [Theory]
+        [InlineData(1, 50, false)]
+        [InlineData(0, 4950, false)]
+        [InlineData(0, 4800, true)]
+        public void OverlapTooCloseToABraceIsDropped(int girder, int x, bool inserted)
+        {
+            int y = 3000 * girder;
+            Load(new[] { Member("G1", 1, 0, 0, 0, 10000, 0), Member("G2", 1, 0, 0, 3000, 10000, 3000), Member("C", 1, 0, x, y - 1000, x, y + 1000) },
+                Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000), Brace("P2", 5000, 0, 3000));
+            ApplyParameters(ReportMode.Mode0);
+            PathPlanner.PlaceParts();
+            Assert.Equal(inserted, SectionArray[girder].Placements.Any(p => p.Stress == StressCase.Case1));
+        }
+
+        [Theory]
+        [InlineData(2, 0, 0)]
+        [InlineData(0, -1, 3 * System.Math.PI / 2)]
+        public void AngleAroundAxisRunsWithTheAxis(double toX, double toY, double angle)
+        {
+            // From x to x is no turn; from x to -y turns against the z axis.
+            Assert.Equal(angle, new Vector3(1, 0, 0).AngleAroundAxis(new Vector3(toX, toY, 0), new Vector3(0, 0, 1)), 9);
+        }
+
         [Fact]
         public void MergedMemberSplitsIntoSegmentsAtTheJunction()
         {

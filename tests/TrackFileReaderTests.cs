@@ -114,6 +114,8 @@ namespace App.Drawing.Tests
                 Ph(7502, 8) + "2,71,72",
                 Ph(432, 6) + "3,81,82,83",
                 Ph(432, 6) + "5,84,85",
+                Ph(432, 6) + "8,86,87,88",
+                Ph(432, 6) + "9,89,90",
                 Ph(48, 2) + ",91,92",
                 Ph(334, 2) + ",93,94",
                 Ph(496, 6) + "," + yes,
@@ -141,6 +143,8 @@ namespace App.Drawing.Tests
             Assert.Equal(new[] { 71.0, 72 }, new[] { a.ComponentFactors[22], a.ComponentLimits[22] });
             // Suffix 3 is index 11, which also takes the factor of 12; suffix 5 is index 15.
             Assert.Equal(new[] { 81.0, 82, 83, 0, 84, 85 }, new[] { a.ComponentFactors[11], a.ComponentFactors[12], a.ComponentLimits[11], a.ComponentLimits[12], a.ComponentFactors[15], a.ComponentLimits[15] });
+            // Suffix 8 is index 19, which also takes the factor of 20; there is no suffix 9.
+            Assert.Equal(new[] { 86.0, 87, 88, 0 }, new[] { a.ComponentFactors[19], a.ComponentFactors[20], a.ComponentLimits[19], a.ComponentLimits[20] });
             Assert.Equal(new[] { 91.0, 92, 93, 94 }, a.StateFactors.Concat(a.StateLimits));
             Assert.Equal(new[] { true, false, true, true, true }, new[] { a.UseDeckLoad, a.UseHaunch, a.UseCreep, a.UseShrinkage, a.IsSymmetric });
             Assert.Equal(ReportMode.Mode3, a.Report);

@@ -134,8 +134,8 @@ namespace Geometry {
             double angle = from.AngleTo(to);
             // Using the orientation vector and the right hand rule,
             // take the angle the other way round when the rotation
-            // does not follow the axis direction
-            if (!(from.Cross(to).Normalized().DistanceTo(axis) < 0.0001)) {
+            // runs against the axis direction
+            if (from.Cross(to).Normalized().DistanceTo(Negate(axis)) < 0.0001) {
                 // Full circle is 2π, so a rotation found to run against the axis is reported as 2π
                 // minus the unsigned angle, giving a result in [0, 2π).
                 angle = 6.283185307179586 - angle;

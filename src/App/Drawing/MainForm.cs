@@ -340,7 +340,7 @@ namespace App.Drawing
         /// </summary>
         private void DrawNode(Graphics g, int x, int y, Pen pen)
         {
-            g.FillRectangle(new SolidBrush(Color.White), x - 2, y - 2, 4, 4);
+            g.FillRectangle(Brushes.White, x - 2, y - 2, 4, 4);
             g.DrawLine(pen, x - 4, y + 4, x, y - 4);
             g.DrawLine(pen, x, y + 4, x + 4, y - 4);
         }

@@ -132,7 +132,7 @@ namespace App.Drawing
 							}
 						}
 					}
-					else//the members were merged so add the junction breaks
+					//add the junction breaks of any merge, also when an end was left open above
 					{
 						// Junction breaks are inserted only after merging is finished.
 						// InsertPlacement orders by distance from TopPoint, and merging can move
@@ -413,15 +413,16 @@ namespace App.Drawing
 									// This reads Placements[0] and the last placement, so it
 									// assumes an interior flange already has end placements from
 									// round 1. Their Index is then used as a SectionArray index,
-									// which is valid for Member placements.
+									// which is valid for Member placements only; brace and
+									// stringer ends are tested by InsertPlacement.
 									int girder = GeometryUtil.SectionArray[member].Placements[0].Index;
 									// Overlaps lying within half the end girder width + Tolerance
 									// of an end are already covered by that end node.
-									if (startDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
+									if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case1 && startDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
 										continue;
 									double endDistance = GeometryUtil.SectionArray[member].BottomPoint.DistanceTo(crossing);
 									girder = GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Index;
-									if (endDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
+									if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case1 && endDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
 										continue;
 								}
 
@@ -518,10 +519,10 @@ namespace App.Drawing
 												// This is start-to-start: the other member runs the
 												// opposite way, so its BottomPoint becomes the new
 												// start. Only its bit-2 flag (the far end) is
-												// carried over.
+												// carried over, as this member's bit 1.
 												GeometryUtil.SectionArray[member].TopPoint = GeometryUtil.SectionArray[other].BottomPoint;//make the member start at the far end of the other member
 
-												int copied = (GeometryUtil.SectionArray[other].StageCount & 2);
+												int copied = (GeometryUtil.SectionArray[other].StageCount & 2) >> 1;
 												GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);//copy any braces
 
 												// Reverse works in place, so the absorbed member's
@@ -531,6 +532,8 @@ namespace App.Drawing
 												GeometryUtil.SectionArray[member].Stages.InsertRange(0, GeometryUtil.SectionArray[other].Stages);
 
 												GeometryUtil.SectionArray[other].Placements.Reverse();
+												// Its placements, all end placements here, now stand at this member's other end.
+												GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Stress, p.Index, p.Anchor, p.StartIndex, 1 - p.EndIndex));
 												GeometryUtil.SectionArray[member].Placements.InsertRange(0, GeometryUtil.SectionArray[other].Placements);
 
 												// The junction sits halfway between the two touching
@@ -595,16 +598,18 @@ namespace App.Drawing
 									{
 										// This is bottom-to-bottom: the other member runs the
 										// opposite way and is reversed before being appended. Its
-										// bit-1 flag ends up at the far end.
+										// bit-1 flag ends up at the far end, as this member's bit 2.
 										GeometryUtil.SectionArray[member].BottomPoint = GeometryUtil.SectionArray[other].TopPoint;
 
-										int copied = (GeometryUtil.SectionArray[other].StageCount & 1);
+										int copied = (GeometryUtil.SectionArray[other].StageCount & 1) << 1;
 										GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);
 
 										GeometryUtil.SectionArray[other].Stages.Reverse();
 										GeometryUtil.SectionArray[member].Stages.AddRange(GeometryUtil.SectionArray[other].Stages);
 
 										GeometryUtil.SectionArray[other].Placements.Reverse();
+										// Its placements, all end placements here, now stand at this member's other end.
+										GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Stress, p.Index, p.Anchor, p.StartIndex, 1 - p.EndIndex));
 										GeometryUtil.SectionArray[member].Placements.AddRange(GeometryUtil.SectionArray[other].Placements);
 
 										Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].BottomPoint), 2.0);
@@ -769,10 +774,12 @@ namespace App.Drawing
 							//test the nearest braces on either side of the break
 							for (int direction = 0; direction <= 1; direction++)
 							{
-								// Walks outward from slot i in both directions and tests the first
-								// brace on each side. Non-brace placements are skipped. The walk
-								// stops at slot 1, because slot 0 was tested above.
-								int position = i;
+								// Walks outward from the new slot i in both directions and tests
+								// the first brace on each side. The placement now at slot i ends
+								// up behind the new one, so the walk behind starts at slot i.
+								// Non-brace placements are skipped. The walk stops at slot 1,
+								// because slot 0 was tested above.
+								int position = i - direction;
 								int step = -1;
 								if (direction == 1)//also check the positions behind
 									step = 1;
@@ -806,15 +813,15 @@ namespace App.Drawing
 		/// <summary>
 		/// Returns false when the break lies in plan closer to the brace than the minimum: brace
 		/// capacity + half the larger brace dimension − (half member width + InteriorMember
-		/// capacity). For example, 200 + 150 − (100 + 50) = 200. The brace end is chosen from the
-		/// new placement's StartIndex, not from the stored brace placement.
+		/// capacity). For example, 200 + 150 − (100 + 50) = 200. The brace end is the one the
+		/// stored brace placement matched (its StartIndex).
 		/// </summary>
 		private static bool IsClearOfBrace(int member, GeometryUtil.SegmentPlacement placement, int position)//returns false if the break is too close to the brace
 		{
 			int brace = GeometryUtil.SectionArray[member].Placements[position].Index;//index of brace
 
 			Vector3 bracePoint = GeometryUtil.ProfileArray[brace].Start;
-			if (placement.StartIndex == 1)
+			if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)
 				bracePoint = GeometryUtil.ProfileArray[brace].End;
 			bracePoint = new Vector3(bracePoint.X, bracePoint.Y, 0.0);
 			Vector3 breakPoint = placement.Anchor;//break point

@@ -427,7 +427,7 @@ namespace App.Drawing {
                     int number;
                     if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText432x6(), "").Trim(), out number)) {
                         // This mapping leaves gaps for the paired entries. Suffixes 1–3 map to
-                        // 9–11, 4 to 13, 5–6 to 15–16, and 7–9 to 18–20. Example: 4 + 1 + 8 = 13.
+                        // 9–11, 4 to 13, 5–6 to 15–16, and 7–8 to 18–19. Example: 4 + 1 + 8 = 13.
                         if (number >= 7) {
                             number += 3;
                         }
@@ -438,7 +438,7 @@ namespace App.Drawing {
                             number++;
                         }
                         number += 9 - 1;
-                        if (9 <= number && number <= 20) {
+                        if (9 <= number && number <= 19) {
                             double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
                             // Indexes 11, 13, 16 and 19 take a second aag value into the next
                             // index, which is why 12, 14, 17 and 20 are skipped above. These rows
