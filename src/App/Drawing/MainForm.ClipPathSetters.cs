@@ -1,6 +1,4 @@
-using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Windows.Forms;
 namespace App.Drawing
 {
 	public partial class MainForm : System.Windows.Forms.Form

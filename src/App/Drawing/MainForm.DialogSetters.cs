@@ -1,10 +1,5 @@
-using System;
-using System.Drawing;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using System.Drawing.Printing;
 
 
 namespace App.Drawing

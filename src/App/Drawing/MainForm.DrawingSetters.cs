@@ -2,7 +2,6 @@ namespace App.Drawing
 {
     using System.Drawing;
     using System.Drawing.Drawing2D;
-    using System.Drawing.Printing;
     using System.Windows.Forms;
 
     public partial class MainForm : Form

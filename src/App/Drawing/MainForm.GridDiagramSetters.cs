@@ -1,10 +1,6 @@
-using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Resources;
-using System.Diagnostics.SymbolStore;
-using System.Runtime.CompilerServices;
 
 namespace App.Drawing
 {

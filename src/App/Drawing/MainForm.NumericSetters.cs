@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.Runtime.CompilerServices;
-using System.CodeDom.Compiler;
 using System.Drawing;
 
 
