@@ -14,7 +14,7 @@ namespace App.Drawing {
 
         internal static bool LoadSettingsFile() {
 
-            string fileName = (string)EmbeddedStrings.ReadText4726x22();
+            string fileName = EmbeddedStrings.ReadText4726x22();
             // The name is appended without a separator. This relies on Path.GetTempPath returning
             // a path that ends with one.
             string path = TextHelper.JoinPair01(TextHelper.GetTempDirectory(), fileName);
@@ -23,7 +23,7 @@ namespace App.Drawing {
             }
 
             // ファイル読み込み
-            string[] allLines = TextHelper.ReadLines(path, TextHelper.GetEncodingByName((string)EmbeddedStrings.ReadText5182x18()));
+            string[] allLines = TextHelper.ReadLines(path, TextHelper.GetEncodingByName(EmbeddedStrings.ReadText5182x18()));
 
             // Only lines that are exactly empty are dropped, so they never count as records. Lines
             // holding only spaces are kept.
@@ -41,10 +41,10 @@ namespace App.Drawing {
                 int count = 0;
                 string tag = TextHelper.TrimText01(cols[0]);
                 // Lines with this tag are skipped without reading any fields.
-                if (tag == (string)EmbeddedStrings.ReadText1606x14()) {
+                if (tag == EmbeddedStrings.ReadText1606x14()) {
                     continue;
                 }
-                else if (tag == (string)EmbeddedStrings.ReadText8402x10()) {
+                else if (tag == EmbeddedStrings.ReadText8402x10()) {
                     // A count that fails to parse becomes 0. That leaves an empty array and reads
                     // no record lines.
                     TextHelper.TryParseInt01(TextHelper.TrimText02(cols[1]), out count);
@@ -62,7 +62,7 @@ namespace App.Drawing {
                         TextHelper.TryParseDouble01(TextHelper.TrimText04(cols[1]), out GeometryUtil.ReinforcementArray[rebarIndex].Diameter);
                     }
                 }
-                else if (tag == (string)EmbeddedStrings.ReadText3908x12()) {
+                else if (tag == EmbeddedStrings.ReadText3908x12()) {
                     TextHelper.TryParseInt02(TextHelper.TrimText05(cols[1]), out count);
                     GeometryUtil.SectionArray = new GeometryUtil.GirderSection[count];
 
@@ -128,7 +128,7 @@ namespace App.Drawing {
                         GeometryUtil.SectionArray[sectionIndex].BottomGroups = new List<GeometryUtil.BoundaryLines>();
                     }
                 }
-                else if (tag == (string)EmbeddedStrings.ReadText3692x12()) {
+                else if (tag == EmbeddedStrings.ReadText3692x12()) {
                     int.TryParse(cols[1].Trim(), out count);
                     GeometryUtil.ProfileArray = new GeometryUtil.GirderProfile[count];
 
@@ -207,7 +207,7 @@ namespace App.Drawing {
 
                     }
                 }
-                else if (tag == (string)EmbeddedStrings.ReadText3324x20()) {
+                else if (tag == EmbeddedStrings.ReadText3324x20()) {
                     int.TryParse(cols[1].Trim(), out count);
                     GeometryUtil.StrandArray = new GeometryUtil.StrandGroup[count];
 
@@ -282,7 +282,7 @@ namespace App.Drawing {
         /// x,y,z of each node.
         /// </summary>
         internal static void WriteResultFile() {
-            string path = TextHelper.JoinPair02(TextHelper.GetTempFolderPath(), (string)EmbeddedStrings.ReadText4726x22());
+            string path = TextHelper.JoinPair02(TextHelper.GetTempFolderPath(), EmbeddedStrings.ReadText4726x22());
             string contents = "";
             for (int sectionIndex = 0; sectionIndex < GeometryUtil.SectionArray.Length; sectionIndex++) {
                 foreach (Vector3[] nodes in GeometryUtil.SectionArray[sectionIndex].TopOutlines) {
@@ -297,7 +297,7 @@ namespace App.Drawing {
             if (TextHelper.FileExistsCheck(path)) {
                 TextHelper.DeleteFile(path);
             }
-            TextHelper.WriteTextFile(path, contents, TextHelper.GetEncodingOf((string)EmbeddedStrings.ReadText5182x18()));
+            TextHelper.WriteTextFile(path, contents, TextHelper.GetEncodingOf(EmbeddedStrings.ReadText5182x18()));
         }
         /// <summary>
         /// Picks the label of the stage a point falls in along the section axis. Joint placements
@@ -332,10 +332,10 @@ namespace App.Drawing {
             if (!TextHelper.FileExistsTest(path)) {
                 return false;
             }
-            string[] lines = TextHelper.ReadAllLinesFile(path, TextHelper.GetEncodingFor((string)EmbeddedStrings.ReadText5182x18()));
+            string[] lines = TextHelper.ReadAllLinesFile(path, TextHelper.GetEncodingFor(EmbeddedStrings.ReadText5182x18()));
             // The first line must match the header text exactly, or nothing is loaded. The header
             // is then also run through the tag checks below.
-            if (lines.Length == 0 || TextHelper.IsNotEqualText(lines[0], (string)EmbeddedStrings.ReadText1060x24())) {
+            if (lines.Length == 0 || TextHelper.IsNotEqualText(lines[0], EmbeddedStrings.ReadText1060x24())) {
                 return false;
             }
             // Ranges are gathered apart from the shared list, so that list is replaced only when
@@ -347,7 +347,7 @@ namespace App.Drawing {
 					','
 				});
                 string tag = TextHelper.TrimText26(cols[0]);
-                if (TextHelper.StartsWithText(tag, (string)EmbeddedStrings.ReadText12x2()) && cols.Length >= 5) {
+                if (TextHelper.StartsWithText(tag, EmbeddedStrings.ReadText12x2()) && cols.Length >= 5) {
                     int number;
                     // The digits after the one-character prefix give 1–6. Each writes rows 1 and 2
                     // of aae and aaf at that index.
@@ -358,7 +358,7 @@ namespace App.Drawing {
                         double.TryParse(cols[4].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[2, number]);
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText5516x4()) && cols.Length >= 5) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText5516x4()) && cols.Length >= 5) {
                     int.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[9]);
                     int.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[10]);
                     int.TryParse(cols[3].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[15]);
@@ -368,7 +368,7 @@ namespace App.Drawing {
                         int.TryParse(cols[6].Trim(), out GeometryUtil.ActiveParameters.ComponentFlags[22]);
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText0x2()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText0x2()) && cols.Length >= 3) {
                     int number;
                     // Numbers 1–5 go straight to aag and aah at the same index.
                     if (int.TryParse(tag.Substring(1), out number) && 1 <= number && number <= 5) {
@@ -376,9 +376,9 @@ namespace App.Drawing {
                         double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText4176x8()) && cols.Length >= 5) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText4176x8()) && cols.Length >= 5) {
                     int number;
-                    if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText4176x8(), "").Trim(), out number)) {
+                    if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText4176x8(), "").Trim(), out number)) {
                         // Tag numbers 1–4 map to indexes 7–10. Example: suffix 2 writes index 8.
                         number += 7 - 1;
                         if (7 <= number && number <= 10) {
@@ -389,9 +389,9 @@ namespace App.Drawing {
                         }
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText9590x8()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText9590x8()) && cols.Length >= 3) {
                     int number;
-                    if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText9590x8(), "").Trim(), out number)) {
+                    if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText9590x8(), "").Trim(), out number)) {
                         // Tag numbers 1–3 map to indexes 6–8.
                         number += 6 - 1;
                         if (6 <= number && number <= 8) {
@@ -400,9 +400,9 @@ namespace App.Drawing {
                         }
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText530x6()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText530x6()) && cols.Length >= 3) {
                     int number;
-                    if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText530x6(), "").Trim(), out number)) {
+                    if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText530x6(), "").Trim(), out number)) {
                         // Tag numbers 1–8 map to indexes 11–18. Only row 1 of aae and aaf is
                         // written here.
                         number += 11 - 1;
@@ -412,9 +412,9 @@ namespace App.Drawing {
                         }
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText7502x8()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText7502x8()) && cols.Length >= 3) {
                     int number;
-                    if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText7502x8(), "").Trim(), out number)) {
+                    if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText7502x8(), "").Trim(), out number)) {
                         // Tag numbers 1–2 map to indexes 21–22.
                         number += 21 - 1;
                         if (21 <= number && number <= 22) {
@@ -423,9 +423,9 @@ namespace App.Drawing {
                         }
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText432x6()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText432x6()) && cols.Length >= 3) {
                     int number;
-                    if (int.TryParse(tag.Replace((string)EmbeddedStrings.ReadText432x6(), "").Trim(), out number)) {
+                    if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText432x6(), "").Trim(), out number)) {
                         // This mapping leaves gaps for the paired entries. Suffixes 1–3 map to
                         // 9–11, 4 to 13, 5–6 to 15–16, and 7–8 to 18–19. Example: 4 + 1 + 8 = 13.
                         if (number >= 7) {
@@ -463,30 +463,30 @@ namespace App.Drawing {
                         }
                     }
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText48x2()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText48x2()) && cols.Length >= 3) {
                     double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.StateFactors[0]);
                     double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.StateFactors[1]);
                 }
-                else if (tag.StartsWith((string)EmbeddedStrings.ReadText334x2()) && cols.Length >= 3) {
+                else if (tag.StartsWith(EmbeddedStrings.ReadText334x2()) && cols.Length >= 3) {
                     double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.StateLimits[0]);
                     double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.StateLimits[1]);
                 }
                 else if (cols.Length >= 2) {
-                    if (tag == (string)EmbeddedStrings.ReadText496x6()) {
+                    if (tag == EmbeddedStrings.ReadText496x6()) {
                         // These flags are true only when the value equals the one expected text.
                         // Any other value, including a blank one, sets them false.
-                        GeometryUtil.ActiveParameters.UseDeckLoad = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseDeckLoad = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText5372x12()) {
-                        GeometryUtil.ActiveParameters.UseHaunch = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                    else if (tag == EmbeddedStrings.ReadText5372x12()) {
+                        GeometryUtil.ActiveParameters.UseHaunch = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText5676x10()) {
-                        GeometryUtil.ActiveParameters.UseCreep = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                    else if (tag == EmbeddedStrings.ReadText5676x10()) {
+                        GeometryUtil.ActiveParameters.UseCreep = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText6396x10()) {
-                        GeometryUtil.ActiveParameters.UseShrinkage = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                    else if (tag == EmbeddedStrings.ReadText6396x10()) {
+                        GeometryUtil.ActiveParameters.UseShrinkage = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText824x4()) {
+                    else if (tag == EmbeddedStrings.ReadText824x4()) {
                         int mode;
                         // These settings are kept unchanged when the value does not parse. Fields
                         // parsed directly with an out argument, such as those above and aax/aay,
@@ -495,31 +495,31 @@ namespace App.Drawing {
                             GeometryUtil.ActiveParameters.Report = (GeometryUtil.ReportMode)mode;
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText2974x8()) {
+                    else if (tag == EmbeddedStrings.ReadText2974x8()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
                             GeometryUtil.ActiveParameters.Mode = value;
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText626x8()) {
+                    else if (tag == EmbeddedStrings.ReadText626x8()) {
                         double value;
                         if (double.TryParse(cols[1].Trim(), out value)) {
                             GeometryUtil.ActiveParameters.Tolerance = value;
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText112x10()) {
+                    else if (tag == EmbeddedStrings.ReadText112x10()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
                             GeometryUtil.ActiveParameters.LimitCase = value;
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText6704x16()) {
+                    else if (tag == EmbeddedStrings.ReadText6704x16()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
                             GeometryUtil.ActiveParameters.LoadPattern = value;
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText2426x12()) {
+                    else if (tag == EmbeddedStrings.ReadText2426x12()) {
                         if (cols.Length >= 4) {
                             GeometryUtil.ThicknessRange range = default(GeometryUtil.ThicknessRange);
                             // The non-short-circuit & makes all three fields parse before the
@@ -530,13 +530,13 @@ namespace App.Drawing {
                             }
                         }
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText6386x10()) {
-                        GeometryUtil.ActiveParameters.IsSymmetric = cols[1].Trim() == (string)EmbeddedStrings.ReadText14x2();
+                    else if (tag == EmbeddedStrings.ReadText6386x10()) {
+                        GeometryUtil.ActiveParameters.IsSymmetric = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText1022x10()) {
+                    else if (tag == EmbeddedStrings.ReadText1022x10()) {
                         double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.Factor);
                     }
-                    else if (tag == (string)EmbeddedStrings.ReadText1020x12()) {
+                    else if (tag == EmbeddedStrings.ReadText1020x12()) {
                         double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.Offset);
                     }
                 }
