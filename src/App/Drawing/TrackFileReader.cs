@@ -301,10 +301,10 @@ namespace App.Drawing {
         }
         /// <summary>
         /// Picks the label of the stage a point falls in along the section axis. Joint placements
-        /// are taken in list order, and the n-th Joint maps to Stages[n]. The first joint whose
-        /// Anchor lies ahead of the point along Centroid, meaning a negative dot product, decides
-        /// the label. After the joints, BottomPoint acts as the last boundary. A point past every
-        /// boundary, or a section with one stage, gets the section's own Label.
+        /// (StressCase.Case4) are taken in list order, and the n-th Joint maps to Stages[n]. The
+        /// first joint whose Anchor lies ahead of the point along Centroid, meaning a negative dot
+        /// product, decides the label. After the joints, BottomPoint acts as the last boundary. A
+        /// point past every boundary, or a section with one stage, gets the section's own Label.
         /// </summary>
         internal static string ResolveSegmentName(int sectionIndex, Vector3 point) {
             if (GeometryUtil.SectionArray[sectionIndex].Stages.Count > 1) {
@@ -312,8 +312,8 @@ namespace App.Drawing {
                 for (int placementIndex = 0; placementIndex < GeometryUtil.SectionArray[sectionIndex].Placements.Count; placementIndex++) {
                     if (GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Stress == GeometryUtil.StressCase.Case4) {
                         if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Anchor).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].Centroid) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].Stages.Count) {
-                            int index = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
-                            return GeometryUtil.SectionArray[index].Label;
+                            int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
+                            return GeometryUtil.SectionArray[stageSectionIndex].Label;
                         }
                         // The stage counter advances only on Joint placements, so other stress
                         // cases do not shift the mapping to Stages.
@@ -321,8 +321,8 @@ namespace App.Drawing {
                     }
                 }
                 if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].BottomPoint).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].Centroid) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].Stages.Count) {
-                    int index2 = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
-                    return GeometryUtil.SectionArray[index2].Label;
+                    int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
+                    return GeometryUtil.SectionArray[stageSectionIndex].Label;
                 }
             }
             return GeometryUtil.SectionArray[sectionIndex].Label;
@@ -350,7 +350,7 @@ namespace App.Drawing {
                 if (TextHelper.StartsWithText(tag, EmbeddedStrings.ReadText12x2()) && cols.Length >= 5) {
                     int number;
                     // The digits after the one-character prefix give 1–6. Each writes rows 1 and 2
-                    // of aae and aaf at that index.
+                    // of PrimaryTable and SecondaryTable at that index.
                     if (TextHelper.TryParseInt10(TextHelper.SkipPrefix06(tag, 1), out number) && 1 <= number && number <= 6) {
                         double.TryParse(TextHelper.TrimText27(cols[1]), out GeometryUtil.ActiveParameters.PrimaryTable[1, number]);
                         double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.SecondaryTable[1, number]);
@@ -370,7 +370,8 @@ namespace App.Drawing {
                 }
                 else if (tag.StartsWith(EmbeddedStrings.ReadText0x2()) && cols.Length >= 3) {
                     int number;
-                    // Numbers 1–5 go straight to aag and aah at the same index.
+                    // Numbers 1–5 go straight to ComponentFactors and ComponentLimits at the same
+                    // index.
                     if (int.TryParse(tag.Substring(1), out number) && 1 <= number && number <= 5) {
                         double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
                         double.TryParse(cols[2].Trim(), out GeometryUtil.ActiveParameters.ComponentLimits[number]);
@@ -403,8 +404,8 @@ namespace App.Drawing {
                 else if (tag.StartsWith(EmbeddedStrings.ReadText530x6()) && cols.Length >= 3) {
                     int number;
                     if (int.TryParse(tag.Replace(EmbeddedStrings.ReadText530x6(), "").Trim(), out number)) {
-                        // Tag numbers 1–8 map to indexes 11–18. Only row 1 of aae and aaf is
-                        // written here.
+                        // Tag numbers 1–8 map to indexes 11–18. Only row 1 of PrimaryTable and
+                        // SecondaryTable is written here.
                         number += 11 - 1;
                         if (11 <= number && number <= 18) {
                             double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.PrimaryTable[1, number]);
@@ -440,10 +441,10 @@ namespace App.Drawing {
                         number += 9 - 1;
                         if (9 <= number && number <= 19) {
                             double.TryParse(cols[1].Trim(), out GeometryUtil.ActiveParameters.ComponentFactors[number]);
-                            // Indexes 11, 13, 16 and 19 take a second aag value into the next
-                            // index, which is why 12, 14, 17 and 20 are skipped above. These rows
-                            // read three value columns. All other indexes read one aag and one
-                            // aah.
+                            // Indexes 11, 13, 16 and 19 take a second ComponentFactors value into
+                            // the next index, which is why 12, 14, 17 and 20 are skipped above.
+                            // These rows read three value columns. All other indexes read one
+                            // ComponentFactors and one ComponentLimits value.
                             switch (number) {
                             case 11:
                             case 13:
@@ -489,8 +490,8 @@ namespace App.Drawing {
                     else if (tag == EmbeddedStrings.ReadText824x4()) {
                         int mode;
                         // These settings are kept unchanged when the value does not parse. Fields
-                        // parsed directly with an out argument, such as those above and aax/aay,
-                        // are set to 0 instead.
+                        // parsed directly with an out argument, such as those above and
+                        // Factor/Offset, are set to 0 instead.
                         if (int.TryParse(cols[1].Trim(), out mode)) {
                             GeometryUtil.ActiveParameters.Report = (GeometryUtil.ReportMode)mode;
                         }
