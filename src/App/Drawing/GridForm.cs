@@ -13,7 +13,7 @@ namespace App.Drawing
     {
         private System.ComponentModel.IContainer components;
 
-        private System.Drawing.Color _commonColour = System.Drawing.Color.FromArgb(200, 200, 200);
+        private System.Drawing.Color _readOnlyColour = System.Drawing.Color.FromArgb(200, 200, 200);
 
         #region Constructor
         /// <summary>
@@ -36,10 +36,10 @@ namespace App.Drawing
             for (int i = 0; i < dgvSections.Rows.Count; i++)
             {
                 dgvSections.Rows[i].Cells[1].Value = EmbeddedStrings.ReadText5970x10();
-                dgvSections.Rows[i].Cells[1].Style.BackColor = _commonColour;
+                dgvSections.Rows[i].Cells[1].Style.BackColor = _readOnlyColour;
 
                 dgvSections.Rows[i].Cells[5].Value = EmbeddedStrings.ReadText5360x4();
-                dgvSections.Rows[i].Cells[5].Style.BackColor = _commonColour;
+                dgvSections.Rows[i].Cells[5].Style.BackColor = _readOnlyColour;
 
                 dgvSections.Rows[i].Cells[0].Value = GeometryUtil.ThicknessRanges[i].MinThickness;
 
@@ -56,7 +56,7 @@ namespace App.Drawing
                     dgvSections.Rows[i].Cells[2].Value = GeometryUtil.ThicknessRanges[i + 1].MinThickness;
                 }
 
-                dgvSections.Rows[i].Cells[2].Style.BackColor = _commonColour;
+                dgvSections.Rows[i].Cells[2].Style.BackColor = _readOnlyColour;
                 dgvSections.Rows[i].Cells[2].ReadOnly = true;
 
                 dgvSections.Rows[i].Cells[3].Value = GeometryUtil.ThicknessRanges[i].Value;
@@ -66,7 +66,7 @@ namespace App.Drawing
                 // user would see after typing the value.
                 if (GeometryUtil.ThicknessRanges[i].Value > 0d)
                 {
-                    dgvSections.Rows[i].Cells[4].Style.BackColor = _commonColour;
+                    dgvSections.Rows[i].Cells[4].Style.BackColor = _readOnlyColour;
                     dgvSections.Rows[i].Cells[4].ReadOnly = true;
                 }
 
@@ -104,7 +104,7 @@ namespace App.Drawing
             {
                 if (dValue > 0d)
                 {
-                    dgvSections.Rows[e.RowIndex].Cells[4].Style.BackColor = _commonColour;
+                    dgvSections.Rows[e.RowIndex].Cells[4].Style.BackColor = _readOnlyColour;
                     dgvSections.Rows[e.RowIndex].Cells[4].ReadOnly = true;
                     return;
                 }
