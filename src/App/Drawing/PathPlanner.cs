@@ -1636,7 +1636,7 @@ namespace App.Drawing
 								// The side vector follows the crossed edge, flipped to agree with
 								// Origin. Together with the vertical up vector it spans the
 								// cutting plane.
-								sidePoint = Vector3.Add(basePoint, Vector3.Multiply(edge, (double)(GeometryUtil.SectionArray[member].Origin.Dot(edge) < 0.0 ? -1 : 1)));
+								sidePoint = Vector3.Add(basePoint, Vector3.Multiply(edge, GeometryUtil.SectionArray[member].Origin.Dot(edge) < 0.0 ? -1 : 1));
 								closest = distance;
 								nearest = corner;
 							}
@@ -1708,9 +1708,9 @@ namespace App.Drawing
 						basePoint = nodes[pick];
 					}
 					else if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].End, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
+						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].End, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
 					else
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].Start, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, (double)cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
+						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].Start, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
 
 					upPoint = Vector3.Add(basePoint, GeometryUtil.ProfileArray[index].Center);
 					sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].Origin);
@@ -1807,7 +1807,7 @@ namespace App.Drawing
 
 			GeometryUtil.CrossSectionCut shifted = new GeometryUtil.CrossSectionCut()
 			{
-				Direction = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, offset), (double)side)),
+				Direction = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, offset), side)),
 				Point = cut.Point
 			};
 			shifted.Length = -(shifted.Point.X * shifted.Direction.X + shifted.Point.Y * shifted.Direction.Y + shifted.Point.Z * shifted.Direction.Z);
@@ -1823,7 +1823,7 @@ namespace App.Drawing
 		private static Vector3 BuildFlangeNodes(int member, int side, GeometryUtil.CrossSectionCut cut, double offset, bool multiBeam, ref Vector3[] nodes, bool innerFace = false)
 		{
 			//find the plane point
-			Vector3 planePoint = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(cut.Point, (double)side), offset));
+			Vector3 planePoint = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(cut.Point, side), offset));
 
 			double planeOffset = -cut.Point.Dot(planePoint);
 
