@@ -963,23 +963,23 @@ namespace App.Drawing
 					List<GeometryUtil.CrossSectionCut> frontCuts = new List<GeometryUtil.CrossSectionCut>();
 					List<GeometryUtil.CrossSectionCut> backCuts = new List<GeometryUtil.CrossSectionCut>();
 
-					foreach (GeometryUtil.CrossSectionCut point in cuts)
+					foreach (GeometryUtil.CrossSectionCut cut in cuts)
 					{
 						// A front continuous cut is not added to the back list, which is why the
 						// loop continues here.
-						if (point.Index == 1)
+						if (cut.Index == 1)
 						{
-							frontCuts.Add(point);
-							if (point.Stress == GeometryUtil.StressCase.Case3)
+							frontCuts.Add(cut);
+							if (cut.Stress == GeometryUtil.StressCase.Case3)
 							{
 								frontBraced = true;//we have a braced node at the front of the member
 								continue;
 							}
 						}
-						if (point.Index == -1)
+						if (cut.Index == -1)
 						{
-							backCuts.Add(point);
-							if (point.Stress == GeometryUtil.StressCase.Case3)
+							backCuts.Add(cut);
+							if (cut.Stress == GeometryUtil.StressCase.Case3)
 								backBraced = true;//we have a braced node at the back of the member
 						}
 					}
@@ -990,7 +990,7 @@ namespace App.Drawing
 					if (frontBraced)
 					{
 						//find the minimum front node
-						double frontMin = frontCuts.Select(point => point.Ratio).Min();
+						double frontMin = frontCuts.Select(cut => cut.Ratio).Min();
 
 						double braceRatio = 0.0;
 						for (int i = 0; i < cuts.Count(); i++)
@@ -1018,7 +1018,7 @@ namespace App.Drawing
 					if (backBraced)
 					{
 						//find the maximum back node
-						double backMax = backCuts.Select(point => point.Ratio).Max();
+						double backMax = backCuts.Select(cut => cut.Ratio).Max();
 
 						double braceRatio = 0.0;
 						for (int i = cuts.Count() - 1; i >= 0; i--)
@@ -1148,11 +1148,11 @@ namespace App.Drawing
 							Vector3 flange = Vector3.Add(web, Vector3.Divide(Vector3.Multiply(depthDirection, GeometryUtil.SectionArray[member].Depth), cosine));
 
 							//get the local axis of the member segment
-							Vector3 rotationPlane = groups[groupIndex][side][0].Point;
+							Vector3 cutNormal = groups[groupIndex][side][0].Point;
 							// The offset is half the member width, horizontal and perpendicular to
 							// the cut normal. Subtracting it gives the "positive" side and adding
 							// it gives the "negative" side.
-							Vector3 offset = Vector3.Multiply(Vector3.Negate(new Vector3(0.0, 0.0, 1.0).Cross(rotationPlane).Normalized()), halfWidth);
+							Vector3 offset = Vector3.Multiply(Vector3.Negate(new Vector3(0.0, 0.0, 1.0).Cross(cutNormal).Normalized()), halfWidth);
 
 							//adjust the location of the top node
 							if (GeometryUtil.SectionArray[member].LoadMode == 1 && GeometryUtil.SectionArray[member].Variant == 0 && GeometryUtil.SectionArray[member].Stages.Count > 1)
@@ -1277,8 +1277,8 @@ namespace App.Drawing
 					for (int groupIndex = 0; groupIndex < groups.Count; groupIndex++)
 					{
 						//Create flange nodes
-						Vector3[] topNodes = new Vector3[9];
-						Vector3[] bottomNodes = new Vector3[9];
+						Vector3[] outerNodes = new Vector3[9];
+						Vector3[] innerNodes = new Vector3[9];
 						Vector3 segmentStart = new Vector3(0.0, 0.0, 0.0);
 						Vector3 segmentEnd = new Vector3(0.0, 0.0, 0.0);
 						for (int side = 0; side <= 1; side++)//which direction in the segment are we looking at
@@ -1358,7 +1358,7 @@ namespace App.Drawing
 									// the cut and the cut shifted by the reach. The shifted cut
 									// then becomes the start of the main segment. Side 1 repeats
 									// this from the other end, reusing the front nodes kept in
-									// topNodes.
+									// outerNodes.
 									segmentStart = BuildFlangeNodes(member, 1, groups[groupIndex][side][0], length, true, ref nodeSets[0][0], false);
 									GeometryUtil.CrossSectionCut shifted = OffsetCut(groups[groupIndex][side][0], member, 1);
 									segmentEnd = BuildFlangeNodes(member, -1, shifted, 0, true, ref nodeSets[0][0], false);
@@ -1366,16 +1366,16 @@ namespace App.Drawing
 
 									nodeSets[0][0] = new Vector3[9];
 									segmentStart = BuildFlangeNodes(member, 1, shifted, 0, false, ref nodeSets[0][0], false);
-									for (int i = 0; i < topNodes.Length; i++)
+									for (int i = 0; i < outerNodes.Length; i++)
 									{
-										topNodes[i] = nodeSets[0][0][i];
+										outerNodes[i] = nodeSets[0][0][i];
 									}
 								}
 								else
 								{
-									for (int i = 0; i < topNodes.Length; i++)
+									for (int i = 0; i < outerNodes.Length; i++)
 									{
-										nodeSets[0][0][i] = topNodes[i];
+										nodeSets[0][0][i] = outerNodes[i];
 									}
 									GeometryUtil.CrossSectionCut shifted = OffsetCut(groups[groupIndex][side][0], member, -1);
 									segmentEnd = BuildFlangeNodes(member, -1, shifted, 0, false, ref nodeSets[0][0], false);
@@ -1385,9 +1385,9 @@ namespace App.Drawing
 									segmentStart = BuildFlangeNodes(member, 1, shifted, 0, true, ref nodeSets[0][0], false);
 
 									segmentEnd = BuildFlangeNodes(member, -1, groups[groupIndex][side][0], length, true, ref nodeSets[0][0], false);
-									for (int i = 0; i < topNodes.Length; i++)
+									for (int i = 0; i < outerNodes.Length; i++)
 									{
-										topNodes[i] = nodeSets[0][0][i];
+										outerNodes[i] = nodeSets[0][0][i];
 									}
 								}
 							}
@@ -1547,8 +1547,8 @@ namespace App.Drawing
 											pick = candidate;
 										}
 									}
-									topNodes[node] = nodeSets[0][pick][node];
-									bottomNodes[node] = nodeSets[1][pick][node];
+									outerNodes[node] = nodeSets[0][pick][node];
+									innerNodes[node] = nodeSets[1][pick][node];
 								}
 							}
 							else
@@ -1557,8 +1557,8 @@ namespace App.Drawing
 								{
 									for (int node = firstNode; node <= lastNode; node++)
 									{
-										topNodes[node] = nodeSets[0][0][node];
-										bottomNodes[node] = nodeSets[1][0][node];
+										outerNodes[node] = nodeSets[0][0][node];
+										innerNodes[node] = nodeSets[1][0][node];
 									}
 								}
 							}
@@ -1568,11 +1568,11 @@ namespace App.Drawing
 						// members store only the outer node set.
 						if (GeometryUtil.SectionArray[member].LoadMode == 1)
 						{
-							AddMultiBeamSegment(member, segmentStart, segmentEnd, topNodes, bottomNodes, groupIndex, runFaces);
+							AddMultiBeamSegment(member, segmentStart, segmentEnd, outerNodes, innerNodes, groupIndex, runFaces);
 						}
 						else
 						{
-							AddSegment(member, segmentStart, segmentEnd, topNodes, groupIndex);
+							AddSegment(member, segmentStart, segmentEnd, outerNodes, groupIndex);
 						}
 					}
 				}
@@ -1820,7 +1820,7 @@ namespace App.Drawing
 		/// and side −1 fills slots 5..8. The segment plane is the cut shifted by offset along its
 		/// normal in the side direction. Returns the plane's point on the member line.
 		/// </summary>
-		private static Vector3 BuildFlangeNodes(int member, int side, GeometryUtil.CrossSectionCut cut, double offset, bool multiBeam, ref Vector3[] nodes, bool innerFace = false)
+		private static Vector3 BuildFlangeNodes(int member, int side, GeometryUtil.CrossSectionCut cut, double offset, bool wholeFlangeEnd, ref Vector3[] nodes, bool innerFace = false)
 		{
 			//find the plane point
 			Vector3 planePoint = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(cut.Point, side), offset));
@@ -1852,9 +1852,9 @@ namespace App.Drawing
 			GeometryUtil.LimitStateKind bottomKind = GeometryUtil.LimitStateKind.Point1;
 			GeometryUtil.LimitStateKind topKind = GeometryUtil.LimitStateKind.Point2;
 			// The limit-state pair sets how far down the web the flange band starts and ends.
-			// Multi-beam, stringer, interior flange and cantilever cases each use their own pair,
-			// and multi-beam takes precedence over the rest.
-			if (multiBeam)
+			// Whole-flange end pieces, stringer, interior flange and cantilever cases each use
+			// their own pair, and whole-flange end pieces take precedence over the rest.
+			if (wholeFlangeEnd)
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point3;
 				topKind = GeometryUtil.LimitStateKind.Point4;
@@ -2313,7 +2313,7 @@ namespace App.Drawing
 		internal static void RemoveDuplicateContacts(GeometryUtil.GirderSection part, int index)//remove overlaps that match other breaks on the member
 		{
 			//collect the overlaps
-			List<GeometryUtil.SegmentPlacement> overlaps = part.Placements.Where(point => point.EndIndex == 2).ToList();
+			List<GeometryUtil.SegmentPlacement> overlaps = part.Placements.Where(placement => placement.EndIndex == 2).ToList();
 
 			if (overlaps.Count() < 1)//no overlaps
 				return;
