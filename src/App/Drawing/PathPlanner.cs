@@ -28,8 +28,6 @@ namespace App.Drawing
 		/// </summary>
 		internal static int PlaceParts()//run nodal checks
 		{
-			int result;
-
 			//Round 1 - Check that all members have a node at each end
 			for (int member = 0; member < GeometryUtil.SectionArray.Length; member++)//loop through each member
 			{
@@ -65,11 +63,10 @@ namespace App.Drawing
 				// 1 gives end + 1 = 2.
 				for (int end = 0; end <= 1; end++)//loop throught each end of the member
 				{
-					int found = -1;
 					// The search order matters: a continuous stringer is preferred over a brace,
 					// and a brace over an overlapping member. The first hit stops the search, so
 					// each end gets at most one end placement here.
-					found = FindContinuousBrace(end, member);//find a continuous type brace at the ends of the members
+					int found = FindContinuousBrace(end, member);//find a continuous type brace at the ends of the members
 					if (found < 0)
 					{
 						found = FindBrace(end, member);//find a non-continuous brace at the end of the members
@@ -112,7 +109,7 @@ namespace App.Drawing
 					int current = pending[0];
 					pending.RemoveAt(0);
 					List<GeometryUtil.SegmentPlacement> breaks = new List<GeometryUtil.SegmentPlacement>();
-					result = MergeOverlappingMembers(current, ref pending, ref breaks);
+					int result = MergeOverlappingMembers(current, ref pending, ref breaks);
 					// A result of -1 means that after all merging at least one end is still open.
 					// That end gets the overlap search, and if it finds nothing the whole member
 					// is excluded.
@@ -1128,8 +1125,7 @@ namespace App.Drawing
 					double halfWidth = GeometryUtil.SectionArray[member].Width / 2.0;
 					for (int groupIndex = 0; groupIndex < groups.Count; groupIndex++)
 					{
-						GeometryUtil.BoundaryLines outline;
-						outline = default(GeometryUtil.BoundaryLines);
+						GeometryUtil.BoundaryLines outline = default(GeometryUtil.BoundaryLines);
 						outline.Initialize();
 						Vector3[] ends = new Vector3[2];
 						Vector3[] outer = new Vector3[9];
@@ -1587,8 +1583,7 @@ namespace App.Drawing
 		/// </summary>
 		private static GeometryUtil.CrossSectionCut CreateCut(int member, int position, int end) //send in a member and a break index - 0 or 1 for an end
 		{
-			GeometryUtil.CrossSectionCut cut;
-			cut = default(GeometryUtil.CrossSectionCut);
+			GeometryUtil.CrossSectionCut cut = default(GeometryUtil.CrossSectionCut);
 			int index = GeometryUtil.SectionArray[member].Placements[position].Index;
 
 			Vector3 endPoint = new Vector3(0.0, 0.0, 0.0);
@@ -2084,8 +2079,7 @@ namespace App.Drawing
 						return;
 					}
 
-					GeometryUtil.BoundaryLines lines;
-					lines = default(GeometryUtil.BoundaryLines);
+					GeometryUtil.BoundaryLines lines = default(GeometryUtil.BoundaryLines);
 					lines.Initialize();
 					lines.OuterPolygon = innerNodes;
 					lines.InnerPolygon = innerRotated;
@@ -2108,8 +2102,7 @@ namespace App.Drawing
 					return;
 				}
 
-				GeometryUtil.BoundaryLines innerLines;
-				innerLines = default(GeometryUtil.BoundaryLines);
+				GeometryUtil.BoundaryLines innerLines = default(GeometryUtil.BoundaryLines);
 				innerLines.Initialize();
 				innerLines.OuterPolygon = innerNodes;
 				innerLines.InnerPolygon = innerRotated;
@@ -2202,8 +2195,7 @@ namespace App.Drawing
 			{
 				if (GeometryUtil.SectionArray[member].Placements[i].Stress == GeometryUtil.StressCase.Case4)
 				{
-					double distance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor);
-					breakDistances.Add(distance);
+					breakDistances.Add(GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor));
 				}
 			}
 
