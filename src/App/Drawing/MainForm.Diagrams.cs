@@ -17,13 +17,11 @@ namespace App . Drawing
 			Color redColor = ControlSetters . GetRedColor097 ( ) ;
 			Color highlightColor = ControlSetters . CreateColorFromArgb098 ( 96 , 0 , 255 , 0 ) ;
 			Color fillColor = ControlSetters . CreateColorFromArgb099 ( 255 , 224 , 224 , 224 ) ;
-			Color boxFillColor = fillColor ;
 			Pen blackPen = new Pen ( blackColor , 2f ) ;
 			Pen redPen = new Pen ( redColor , 2f ) ;
-			StringFormat newFormat = new StringFormat ( ) ;
-			ControlSetters . SetStringAlignment100 ( newFormat , StringAlignment . Center ) ;
-			ControlSetters . SetStringLineAlignment101 ( newFormat , StringAlignment . Center ) ;
-			StringFormat format = newFormat ;
+			StringFormat format = new StringFormat ( ) ;
+			ControlSetters . SetStringAlignment100 ( format , StringAlignment . Center ) ;
+			ControlSetters . SetStringLineAlignment101 ( format , StringAlignment . Center ) ;
 			// Fixed layout: the column spans x 10..160. The post starts at x 50 and is 70 wide.
 			// The beam starts at x 120 (postLeft + 70) and reaches to 10 px short of the box's
 			// right edge.
@@ -46,8 +44,8 @@ namespace App . Drawing
 			// Fills are painted before the outlines and lines so the filled areas do not cover any
 			// edge.
 			ControlSetters . FillBrushRectangle104 ( graphics , new SolidBrush ( fillColor ) , beamLeft , beamTop , beamRight - beamLeft , 120 ) ;
-			ControlSetters . FillBrushRectangle107 ( graphics , new SolidBrush ( boxFillColor ) , columnLeft , columnTop , 150 , bottom - columnTop ) ;
-			ControlSetters . FillBrushRectangle108 ( graphics , new SolidBrush ( boxFillColor ) , postLeft , postTop , 70 , postBottom - postTop ) ;
+			ControlSetters . FillBrushRectangle107 ( graphics , new SolidBrush ( fillColor ) , columnLeft , columnTop , 150 , bottom - columnTop ) ;
+			ControlSetters . FillBrushRectangle108 ( graphics , new SolidBrush ( fillColor ) , postLeft , postTop , 70 , postBottom - postTop ) ;
 			ControlSetters . FillBrushRectangle109 ( graphics , new SolidBrush ( fillColor ) , bearingLeft , bearingTop , 50 , 90 ) ;
 			ControlSetters . DrawPenLine105 ( graphics , blackPen , beamLeft , beamTop , beamRight , beamTop ) ;
 			ControlSetters . DrawPenLine106 ( graphics , blackPen , beamLeft , beamBottom , beamRight , beamBottom ) ;
@@ -185,9 +183,8 @@ namespace App . Drawing
 				}
 				// This dashed pen is created and disposed inside this branch only. It carries a
 				// guide line from the end of the 70 px dimension up to the bottom dimension.
-				Pen newDashPen = new Pen ( blackColor , 1f ) ;
-				ControlSetters . SetPenDashStyle ( newDashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
-				Pen dashPen = newDashPen ;
+				Pen dashPen = new Pen ( blackColor , 1f ) ;
+				ControlSetters . SetPenDashStyle ( dashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
 				ControlSetters . DrawPenLine193 ( graphics , dashPen , dimG8X + 70 , dimG8Y + 5 , dimG8X + 70 , dimBottomY ) ;
 				// First zone: from 70 px past the column edge up to dimG7X, vertically between the
 				// two 30 px dimensions. The fill colour is green at alpha 96, so the lines under
@@ -254,13 +251,11 @@ namespace App . Drawing
 			Pen blackPen = new Pen ( blackColor , 2f ) ;
 			Pen redPen = new Pen ( redColor , 2f ) ;
 			// The dashed pen is used for all extension lines and is disposed at the end.
-			Pen newDashPen = new Pen ( blackColor , 1f ) ;
-			ControlSetters . SetPenDashStyle5 ( newDashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
-			Pen dashPen = newDashPen ;
-			StringFormat newFormat = new StringFormat ( ) ;
-			ControlSetters . SetStringAlignment53 ( newFormat , StringAlignment . Far ) ;
-			ControlSetters . SetStringLineAlignment63 ( newFormat , StringAlignment . Center ) ;
-			StringFormat format = newFormat ;
+			Pen dashPen = new Pen ( blackColor , 1f ) ;
+			ControlSetters . SetPenDashStyle5 ( dashPen , System . Drawing . Drawing2D . DashStyle . Dash ) ;
+			StringFormat format = new StringFormat ( ) ;
+			ControlSetters . SetStringAlignment53 ( format , StringAlignment . Far ) ;
+			ControlSetters . SetStringLineAlignment63 ( format , StringAlignment . Center ) ;
 			int sectionHeight = ControlSetters . GetControlHeight2 ( pictureBox ) - 20 ;
 			int sectionLeft = ControlSetters . GetControlWidth2 ( pictureBox ) / 2 - 75 ;
 			int sectionTop = 10 ;
@@ -284,8 +279,7 @@ namespace App . Drawing
 				}
 				else if ( column != 1 )
 				{
-					barX = 33 ;
-					barX = sectionLeft + 25 + barX * ( column - 1 ) ;
+					barX = sectionLeft + 25 + 33 * ( column - 1 ) ;
 					barCount = 1 ;
 				}
 				for ( int row = 1 ; row <= barCount ; row ++ )
@@ -431,7 +425,7 @@ namespace App . Drawing
 		/// </summary>
 		private void SetNumericValue ( NumericUpDown input , double value )
 		{
-			if ( ( double ) ControlSetters . ConvertDecimalToDouble1 ( ControlSetters . GetNumericMinimum ( input ) ) <= value && value <= ( double ) ControlSetters . ConvertDecimalToDouble2 ( ControlSetters . GetNumericMaximum ( input ) ) )
+			if ( ControlSetters . ConvertDecimalToDouble1 ( ControlSetters . GetNumericMinimum ( input ) ) <= value && value <= ControlSetters . ConvertDecimalToDouble2 ( ControlSetters . GetNumericMaximum ( input ) ) )
 			{
 				ControlSetters . SetNumericValue ( input , ControlSetters . ConvertDoubleToDecimal ( value ) ) ;
 			}

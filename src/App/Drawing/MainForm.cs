@@ -67,23 +67,20 @@ namespace App.Drawing
 
             g.DrawLine(blackpen, oldposx, oldposy, oldposx + 70, oldposy);
 
-            String s = (string)EmbeddedStrings.ReadText1500x2();
-            g.DrawString(s, this.Font, new SolidBrush(cBlack), (float)(oldposx + 35), (float)(oldposy + 45), drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText1500x2(), this.Font, new SolidBrush(cBlack), (float)(oldposx + 35), (float)(oldposy + 45), drawFormat);
 
             g.DrawLine(blackpen, oldposx5, oldposy, oldposx5, oldposy2);
             g.DrawLine(blackpen, oldposx5 + 70, oldposy, oldposx5 + 70, oldposy2);
 
             g.DrawLine(blackpen, oldposx5, oldposy, oldposx5 + 70, oldposy);
 
-            s = (string)EmbeddedStrings.ReadText1500x2();
-            g.DrawString(s, this.Font, new SolidBrush(cBlack), (float)(oldposx5 + 35), (float)(oldposy + 45), drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText1500x2(), this.Font, new SolidBrush(cBlack), (float)(oldposx5 + 35), (float)(oldposy + 45), drawFormat);
 
             g.DrawLine(blackpen, i_1, i_2, i_3, i_2);
             g.DrawLine(blackpen, i_1, i_4, i_3, i_4);
             g.DrawRectangle(blackpen, i_x2, i_y2, 50, 90);
 
-            s = (string)EmbeddedStrings.ReadText1920x4();
-            g.DrawString(s, this.Font, new SolidBrush(cBlack), (float)(i_x2 + 25), (float)(i_y2 + 45), drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText1920x4(), this.Font, new SolidBrush(cBlack), (float)(i_x2 + 25), (float)(i_y2 + 45), drawFormat);
 
             // Width and arrow caps are switched here so the thick outline strokes above stay
             // without arrows, while every dimension line after this point gets arrows at both
@@ -110,13 +107,13 @@ namespace App.Drawing
             if (this.ActiveControl == this.ArrayG1Input || this.ActiveControl == this.ArrayH1Input)
             {
                 g.DrawLine(redpen, ix, iy, ix + 50, iy);
-                g.DrawString((string)EmbeddedStrings.ReadText198x4(), this.Font, new SolidBrush(cRed),
+                g.DrawString(EmbeddedStrings.ReadText198x4(), this.Font, new SolidBrush(cRed),
                     (float)(ix + 25), (float)iy, drawFormat);
             }
             else
             {
                 g.DrawLine(blackpen, ix, iy, ix + 50, iy);
-                g.DrawString((string)EmbeddedStrings.ReadText198x4(), this.Font, new SolidBrush(cBlack),
+                g.DrawString(EmbeddedStrings.ReadText198x4(), this.Font, new SolidBrush(cBlack),
                     (float)(ix + 25), (float)iy, drawFormat);
             }
 
@@ -134,13 +131,13 @@ namespace App.Drawing
                 || this.ActiveControl == this.CellF21Input)
             {
                 g.DrawLine(redpen, index_x, index_y, index_x, index_y + 30);
-                g.DrawString((string)EmbeddedStrings.ReadText12x4(), this.Font, new SolidBrush(cRed),
+                g.DrawString(EmbeddedStrings.ReadText12x4(), this.Font, new SolidBrush(cRed),
                     (float)(index_x + 5), (float)(index_y + 15), drawFormat);
             }
             else
             {
                 g.DrawLine(blackpen, index_x, index_y, index_x, index_y + 30);
-                g.DrawString((string)EmbeddedStrings.ReadText12x4(), this.Font,
+                g.DrawString(EmbeddedStrings.ReadText12x4(), this.Font,
                     new SolidBrush(cBlack),
                     (float)(index_x + 5),
                     (float)(index_y + 15), drawFormat);
@@ -160,14 +157,14 @@ namespace App.Drawing
                 || this.ActiveControl == this.CellF22Input)
             {
                 g.DrawLine(redpen, index_x2, index_y2, index_x2, index_y2 + 30);
-                g.DrawString((string)EmbeddedStrings.ReadText248x4(), this.Font,
+                g.DrawString(EmbeddedStrings.ReadText248x4(), this.Font,
                     new SolidBrush(cRed), (float)(index_x2 + 5), (float)(index_y2 + 15), drawFormat);
 
             }
             else
             {
                 g.DrawLine(blackpen, index_x2, index_y2, index_x2, index_y2 + 30);
-                g.DrawString((string)EmbeddedStrings.ReadText248x4(), this.Font,
+                g.DrawString(EmbeddedStrings.ReadText248x4(), this.Font,
                     new SolidBrush(cBlack),
                     (float)(index_x2 + 5),
                     (float)(index_y2 + 15),
@@ -186,7 +183,7 @@ namespace App.Drawing
             if (this.ActiveControl == this.ArrayG2Input || this.ActiveControl == this.ArrayH2Input)
             {
                 g.DrawLine(redpen, i_5, i_6, i_5 + 30, i_6);
-                g.DrawString((string)EmbeddedStrings.ReadText102x4(), this.Font,
+                g.DrawString(EmbeddedStrings.ReadText102x4(), this.Font,
                     new SolidBrush(cRed),
                     (float)(i_5 + 15),
                     (float)i_6,
@@ -195,7 +192,7 @@ namespace App.Drawing
             else
             {
                 g.DrawLine(blackpen, i_5, i_6, i_5 + 30, i_6);
-                g.DrawString((string)EmbeddedStrings.ReadText102x4(), this.Font,
+                g.DrawString(EmbeddedStrings.ReadText102x4(), this.Font,
                                 new SolidBrush(cBlack),
                                 (float)(i_5 + 15),
                                 (float)i_6, drawFormat);
@@ -208,7 +205,7 @@ namespace App.Drawing
             drawFormat.Alignment = StringAlignment.Center;
             drawFormat.LineAlignment = StringAlignment.Far;
             g.DrawLine(blackpen, i_1, i_12, oldposx5, i_12);
-            g.DrawString((string)EmbeddedStrings.ReadText2824x4(), this.Font, new SolidBrush(cBlack), (float)((i_1 + oldposx5) / 2), (float)i_12, drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText2824x4(), this.Font, new SolidBrush(cBlack), (float)((i_1 + oldposx5) / 2), (float)i_12, drawFormat);
 
             // With the flag set, two extra 45-pixel vertical dimensions and a 70-pixel horizontal
             // one are drawn, and the shaded zones are split so that a 20-pixel strip is shaded
@@ -224,12 +221,12 @@ namespace App.Drawing
                 if (this.ActiveControl == this.Cell13Input || this.ActiveControl == this.CellF13Input || this.ActiveControl == this.Cell23Input || this.ActiveControl == this.CellF23Input)
                 {
                     g.DrawLine(redpen, i_13, i_14, i_13, i_14 + 45);
-                    g.DrawString((string)EmbeddedStrings.ReadText1310x4(), this.Font, new SolidBrush(cRed), (float)i_13, (float)(i_14 + 22), drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText1310x4(), this.Font, new SolidBrush(cRed), (float)i_13, (float)(i_14 + 22), drawFormat);
                 }
                 else
                 {
                     g.DrawLine(blackpen, i_13, i_14, i_13, i_14 + 45);
-                    g.DrawString((string)EmbeddedStrings.ReadText1310x4(), this.Font, new SolidBrush(cBlack), (float)i_13, (float)(i_14 + 22), drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText1310x4(), this.Font, new SolidBrush(cBlack), (float)i_13, (float)(i_14 + 22), drawFormat);
                 }
 
                 int i_15_A = i_13;
@@ -241,12 +238,12 @@ namespace App.Drawing
                 if (this.ActiveControl == this.Cell14Input || this.ActiveControl == this.CellF14Input || this.ActiveControl == this.Cell24Input || this.ActiveControl == this.CellF24Input)
                 {
                     g.DrawLine(redpen, i_15_A, i_16_A, i_15_A, i_16_A + 45);
-                    g.DrawString((string)EmbeddedStrings.ReadText754x4(), this.Font, new SolidBrush(cRed), (float)i_15_A, (float)(i_16_A + 22), drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText754x4(), this.Font, new SolidBrush(cRed), (float)i_15_A, (float)(i_16_A + 22), drawFormat);
                 }
                 else
                 {
                     g.DrawLine(blackpen, i_15_A, i_16_A, i_15_A, i_16_A + 45);
-                    g.DrawString((string)EmbeddedStrings.ReadText754x4(), this.Font, new SolidBrush(cBlack), (float)i_15_A, (float)(i_16_A + 22), drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText754x4(), this.Font, new SolidBrush(cBlack), (float)i_15_A, (float)(i_16_A + 22), drawFormat);
                 }
 
                 // The extra horizontal dimension sits 30 pixels below the band, outside the
@@ -261,12 +258,12 @@ namespace App.Drawing
                 if (this.ActiveControl == this.ArrayG3Input || this.ActiveControl == this.ArrayH3Input)
                 {
                     g.DrawLine(redpen, i_17_A, i_18_A, i_17_A + 70, i_18_A);
-                    g.DrawString((string)EmbeddedStrings.ReadText1970x4(), this.Font, new SolidBrush(cRed), (float)(i_17_A + 35), (float)i_18_A, drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText1970x4(), this.Font, new SolidBrush(cRed), (float)(i_17_A + 35), (float)i_18_A, drawFormat);
                 }
                 else
                 {
                     g.DrawLine(blackpen, i_17_A, i_18_A, i_17_A + 70, i_18_A);
-                    g.DrawString((string)EmbeddedStrings.ReadText1970x4(), this.Font, new SolidBrush(cBlack), (float)(i_17_A + 35), (float)i_18_A, drawFormat);
+                    g.DrawString(EmbeddedStrings.ReadText1970x4(), this.Font, new SolidBrush(cBlack), (float)(i_17_A + 35), (float)i_18_A, drawFormat);
                 }
 
                 Pen graypen = new Pen(cBlack, 1);
@@ -325,7 +322,7 @@ namespace App.Drawing
             drawFormat.Alignment = StringAlignment.Far;
             drawFormat.LineAlignment = StringAlignment.Center;
             g.DrawLine(blackpen, i_29, i_30, i_29, i_30 + 120);
-            g.DrawString((string)EmbeddedStrings.ReadText7016x16(), this.Font, new SolidBrush(cBlack), (float)(i_29 - 5), (float)(i_30 + 60), drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText7016x16(), this.Font, new SolidBrush(cBlack), (float)(i_29 - 5), (float)(i_30 + 60), drawFormat);
             // Caps are reset before disposal; the pens are disposed at the end, so they cannot be
             // reused after this method returns.
             blackpen.StartCap = LineCap.Flat;
@@ -387,7 +384,7 @@ namespace App.Drawing
 
             g.DrawRectangle(blackpen, int_x, int_y, 70, 100);
 
-            g.DrawString((string)EmbeddedStrings.ReadText488x4(), Font, new SolidBrush(cBlack),
+            g.DrawString(EmbeddedStrings.ReadText488x4(), Font, new SolidBrush(cBlack),
                 (float)(int_x + 35), (float)(int_y + 50), drawFormat);
 
             g.DrawLine(blackpen, int_x2, int_y, int_y2, int_y);
@@ -395,7 +392,7 @@ namespace App.Drawing
             g.DrawLine(blackpen, int_x2, int_y3, int_y2, int_y3);
             g.DrawRectangle(blackpen, var_x, var_x2, var_y - var_x, var_y2 - var_x2);
 
-            g.DrawString((string)EmbeddedStrings.ReadText1920x4(), Font, new SolidBrush(cBlack),
+            g.DrawString(EmbeddedStrings.ReadText1920x4(), Font, new SolidBrush(cBlack),
                 (float)(var_x + (var_y - var_x) / 2),
                 (float)(var_x2 + (var_y2 - var_x2) / 2),
                 drawFormat);
@@ -417,7 +414,7 @@ namespace App.Drawing
             if (this.ActiveControl == this.ArrayG4Input || this.ActiveControl == this.ArrayH4Input)
             {
                 g.DrawLine(contpen, int_a, int_a2, int_a + 60, int_a2);
-                g.DrawString((string)EmbeddedStrings.ReadText1168x4(), Font,
+                g.DrawString(EmbeddedStrings.ReadText1168x4(), Font,
                     new SolidBrush(cont),
                     (float)(int_a + 30),
                     (float)int_a2,
@@ -427,7 +424,7 @@ namespace App.Drawing
             else
             {
                 g.DrawLine(blackpen, int_a, int_a2, int_a + 60, int_a2);
-                g.DrawString((string)EmbeddedStrings.ReadText1168x4(), Font,
+                g.DrawString(EmbeddedStrings.ReadText1168x4(), Font,
                     new SolidBrush(cBlack),
                     (float)(int_a + 30),
                     (float)int_a2,
@@ -444,7 +441,7 @@ namespace App.Drawing
                 || this.ActiveControl == this.Cell25Input || this.ActiveControl == this.CellF25Input)
             {
                 g.DrawLine(contpen, b_int, b_var, b_int, b_var + 25);
-                g.DrawString((string)EmbeddedStrings.ReadText268x4(), Font,
+                g.DrawString(EmbeddedStrings.ReadText268x4(), Font,
                     new SolidBrush(cont), 
                     (float)(b_int + 5),
                     (float)(b_var + 12), drawFormat);
@@ -453,7 +450,7 @@ namespace App.Drawing
             else
             {
                 g.DrawLine(blackpen, b_int, b_var, b_int, b_var + 25);
-                g.DrawString((string)EmbeddedStrings.ReadText268x4(), Font,
+                g.DrawString(EmbeddedStrings.ReadText268x4(), Font,
                     new SolidBrush(cBlack),
                     (float)(b_int + 5),
                     (float)(b_var + 12),
@@ -469,12 +466,12 @@ namespace App.Drawing
                 || this.ActiveControl == this.Cell26Input || this.ActiveControl == this.CellF26Input)
             {
                 g.DrawLine(contpen, c_int, c_var, c_int, c_var + 25);
-                g.DrawString((string)EmbeddedStrings.ReadText2226x4(), Font, new SolidBrush(cont), (float)(c_int + 5), (float)(c_var + 12), drawFormat);
+                g.DrawString(EmbeddedStrings.ReadText2226x4(), Font, new SolidBrush(cont), (float)(c_int + 5), (float)(c_var + 12), drawFormat);
             }
             else
             {
                 g.DrawLine(blackpen, c_int, c_var, c_int, c_var + 25);
-                g.DrawString((string)EmbeddedStrings.ReadText2226x4(), Font, new SolidBrush(cBlack), (float)(c_int + 5), (float)(c_var + 12), drawFormat);
+                g.DrawString(EmbeddedStrings.ReadText2226x4(), Font, new SolidBrush(cBlack), (float)(c_int + 5), (float)(c_var + 12), drawFormat);
 
             }
 
@@ -493,12 +490,12 @@ namespace App.Drawing
             if (this.ActiveControl == this.ArrayG5Input || this.ActiveControl == this.ArrayH5Input)
             {
                 g.DrawLine(contpen, e_int, e_var, e_int + 60, e_var);
-                g.DrawString((string)EmbeddedStrings.ReadText1324x4(), Font, new SolidBrush(cont), (float)(e_int + 30), (float)e_var, drawFormat);
+                g.DrawString(EmbeddedStrings.ReadText1324x4(), Font, new SolidBrush(cont), (float)(e_int + 30), (float)e_var, drawFormat);
             }
             else
             {
                 g.DrawLine(blackpen, e_int, e_var, e_int + 60, e_var);
-                g.DrawString((string)EmbeddedStrings.ReadText1324x4(), Font, new SolidBrush(cBlack), (float)(e_int + 30), (float)e_var, drawFormat);
+                g.DrawString(EmbeddedStrings.ReadText1324x4(), Font, new SolidBrush(cBlack), (float)(e_int + 30), (float)e_var, drawFormat);
 
             }
 
@@ -508,7 +505,7 @@ namespace App.Drawing
             drawFormat.Alignment = StringAlignment.Near;
             drawFormat.LineAlignment = StringAlignment.Center;
             g.DrawLine(blackpen, f_int, int_x3, f_int, int_y3);
-            g.DrawString((string)EmbeddedStrings.ReadText7016x16(), Font, new SolidBrush(cBlack), (float)(f_int + 5), (float)((int_x3 + int_y3) / 2), drawFormat);
+            g.DrawString(EmbeddedStrings.ReadText7016x16(), Font, new SolidBrush(cBlack), (float)(f_int + 5), (float)((int_x3 + int_y3) / 2), drawFormat);
             blackpen.Dispose();
             contpen.Dispose();
         }
