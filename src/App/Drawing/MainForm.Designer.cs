@@ -2576,14 +2576,14 @@ namespace App.Drawing
         private System.Windows.Forms.Button btnRanges;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-        private int PreviewX;
-        private int PreviewY;
+        private int PreviewWidth;
+        private int PreviewLeft;
 
         private void MainForm_Load(object sender, EventArgs e)
         {
             GeometryUtil.ActiveParameters.Allocate();
-            PreviewX = PreviewPictureBox.Width;
-            PreviewY = PreviewPictureBox.Left;
+            PreviewWidth = PreviewPictureBox.Width;
+            PreviewLeft = PreviewPictureBox.Left;
             for (int i = 0; i < GeometryUtil.ReinforcementArray.Length; i++)
             {
                 if (GeometryUtil.ReinforcementArray[i].Code != null)
@@ -2841,10 +2841,10 @@ namespace App.Drawing
             else if (ModeFourRadio.Checked)
             {
                 GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode4;
-                int num = FindIndex(ComboFirst.Text);
-                int num2 = FindIndex(ComboSecond.Text);
-                GeometryUtil.ActiveParameters.Iterations = Math.Min(num, num2);
-                GeometryUtil.ActiveParameters.MaxIterations = Math.Max(num, num2);
+                int firstIndex = FindIndex(ComboFirst.Text);
+                int secondIndex = FindIndex(ComboSecond.Text);
+                GeometryUtil.ActiveParameters.Iterations = Math.Min(firstIndex, secondIndex);
+                GeometryUtil.ActiveParameters.MaxIterations = Math.Max(firstIndex, secondIndex);
             }
             else
             {
@@ -2884,8 +2884,8 @@ namespace App.Drawing
         {
             if (ModeOneCheckRadio.Checked)
             {
-                PreviewPictureBox.Width = PreviewX;
-                PreviewPictureBox.Left = PreviewY;
+                PreviewPictureBox.Width = PreviewWidth;
+                PreviewPictureBox.Left = PreviewLeft;
                 PreviewPictureBox2.Width = PreviewPictureBox.Width;
                 PreviewPictureBox2.Left = PreviewPictureBox.Left;
                 SetControlsEnabled(true);
@@ -2898,7 +2898,7 @@ namespace App.Drawing
                 }
 
                 PreviewPictureBox.Width = 280;
-                PreviewPictureBox.Left = PreviewY + PreviewX - PreviewPictureBox.Width;
+                PreviewPictureBox.Left = PreviewLeft + PreviewWidth - PreviewPictureBox.Width;
                 PreviewPictureBox2.Width = PreviewPictureBox.Width;
                 PreviewPictureBox2.Left = PreviewPictureBox.Left;
                 SetControlsEnabled(false);
