@@ -554,18 +554,18 @@ namespace App . Drawing
 			FourthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseShrinkage ;
 			SetNumericValue ( ScaleInput , GeometryUtil . ActiveParameters . Tolerance ) ;
 			FifthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . IsSymmetric ;
-			// Exactly one mode radio ends up checked only when Mode equals one of these five
+			// Exactly one mode radio ends up checked only when Report equals one of these five
 			// values.
 			ModeZeroRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode0 ;
 			ModeOneRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode1 ;
 			ModeTwoRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode2 ;
 			ModeThreeRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode3 ;
 			ModeFourRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode4 ;
-			// Bit 1 and bit 2 of IncrementFlags map to two independent checkboxes. For example, 3
+			// Bit 1 and bit 2 of Mode map to two independent checkboxes. For example, 3
 			// checks both and 2 checks only the second.
 			IncrementCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 1 ) == 1 ;
 			AddTwoCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 2 ) == 2 ;
-			// Any CheckMode other than 1 or 2 leaves both radios as they were.
+			// Any LimitCase other than 1 or 2 leaves both radios as they were.
 			if ( GeometryUtil . ActiveParameters . LimitCase == 1 )
 			{
 				ModeOneCheckRadio . Checked = true ;
