@@ -2626,7 +2626,7 @@ namespace App.Drawing
         {
             if (ModeOneCheckRadio.Checked)
             {
-                DrawSchematic2(e.Graphics, PreviewPictureBox2);
+                DrawSideView(e.Graphics, PreviewPictureBox2);
             }
             else
             {

@@ -11,7 +11,7 @@ namespace App . Drawing
 		/// others in black, so this must be repainted whenever focus moves. Layout is in fixed
 		/// pixels except the bottom edge and the right end, which follow the picture box size.
 		/// </summary>
-		private void DrawSchematic2 ( Graphics graphics , PictureBox pictureBox )
+		private void DrawSideView ( Graphics graphics , PictureBox pictureBox )
 		{
 			Color blackColor = ControlSetters . GetBlackColor096 ( ) ;
 			Color redColor = ControlSetters . GetRedColor097 ( ) ;
