@@ -93,8 +93,7 @@ namespace Geometry {
         // 摘要:
         //     Magnitude
         internal double Length() {
-            double d = Math.Sqrt((this.X * this.X) + (this.Y * this.Y) + (this.Z * this.Z));
-            return this.RoundValue(d);
+            return this.RoundValue(Math.Sqrt((this.X * this.X) + (this.Y * this.Y) + (this.Z * this.Z)));
         }
 
         //
@@ -103,19 +102,18 @@ namespace Geometry {
         internal Vector3 Normalized() {
             // Length is already rounded to Digits places, so a vector shorter than about 5e-11
             // counts as zero length.
-            double d = this.Length();
-            if (d == 0.0) {
+            double length = this.Length();
+            if (length == 0.0) {
                 return new Vector3(0, 0, 0);
             }
-            return Divide(this, d);
+            return Divide(this, length);
         }
 
         internal double DistanceTo(Vector3 other) {
             double dx = (this.X - other.X);
             double dy = (this.Y - other.Y);
             double dz = (this.Z - other.Z);
-            double d = Math.Sqrt(((dx * dx) + (dy * dy)) + (dz * dz));
-            return this.RoundValue(d);
+            return this.RoundValue(Math.Sqrt(((dx * dx) + (dy * dy)) + (dz * dz)));
         }
 
         internal double AngleTo(Vector3 other) {
@@ -160,11 +158,10 @@ namespace Geometry {
             double x = Math.Round(this.X, 12, MidpointRounding.AwayFromZero);
             double y = Math.Round(this.Y, 12, MidpointRounding.AwayFromZero);
             double z = Math.Round(this.Z, 12, MidpointRounding.AwayFromZero);
-            double roundedX = Math.Round(x, digits, MidpointRounding.AwayFromZero);
+            x = Math.Round(x, digits, MidpointRounding.AwayFromZero);
             y = Math.Round(y, digits, MidpointRounding.AwayFromZero);
             z = Math.Round(z, digits, MidpointRounding.AwayFromZero);
-            Vector3 result = new Vector3(roundedX, y, z);
-            return result;
+            return new Vector3(x, y, z);
         }
 
         private double RoundValue(double value) {
