@@ -1108,7 +1108,7 @@ namespace App.Drawing
 				double distance = 0.0;
 				double normalX = -(y2 - y1);
 				double normalY = x2 - x1;
-				if (GeometryUtil.MathHelper.AbsValue(normalX) <= 1E-05 && GeometryUtil.MathHelper.AbsOf(normalY) <= 1E-05)
+				if (GeometryUtil.MathHelper.AbsValue(normalX) <= GeometryUtil.DistanceTolerance && GeometryUtil.MathHelper.AbsOf(normalY) <= GeometryUtil.DistanceTolerance)
 				{
 					distance = GeometryUtil.MathHelper.Root((pointX - x1) * (pointX - x1) + (pointY - y1) * (pointY - y1));
 				}
@@ -1136,7 +1136,7 @@ namespace App.Drawing
 			{
 				double startDot = (pointX - x1) * (x2 - x1) + (pointY - y1) * (y2 - y1);
 				double endDot = (pointX - x2) * (x1 - x2) + (pointY - y2) * (y1 - y2);
-				if (0.0 - GeometryUtil.DistanceTolerance <= startDot && 0.0 - GeometryUtil.DistanceTolerance <= endDot)
+				if (-GeometryUtil.DistanceTolerance <= startDot && -GeometryUtil.DistanceTolerance <= endDot)
 				{
 					distance = GeometryUtil.PointLineDistance(x1, y1, x2, y2, pointX, pointY);
 				}
@@ -1185,7 +1185,7 @@ namespace App.Drawing
 				double b2 = -(dx - cx);
 				double c2 = cy * (dx - cx) - cx * (dy - cy);
 				double determinant = a1 * b2 - a2 * b1;
-				if (GeometryUtil.MathHelper.AbsMagnitude(determinant) <= 1E-06)
+				if (GeometryUtil.MathHelper.AbsMagnitude(determinant) <= GeometryUtil.FineTolerance)
 				{
 					result = -1;
 					pointX = ax;
@@ -1200,14 +1200,14 @@ namespace App.Drawing
 					double toFirstStart = GeometryUtil.MathHelper.SqrtDistance1((ax - pointX) * (ax - pointX) + (ay - pointY) * (ay - pointY));
 					double toFirstEnd = GeometryUtil.MathHelper.SqrtDistance2((bx - pointX) * (bx - pointX) + (by - pointY) * (by - pointY));
 					double firstLength = GeometryUtil.MathHelper.SqrtDistance3((bx - ax) * (bx - ax) + (by - ay) * (by - ay));
-					if (GeometryUtil.MathHelper.AbsGap1(firstLength - (toFirstStart + toFirstEnd)) <= 1E-06)
+					if (GeometryUtil.MathHelper.AbsGap1(firstLength - (toFirstStart + toFirstEnd)) <= GeometryUtil.FineTolerance)
 					{
 						onFirst = 1;
 					}
 					double toSecondStart = GeometryUtil.MathHelper.SqrtDistance4((cx - pointX) * (cx - pointX) + (cy - pointY) * (cy - pointY));
 					double toSecondEnd = GeometryUtil.MathHelper.SqrtDistance5((dx - pointX) * (dx - pointX) + (dy - pointY) * (dy - pointY));
 					double secondLength = GeometryUtil.MathHelper.SqrtDistance6((dx - cx) * (dx - cx) + (dy - cy) * (dy - cy));
-					if (GeometryUtil.MathHelper.AbsGap2(secondLength - (toSecondStart + toSecondEnd)) <= 1E-06)
+					if (GeometryUtil.MathHelper.AbsGap2(secondLength - (toSecondStart + toSecondEnd)) <= GeometryUtil.FineTolerance)
 					{
 						onSecond = 1;
 					}
