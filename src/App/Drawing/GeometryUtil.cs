@@ -445,9 +445,8 @@ namespace App.Drawing
 					this.ComponentFactors = new double[componentCount + 1];
 					this.ComponentLimits = new double[componentCount + 1];
 					this.ComponentFlags = new int[componentCount + 1];
-					int first = 0;
 					int last = this.ComponentFactors.Length - 1;
-					for (int index = first; index <= last; index++)
+					for (int index = 0; index <= last; index++)
 					{
 						switch (index)
 						{
@@ -486,20 +485,17 @@ namespace App.Drawing
 				result.Allocate();
 				checked
 				{
-					int rowCount = this.PrimaryTable.GetLength(0);
-					int lastRow = rowCount - 1;
+					int lastRow = this.PrimaryTable.GetLength(0) - 1;
 					for (int row = 0; row <= lastRow; row++)
 					{
-						int columnCount = this.PrimaryTable.GetLength(1);
-						int lastColumn = columnCount - 1;
+						int lastColumn = this.PrimaryTable.GetLength(1) - 1;
 						for (int column = 0; column <= lastColumn; column++)
 						{
 							result.PrimaryTable[row, column] = this.PrimaryTable[row, column];
 							result.SecondaryTable[row, column] = this.SecondaryTable[row, column];
 						}
 					}
-					int componentCount = this.ComponentFactors.Length;
-					int lastComponent = componentCount - 1;
+					int lastComponent = this.ComponentFactors.Length - 1;
 					for (int component = 0; component <= lastComponent; component++)
 					{
 						result.ComponentFactors[component] = this.ComponentFactors[component];
@@ -520,8 +516,7 @@ namespace App.Drawing
 					result.LoadPattern = this.LoadPattern;
 					result.Factor = this.Factor;
 					result.Offset = this.Offset;
-					int stateCount = this.StateFactors.Length;
-					int lastState = stateCount - 1;
+					int lastState = this.StateFactors.Length - 1;
 					for (int state = 0; state <= lastState; state++)
 					{
 						result.StateFactors[state] = this.StateFactors[state];
@@ -1019,7 +1014,7 @@ namespace App.Drawing
 			{
 				double result = 0.0;
 				int last = GeometryUtil.ThicknessRanges.Count - 1;
-				for (int index = last; index >= 0; index += -1)
+				for (int index = last; index >= 0; index--)
 				{
 					if (GeometryUtil.ThicknessRanges[index].MinThickness <= thickness)
 					{
@@ -1105,7 +1100,7 @@ namespace App.Drawing
 		{
 			checked
 			{
-				double distance = 0.0;
+				double distance;
 				double normalX = -(y2 - y1);
 				double normalY = x2 - x1;
 				if (GeometryUtil.MathHelper.AbsValue(normalX) <= GeometryUtil.DistanceTolerance && GeometryUtil.MathHelper.AbsOf(normalY) <= GeometryUtil.DistanceTolerance)
@@ -1118,8 +1113,7 @@ namespace App.Drawing
 					// line (0,0)-(1,0) and point (0,2) give -2.
 					distance = (normalX * pointX + normalY * pointY + (x1 * (y2 - y1) - y1 * (x2 - x1))) / GeometryUtil.MathHelper.RootOf(normalX * normalX + normalY * normalY);
 				}
-				distance = GeometryUtil.MathHelper.RoundTo(distance, 3, MidpointRounding.AwayFromZero);
-				return distance;
+				return GeometryUtil.MathHelper.RoundTo(distance, 3, MidpointRounding.AwayFromZero);
 			}
 		}
 
