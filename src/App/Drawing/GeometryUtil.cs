@@ -1280,7 +1280,7 @@ namespace App.Drawing
 		/// Returns 0 within the segment, 1 on its extension, and -1 for a degenerate line, a zero
 		/// normal or a parallel line. In the -1 case the output is the first point.
 		/// </summary>
-		internal static int ProjectPointOnLine(double x1, double y1, double z1, double x2, double y2, double z2, double a, double b, double c, double d, out double pointX, out double pointY, out double pointZ)
+		internal static int IntersectLineWithPlane(double x1, double y1, double z1, double x2, double y2, double z2, double a, double b, double c, double d, out double pointX, out double pointY, out double pointZ)
 		{
 			pointX = 0.0;
 			pointY = 0.0;
@@ -1327,14 +1327,14 @@ namespace App.Drawing
 
 		internal static int PlaneLineIntersection(Vector3 start, Vector3 end, double a, double b, double c, double d, out Vector3 point)
 		{
-			int result = GeometryUtil.ProjectPointOnLine(start.X, start.Y, start.Z, end.X, end.Y, end.Z, a, b, c, d, out double x, out double y, out double z);
+			int result = GeometryUtil.IntersectLineWithPlane(start.X, start.Y, start.Z, end.X, end.Y, end.Z, a, b, c, d, out double x, out double y, out double z);
 			point = new Vector3(x, y, z);
 			return result;
 		}
 
 		internal static int PlaneLineIntersection(Vector3 start, Vector3 end, Vector3 normal, double d, out Vector3 point)
 		{
-			int result = GeometryUtil.ProjectPointOnLine(start.X, start.Y, start.Z, end.X, end.Y, end.Z, normal.X, normal.Y, normal.Z, d, out double x, out double y, out double z);
+			int result = GeometryUtil.IntersectLineWithPlane(start.X, start.Y, start.Z, end.X, end.Y, end.Z, normal.X, normal.Y, normal.Z, d, out double x, out double y, out double z);
 			point = new Vector3(x, y, z);
 			return result;
 		}
