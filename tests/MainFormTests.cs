@@ -24,8 +24,8 @@ namespace App.Drawing.Tests
             GeometryUtil.ThicknessRanges.Clear();
             GeometryUtil.ReinforcementArray = new GeometryUtil.ReinforcementEntry[1];
             GeometryUtil.SectionArray = new GeometryUtil.GirderSection[1];
-            GeometryUtil.ProfileArray = new GeometryUtil.GirderProfile[1];
-            GeometryUtil.StrandArray = new GeometryUtil.StrandGroup[1];
+            GeometryUtil.BraceArray = new GeometryUtil.GirderProfile[1];
+            GeometryUtil.StringerArray = new GeometryUtil.StrandGroup[1];
             TrackFileReader.ModelLoaded = false;
             File.Delete(TestSupport.ModelPath);
         }
@@ -58,7 +58,7 @@ namespace App.Drawing.Tests
                 Ph(3692, 12) + ",2",
                 "B1,1,1,0,0,1100,0,0,900,1,300,300,0,0",
                 "B2,1,1,10000,0,1100,10000,0,900,1,300,300,0,0");
-            Assert.True(TrackFileReader.LoadSettingsFile());
+            Assert.True(TrackFileReader.LoadModelFile());
         }
 
         private void WriteTuning(params string[] lines)
@@ -179,8 +179,8 @@ namespace App.Drawing.Tests
             Click("btnOK");
             Assert.True(form.IsDisposed);
             Assert.Equal(7.13, GeometryUtil.ActiveParameters.ComponentFactors[1]);
-            Assert.Equal(GeometryUtil.ReportMode.Mode3, GeometryUtil.ActiveParameters.Report);
-            Assert.Equal(2, GeometryUtil.ActiveParameters.Mode);
+            Assert.Equal(GeometryUtil.ReportMode.BoxBeam, GeometryUtil.ActiveParameters.Report);
+            Assert.Equal(2, GeometryUtil.ActiveParameters.IncrementFlags);
             Assert.Equal(1, GeometryUtil.ActiveParameters.LimitCase);
             Assert.False(File.Exists(TestSupport.ModelPath));
         }
@@ -256,9 +256,9 @@ namespace App.Drawing.Tests
             first.SelectedIndex = 1;
             second.SelectedIndex = 0;
             Click("btnOK");
-            Assert.Equal(GeometryUtil.ReportMode.Mode4, GeometryUtil.ActiveParameters.Report);
-            Assert.Equal(0, GeometryUtil.ActiveParameters.Iterations);
-            Assert.Equal(1, GeometryUtil.ActiveParameters.MaxIterations);
+            Assert.Equal(GeometryUtil.ReportMode.SpanRange, GeometryUtil.ActiveParameters.Report);
+            Assert.Equal(0, GeometryUtil.ActiveParameters.FirstRow);
+            Assert.Equal(1, GeometryUtil.ActiveParameters.LastRow);
         }
 
         [Theory]

@@ -25,7 +25,7 @@ namespace App.Drawing.Tests
             TestSupport.WriteModel(new[] { TestSupport.Ph(8402, 10) + ",0", TestSupport.Ph(3908, 12) + "," + members.Length }
                 .Concat(members).Concat(new[] { TestSupport.Ph(3692, 12) + "," + braces.Length }).Concat(braces)
                 .Concat(new[] { TestSupport.Ph(3324, 20) + ",0" }).ToArray());
-            Assert.True(TrackFileReader.LoadSettingsFile());
+            Assert.True(TrackFileReader.LoadModelFile());
         }
 
         /// <summary>Two girders on row 1 (y 0 and 3000, x 0..10000) with braces across them at x 0, 10000 and 5000.</summary>
@@ -49,8 +49,8 @@ namespace App.Drawing.Tests
             ActiveParameters = default(DesignParameters);
             ActiveParameters.Allocate();
             ActiveParameters.Report = report;
-            ActiveParameters.Iterations = first;
-            ActiveParameters.MaxIterations = last;
+            ActiveParameters.FirstRow = first;
+            ActiveParameters.LastRow = last;
             ActiveParameters.LimitCase = 1;
             ActiveParameters.SecondaryTable[1, 1] = ActiveParameters.SecondaryTable[1, 11] = 40;
             ActiveParameters.SecondaryTable[1, 2] = ActiveParameters.SecondaryTable[1, 12] = 60;
@@ -69,7 +69,7 @@ namespace App.Drawing.Tests
         public void PlansTwoBracedGirders()
         {
             LoadBraced();
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             Assert.Equal(2, PathPlanner.PlaceParts());
             PathPlanner.DeduplicateAllParts();
             PathPlanner.BuildFootprints();
@@ -77,11 +77,11 @@ namespace App.Drawing.Tests
             {
                 double y = 3000 * g;
                 var parts = SectionArray[g].Placements;
-                Assert.All(parts, p => Assert.Equal(StressCase.Case0, p.Stress));
+                Assert.All(parts, p => Assert.Equal(StressCase.Brace, p.Kind));
                 Assert.Equal(new[] { 0, 2, 1 }, parts.Select(p => p.Index));
-                Assert.Equal(new[] { 0, 2, 1 }, parts.Select(p => p.EndIndex));
+                Assert.Equal(new[] { 0, 2, 1 }, parts.Select(p => p.MemberEnd));
                 // G1 lies under the braces' start points, G2 under their end points.
-                Assert.All(parts, p => Assert.Equal(g, p.StartIndex));
+                Assert.All(parts, p => Assert.Equal(g, p.BraceEnd));
                 AssertPoint(0, y, 1000, parts[0].Anchor);
                 AssertPoint(5000, y, 1000, parts[1].Anchor);
                 AssertPoint(10000, y, 1000, parts[2].Anchor);
@@ -113,16 +113,16 @@ namespace App.Drawing.Tests
         {
             string[] members = { Member("G1", 1, 0, 0, 0, 10000, 0), Member("C", 1, 0, 10000, -2000, 10000, 2000) };
             Load(crossingAtEnd ? members : members.Take(1).ToArray(), Brace("P0", 0, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             // C itself has no node at its ends, so at most G1 stays.
             Assert.Equal(crossingAtEnd ? 1 : 0, PathPlanner.PlaceParts());
-            Assert.Equal(crossingAtEnd ? 0 : 1, SectionArray[0].SegmentCount);
+            Assert.Equal(crossingAtEnd ? 0 : 1, SectionArray[0].Status);
             var last = SectionArray[0].Placements.Last();
-            Assert.Equal(crossingAtEnd ? StressCase.Case1 : StressCase.Case0, last.Stress);
+            Assert.Equal(crossingAtEnd ? StressCase.Member : StressCase.Brace, last.Kind);
             if (crossingAtEnd)
             {
                 Assert.Equal(1, last.Index);
-                Assert.Equal(1, last.EndIndex);
+                Assert.Equal(1, last.MemberEnd);
                 AssertPoint(10000, 0, 1000, last.Anchor);
             }
         }
@@ -133,17 +133,17 @@ namespace App.Drawing.Tests
         public void ContinuingMembersMergeOnlyWithinTolerance(int gap, bool merged)
         {
             LoadMerged(gap);
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             Assert.Equal(merged ? 1 : 0, PathPlanner.PlaceParts());
-            Assert.Equal(merged ? 0 : 1, SectionArray[0].SegmentCount);
-            Assert.Equal(merged ? 2 : 1, SectionArray[1].SegmentCount);
+            Assert.Equal(merged ? 0 : 1, SectionArray[0].Status);
+            Assert.Equal(merged ? 2 : 1, SectionArray[1].Status);
             if (merged)
             {
                 var a = SectionArray[0];
-                Assert.Equal(3, a.StageCount);
-                Assert.Equal(new[] { 0, 1 }, a.Stages);
+                Assert.Equal(3, a.BracedEnds);
+                Assert.Equal(new[] { 0, 1 }, a.MergedMembers);
                 AssertPoint(10000, 0, 1000, a.BottomPoint);
-                Assert.Equal(new[] { StressCase.Case0, StressCase.Case4, StressCase.Case0 }, a.Placements.Select(p => p.Stress).ToArray());
+                Assert.Equal(new[] { StressCase.Brace, StressCase.Break, StressCase.Brace }, a.Placements.Select(p => p.Kind).ToArray());
                 Assert.Equal(new[] { 0, -1, 1 }, a.Placements.Select(p => p.Index));
                 AssertPoint(5010, 0, 1000, a.Placements[1].Anchor);
             }
@@ -159,10 +159,10 @@ namespace App.Drawing.Tests
                 ? new[] { Member("A", 1, 0, 5000, 0, 10000, 0, 0, 1), Member("B", 1, 0, 4980, 0, 0, 0, 0, 1) }
                 : new[] { Member("A", 1, 0, 0, 0, 5000, 0, 0, 1), Member("B", 1, 0, 10000, 0, 5020, 0, 0, 1) },
                 Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             Assert.Equal(1, PathPlanner.PlaceParts());
             var a = SectionArray[0];
-            Assert.Equal(3, a.StageCount);
+            Assert.Equal(3, a.BracedEnds);
             Assert.Equal(new[] { 0, -1, 1 }, a.Placements.Select(p => p.Index));
             AssertPoint(startToStart ? 4990 : 5010, 0, 1000, a.Placements[1].Anchor);
         }
@@ -173,10 +173,10 @@ namespace App.Drawing.Tests
             // Only A is braced; after the merge the open far end finds the crossing member C.
             Load(new[] { Member("A", 1, 0, 0, 0, 5000, 0, 0, 1), Member("B", 1, 0, 5020, 0, 10000, 0, 0, 1), Member("C", 1, 0, 10000, -2000, 10000, 2000) },
                 Brace("P0", 0, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             Assert.Equal(1, PathPlanner.PlaceParts());
             var a = SectionArray[0];
-            Assert.Equal(new[] { StressCase.Case0, StressCase.Case4, StressCase.Case1 }, a.Placements.Select(p => p.Stress).ToArray());
+            Assert.Equal(new[] { StressCase.Brace, StressCase.Break, StressCase.Member }, a.Placements.Select(p => p.Kind).ToArray());
             AssertPoint(5010, 0, 1000, a.Placements[1].Anchor);
         }
 
@@ -186,10 +186,10 @@ namespace App.Drawing.Tests
             // The end braces have indexes 3 and 4, past the two members.
             Load(new[] { Member("G", 1, 1, 0, 0, 10000, 0, 2), Member("C", 1, 0, 5000, -2000, 5000, 2000) },
                 Brace("Q0", 20000, 0, 3000), Brace("Q1", 30000, 0, 3000), Brace("Q2", 40000, 0, 3000), Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             Assert.Equal(1, PathPlanner.PlaceParts());
             var parts = SectionArray[0].Placements;
-            Assert.Equal(new[] { StressCase.Case0, StressCase.Case1, StressCase.Case0 }, parts.Select(p => p.Stress).ToArray());
+            Assert.Equal(new[] { StressCase.Brace, StressCase.Member, StressCase.Brace }, parts.Select(p => p.Kind).ToArray());
             Assert.Equal(new[] { 3, 1, 4 }, parts.Select(p => p.Index));
         }
 
@@ -203,9 +203,9 @@ namespace App.Drawing.Tests
             int y = 3000 * girder;
             Load(new[] { Member("G1", 1, 0, 0, 0, 10000, 0), Member("G2", 1, 0, 0, 3000, 10000, 3000), Member("C", 1, 0, x, y - 1000, x, y + 1000) },
                 Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000), Brace("P2", 5000, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             PathPlanner.PlaceParts();
-            Assert.Equal(inserted, SectionArray[girder].Placements.Any(p => p.Stress == StressCase.Case1));
+            Assert.Equal(inserted, SectionArray[girder].Placements.Any(p => p.Kind == StressCase.Member));
         }
 
         [Theory]
@@ -221,7 +221,7 @@ namespace App.Drawing.Tests
         public void MergedMemberSplitsIntoSegmentsAtTheJunction()
         {
             LoadMerged();
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             PathPlanner.PlaceParts();
             PathPlanner.DeduplicateAllParts();
             PathPlanner.BuildFootprints();
@@ -235,15 +235,15 @@ namespace App.Drawing.Tests
         public void DeduplicateDropsOverlapsLyingOnAnEndPlacement()
         {
             LoadBraced();
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             PathPlanner.PlaceParts();
             var parts = SectionArray[0].Placements;
             SegmentPlacement end = parts[0];
-            parts.Add(new SegmentPlacement(end.Stress, end.Index, new Vector3(0, 0, 1000), end.StartIndex, 2));
-            parts.Add(new SegmentPlacement(end.Stress, end.Index, new Vector3(0, 0, 1000), 1, 2));
+            parts.Add(new SegmentPlacement(end.Kind, end.Index, new Vector3(0, 0, 1000), end.BraceEnd, 2));
+            parts.Add(new SegmentPlacement(end.Kind, end.Index, new Vector3(0, 0, 1000), 1, 2));
             PathPlanner.DeduplicateAllParts();
-            Assert.Equal(new[] { 0, 2, 1, 2 }, parts.Select(p => p.EndIndex));
-            Assert.Equal(1, parts[3].StartIndex);
+            Assert.Equal(new[] { 0, 2, 1, 2 }, parts.Select(p => p.MemberEnd));
+            Assert.Equal(1, parts[3].BraceEnd);
             Assert.Equal(3, SectionArray[1].Placements.Count);
         }
 
@@ -261,7 +261,7 @@ namespace App.Drawing.Tests
             ApplyParameters((ReportMode)mode, first, last);
             Assert.Equal(excluded.Count(c => c == '0'), PathPlanner.PlaceParts());
             PathPlanner.BuildFootprints();
-            Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.SegmentCount)));
+            Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.Status)));
             Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.TopOutlines.Count == 0 ? 1 : 0)));
         }
     }

@@ -37,7 +37,7 @@ namespace App.Drawing.Tests
                 "P2,2,4,10,20,1000,10,20,600,0,2,1,2,1",
                 Ph(3324, 20) + ",1",
                 "T1,4,250,2,0,0,100,2,4,100");
-            Assert.True(TrackFileReader.LoadSettingsFile());
+            Assert.True(TrackFileReader.LoadModelFile());
             Assert.True(TrackFileReader.ModelLoaded);
             Assert.False(File.Exists(ModelPath));
 
@@ -46,39 +46,39 @@ namespace App.Drawing.Tests
 
             GirderSection s = Assert.Single(SectionArray);
             Assert.Equal(new object[] { "S1", 4, 1, 300.0, 500.0, 1, 2, 3, 1, 25.0, 0, "dc" },
-                new object[] { s.Label, s.Row, s.Variant, s.Width, s.Depth, s.TopIndex, s.BottomIndex, s.PanelCount, s.LoadMode, s.Eccentricity, s.IsComposite, s.DesignCode });
+                new object[] { s.Label, s.Row, s.Flange, s.Width, s.Depth, s.TopIndex, s.BottomIndex, s.PanelCount, s.IsMultiBeam, s.Eccentricity, s.IsCantilever, s.DesignCode });
             AssertPoint(3000, 4000, 1000, s.BottomPoint);
             Assert.Equal(new[] { 40.0, 50.0 }, s.Offsets);
             Assert.Equal(new[] { null, "a1", "a2", "a3", null, "b1", "b2", "b3" }, s.RebarCodes.Cast<string>());
-            Assert.Equal(new[] { 700.0, 800.0 }, s.Widths);
-            Assert.Equal(new[] { 0 }, s.Stages);
+            Assert.Equal(new[] { 700.0, 800.0 }, s.WidthChangeDistances);
+            Assert.Equal(new[] { 0 }, s.MergedMembers);
             // The unit axis from top to bottom, then the right-handed frame built on it.
-            AssertPoint(0.6, 0.8, 0, s.Centroid);
-            AssertPoint(0.8, -0.6, 0, s.Origin);
-            AssertPoint(0, 0, -1, s.Extent);
+            AssertPoint(0.6, 0.8, 0, s.AxisDirection);
+            AssertPoint(0.8, -0.6, 0, s.WidthDirection);
+            AssertPoint(0, 0, -1, s.DepthDirection);
             Assert.Empty(s.Placements);
 
-            Assert.Equal(2, ProfileArray.Length);
-            Assert.Empty(ProfileArray[0].Corners);
-            GirderProfile p = ProfileArray[1];
-            Assert.Equal(new object[] { "P2", 2, 4, 0, 2.0, 1.0, 2.0, 1 }, new object[] { p.Name, p.Rows, p.Columns, p.Kind, p.ProfileWidth, p.ProfileHeight, p.Thickness, p.Layers });
-            AssertPoint(0, 0, 1, p.Center);
+            Assert.Equal(2, BraceArray.Length);
+            Assert.Empty(BraceArray[0].StartCorners);
+            GirderProfile p = BraceArray[1];
+            Assert.Equal(new object[] { "P2", 2, 4, 0, 2.0, 1.0, 2.0, 1 }, new object[] { p.Name, p.FirstRow, p.LastRow, p.ChordType, p.ProfileWidth, p.ProfileHeight, p.Thickness, p.IsTapered });
+            AssertPoint(0, 0, 1, p.AxisDirection);
             // Corners (-,-), (+,-), (+,+), (-,+) of the 2 x 1 rectangle, turned by Thickness radians.
             double[,] local = { { -1, -0.5 }, { 1, -0.5 }, { 1, 0.5 }, { -1, 0.5 } };
             for (int i = 0; i < 4; i++)
             {
                 double x = 10 + local[i, 0] * Math.Cos(2) - local[i, 1] * Math.Sin(2);
                 double y = 20 + local[i, 0] * Math.Sin(2) + local[i, 1] * Math.Cos(2);
-                AssertPoint(x, y, 1000, p.Corners[i]);
-                AssertPoint(x, y, 600, p.Edges[i]);
+                AssertPoint(x, y, 1000, p.StartCorners[i]);
+                AssertPoint(x, y, 600, p.EndCorners[i]);
             }
 
-            StrandGroup t = Assert.Single(StrandArray);
-            Assert.Equal(new object[] { "T1", 4, 250.0 }, new object[] { t.Label, t.Count, t.Spacing });
-            AssertPoint(2, 4, 100, t.Strands[1]);
-            AssertPoint(1, 2, 100, t.First);
-            AssertPoint(1, 2, 350, t.Last);
-            Assert.Equal(Math.Sqrt(5), t.StrandOffset, 1E-9);
+            StrandGroup t = Assert.Single(StringerArray);
+            Assert.Equal(new object[] { "T1", 4, 250.0 }, new object[] { t.Label, t.Row, t.Height });
+            AssertPoint(2, 4, 100, t.Outline[1]);
+            AssertPoint(1, 2, 100, t.BaseCenter);
+            AssertPoint(1, 2, 350, t.TopCenter);
+            Assert.Equal(Math.Sqrt(5), t.HalfWidth, 1E-9);
         }
 
         [Fact]
@@ -86,7 +86,7 @@ namespace App.Drawing.Tests
         {
             File.Delete(ModelPath);
             TrackFileReader.ModelLoaded = false;
-            Assert.False(TrackFileReader.LoadSettingsFile());
+            Assert.False(TrackFileReader.LoadModelFile());
             Assert.False(TrackFileReader.ModelLoaded);
         }
 
@@ -100,7 +100,7 @@ namespace App.Drawing.Tests
         {
             ActiveParameters = default(DesignParameters);
             ActiveParameters.Allocate();
-            ActiveParameters.UseHaunch = true;
+            ActiveParameters.UseWholeFlangeAtEnds = true;
             ThicknessRanges.Clear();
             string yes = Ph(14, 2);
             WriteTuning(
@@ -146,9 +146,9 @@ namespace App.Drawing.Tests
             // Suffix 8 is index 19, which also takes the factor of 20; there is no suffix 9.
             Assert.Equal(new[] { 86.0, 87, 88, 0 }, new[] { a.ComponentFactors[19], a.ComponentFactors[20], a.ComponentLimits[19], a.ComponentLimits[20] });
             Assert.Equal(new[] { 91.0, 92, 93, 94 }, a.StateFactors.Concat(a.StateLimits));
-            Assert.Equal(new[] { true, false, true, true, true }, new[] { a.UseDeckLoad, a.UseHaunch, a.UseCreep, a.UseShrinkage, a.IsSymmetric });
-            Assert.Equal(ReportMode.Mode3, a.Report);
-            Assert.Equal(new[] { 5.0, 7, 2, 1, 9, 11 }, new[] { a.Mode, a.Tolerance, a.LimitCase, a.LoadPattern, a.Factor, a.Offset });
+            Assert.Equal(new[] { true, false, true, true, true }, new[] { a.UseWholeFlange, a.UseWholeFlangeAtEnds, a.CheckExteriorInnerFace, a.CheckInteriorInnerFace, a.IsSymmetric });
+            Assert.Equal(ReportMode.BoxBeam, a.Report);
+            Assert.Equal(new[] { 5.0, 7, 2, 1, 9, 11 }, new[] { a.IncrementFlags, a.Tolerance, a.LimitCase, a.LoadPattern, a.Factor, a.Offset });
             Assert.Equal(new[] { 100.0, 0, 2, 300, 25, 0 }, ThicknessRanges.SelectMany(r => new[] { r.MinThickness, r.Value, r.Factor }));
         }
 
@@ -164,7 +164,7 @@ namespace App.Drawing.Tests
                 WriteTuning(Ph(824, 4) + ",4", Ph(1060, 24));
             }
             Assert.False(TrackFileReader.LoadTuningFile(tuningPath));
-            Assert.Equal(ReportMode.Mode0, ActiveParameters.Report);
+            Assert.Equal(ReportMode.Basic, ActiveParameters.Report);
         }
 
         [Fact]
@@ -172,12 +172,12 @@ namespace App.Drawing.Tests
         {
             ActiveParameters = default(DesignParameters);
             ActiveParameters.Allocate();
-            ActiveParameters.Report = ReportMode.Mode2;
+            ActiveParameters.Report = ReportMode.InteriorGirder;
             ThicknessRanges.Clear();
             ThicknessRanges.Add(new ThicknessRange { MinThickness = 1, Value = 2, Factor = 3 });
             WriteTuning(Ph(1060, 24), Ph(2426, 12) + ",x,0,1", Ph(2426, 12) + ",5,6", Ph(824, 4) + ",x");
             Assert.True(TrackFileReader.LoadTuningFile(tuningPath));
-            Assert.Equal(ReportMode.Mode2, ActiveParameters.Report);
+            Assert.Equal(ReportMode.InteriorGirder, ActiveParameters.Report);
             ThicknessRange kept = Assert.Single(ThicknessRanges);
             Assert.Equal(new[] { 1.0, 2, 3 }, new[] { kept.MinThickness, kept.Value, kept.Factor });
         }
@@ -186,7 +186,7 @@ namespace App.Drawing.Tests
         public void WriteResultFileWritesOneLinePerOutline()
         {
             LoadBraced();
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             PathPlanner.PlaceParts();
             PathPlanner.DeduplicateAllParts();
             PathPlanner.BuildFootprints();
@@ -214,9 +214,9 @@ namespace App.Drawing.Tests
             // junctions at x 3010 and 6010; past the new bottom point A's own label applies.
             Load(new[] { Member("A", 1, 0, 0, 0, 3000, 0, 0, 1), Member("B", 1, 0, 3020, 0, 6000, 0, 0, 1), Member("C", 1, 0, 6020, 0, 10000, 0, 0, 1) },
                 Brace("P0", 0, 0, 3000), Brace("P1", 10000, 0, 3000));
-            ApplyParameters(ReportMode.Mode0);
+            ApplyParameters(ReportMode.Basic);
             PathPlanner.PlaceParts();
-            Assert.Equal(new[] { 0, 1, 2 }, SectionArray[0].Stages);
+            Assert.Equal(new[] { 0, 1, 2 }, SectionArray[0].MergedMembers);
             Assert.Equal(label, TrackFileReader.ResolveSegmentName(0, new Vector3(x, 0, 1000)));
         }
     }

@@ -12,7 +12,7 @@ namespace App.Drawing
 
 			internal int Row;
 
-			internal int Variant;
+			internal int Flange;
 
 			internal Vector3 TopPoint;
 
@@ -28,35 +28,35 @@ namespace App.Drawing
 
 			internal int PanelCount;
 
-			internal int LoadMode;
+			internal int IsMultiBeam;
 
 			internal double Eccentricity;
 
-			internal int IsComposite;
+			internal int IsCantilever;
 
 			internal double[] Offsets;
 
 			internal string[,] RebarCodes;
 
-			internal double[] Widths;
+			internal double[] WidthChangeDistances;
 
 			internal string DesignCode;
 
-			internal List<int> Stages;
+			internal List<int> MergedMembers;
 
-			internal int StageCount;
+			internal int BracedEnds;
 
-			internal Vector3 Centroid;
+			internal Vector3 AxisDirection;
 
-			internal Vector3 Origin;
+			internal Vector3 WidthDirection;
 
-			internal Vector3 Extent;
+			internal Vector3 DepthDirection;
 
 			internal double Height;
 
 			internal List<SegmentPlacement> Placements;
 
-			internal int SegmentCount;
+			internal int Status;
 
 			internal List<Vector3[]> TopOutlines;
 
@@ -222,7 +222,7 @@ namespace App.Drawing
 			}
 
 			/// <summary>
-			/// Returns 0 for an unlisted stress case. When LoadMode is 1, several cases take
+			/// Returns 0 for an unlisted stress case. When IsMultiBeam is 1, several cases take
 			/// min(Height ratio, Depth ratio) floored by the height slot's limit instead of
 			/// delegating to ComponentCapacity.
 			/// </summary>
@@ -232,8 +232,8 @@ namespace App.Drawing
 				{
 					switch (stressCase)
 					{
-					case StressCase.Case0:
-						if (this.LoadMode == 1)
+					case StressCase.Brace:
+						if (this.IsMultiBeam == 1)
 						{
 							// The slots are fixed array positions, not ComponentKind values. The
 							// floor uses only the height slot's limit.
@@ -242,48 +242,48 @@ namespace App.Drawing
 							return GeometryUtil.GirderSection.MathWrapper.MaximumOf(GeometryUtil.GirderSection.MathWrapper.Minimum(this.Height * GeometryUtil.ActiveParameters.ComponentFactors[heightIndex], this.Depth * GeometryUtil.ActiveParameters.ComponentFactors[depthIndex]), GeometryUtil.ActiveParameters.ComponentLimits[heightIndex]);
 						}
 						return this.ComponentCapacity(ComponentKind.Component1);
-					case StressCase.Case1:
-						if (this.LoadMode == 1)
+					case StressCase.Member:
+						if (this.IsMultiBeam == 1)
 						{
 							int heightIndex = 16;
 							int depthIndex = 17;
-							if (this.Variant == 0)
+							if (this.Flange == 0)
 							{
 								heightIndex = 13;
 								depthIndex = 14;
 							}
 							return GeometryUtil.GirderSection.MathWrapper.MaximumAlt(GeometryUtil.GirderSection.MathWrapper.MinimumOf(this.Height * GeometryUtil.ActiveParameters.ComponentFactors[heightIndex], this.Depth * GeometryUtil.ActiveParameters.ComponentFactors[depthIndex]), GeometryUtil.ActiveParameters.ComponentLimits[heightIndex]);
 						}
-						if (this.Variant == 0)
+						if (this.Flange == 0)
 						{
 							return this.ComponentCapacity(ComponentKind.Component2);
 						}
 						return this.ComponentCapacity(ComponentKind.Component4);
-					case StressCase.Case2:
-						if (this.LoadMode == 1)
+					case StressCase.InteriorMember:
+						if (this.IsMultiBeam == 1)
 						{
 							int heightIndex = 13;
 							int depthIndex = 14;
-							if (this.Variant == 1)
+							if (this.Flange == 1)
 							{
 								heightIndex = 19;
 								depthIndex = 20;
 							}
 							return GeometryUtil.GirderSection.MathWrapper.MaximumAlt2(GeometryUtil.GirderSection.MathWrapper.MinimumAlt(this.Height * GeometryUtil.ActiveParameters.ComponentFactors[heightIndex], this.Depth * GeometryUtil.ActiveParameters.ComponentFactors[depthIndex]), GeometryUtil.ActiveParameters.ComponentLimits[heightIndex]);
 						}
-						// Variant 1 takes precedence over IsComposite.
-						if (this.Variant == 1)
+						// Flange 1 takes precedence over IsCantilever.
+						if (this.Flange == 1)
 						{
 							return this.ComponentCapacity(ComponentKind.Component5);
 						}
-						if (this.IsComposite == 1)
+						if (this.IsCantilever == 1)
 						{
 							return this.ComponentCapacity(ComponentKind.Component7);
 						}
 						return this.ComponentCapacity(ComponentKind.Component2);
-					case StressCase.Case3:
+					case StressCase.Continuous:
 						return this.ComponentCapacity(ComponentKind.Component6);
-					case StressCase.Case4:
+					case StressCase.Break:
 						return this.ComponentCapacity(ComponentKind.Component22);
 					default:
 						return default(double);
@@ -292,11 +292,11 @@ namespace App.Drawing
 			}
 
 			/// <summary>
-			/// Asin expects Centroid.Z within [-1, 1]. Outside that range it returns NaN.
+			/// Asin expects AxisDirection.Z within [-1, 1]. Outside that range it returns NaN.
 			/// </summary>
-			internal double CentroidDepth()
+			internal double TiltAngle()
 			{
-				return GeometryUtil.GirderSection.MathWrapper.ArcSine(this.Centroid.Z);
+				return GeometryUtil.GirderSection.MathWrapper.ArcSine(this.AxisDirection.Z);
 			}
 
 			internal class MathWrapper
@@ -372,17 +372,17 @@ namespace App.Drawing
 		{
 			internal string Label;
 
-			internal int Count;
+			internal int Row;
 
-			internal double Spacing;
+			internal double Height;
 
-			internal Vector3[] Strands;
+			internal Vector3[] Outline;
 
-			internal Vector3 First;
+			internal Vector3 BaseCenter;
 
-			internal Vector3 Last;
+			internal Vector3 TopCenter;
 
-			internal double StrandOffset;
+			internal double HalfWidth;
 		}
 
 		internal struct DesignParameters
@@ -401,25 +401,25 @@ namespace App.Drawing
 
 			internal double[] StateLimits;
 
-			internal bool UseDeckLoad;
+			internal bool UseWholeFlange;
 
-			internal bool UseHaunch;
+			internal bool UseWholeFlangeAtEnds;
 
-			internal bool UseCreep;
+			internal bool CheckExteriorInnerFace;
 
-			internal bool UseShrinkage;
+			internal bool CheckInteriorInnerFace;
 
 			internal ReportMode Report;
 
-			internal int Iterations;
+			internal int FirstRow;
 
-			internal int MaxIterations;
+			internal int LastRow;
 
 			internal double Tolerance;
 
 			internal bool IsSymmetric;
 
-			internal int Mode;
+			internal int IncrementFlags;
 
 			internal int LimitCase;
 
@@ -502,16 +502,16 @@ namespace App.Drawing
 						result.ComponentLimits[component] = this.ComponentLimits[component];
 						result.ComponentFlags[component] = this.ComponentFlags[component];
 					}
-					result.UseDeckLoad = this.UseDeckLoad;
-					result.UseHaunch = this.UseHaunch;
-					result.UseCreep = this.UseCreep;
-					result.UseShrinkage = this.UseShrinkage;
+					result.UseWholeFlange = this.UseWholeFlange;
+					result.UseWholeFlangeAtEnds = this.UseWholeFlangeAtEnds;
+					result.CheckExteriorInnerFace = this.CheckExteriorInnerFace;
+					result.CheckInteriorInnerFace = this.CheckInteriorInnerFace;
 					result.Report = this.Report;
-					result.Iterations = this.Iterations;
-					result.MaxIterations = this.MaxIterations;
+					result.FirstRow = this.FirstRow;
+					result.LastRow = this.LastRow;
 					result.Tolerance = this.Tolerance;
 					result.IsSymmetric = this.IsSymmetric;
-					result.Mode = this.Mode;
+					result.IncrementFlags = this.IncrementFlags;
 					result.LimitCase = this.LimitCase;
 					result.LoadPattern = this.LoadPattern;
 					result.Factor = this.Factor;
@@ -586,23 +586,23 @@ namespace App.Drawing
 
 		internal struct SegmentPlacement
 		{
-			internal StressCase Stress;
+			internal StressCase Kind;
 
 			internal int Index;
 
 			internal Vector3 Anchor;
 
-			internal int StartIndex;
+			internal int BraceEnd;
 
-			internal int EndIndex;
+			internal int MemberEnd;
 
-			internal SegmentPlacement(StressCase stress, int index, Vector3 anchor, int startIndex, int endIndex)
+			internal SegmentPlacement(StressCase kind, int index, Vector3 anchor, int braceEnd, int memberEnd)
 			{
-				this.Stress = stress;
+				this.Kind = kind;
 				this.Index = index;
 				this.Anchor = anchor;
-				this.StartIndex = startIndex;
-				this.EndIndex = endIndex;
+				this.BraceEnd = braceEnd;
+				this.MemberEnd = memberEnd;
 			}
 		}
 
@@ -610,15 +610,15 @@ namespace App.Drawing
 		{
 			internal string Name;
 
-			internal int Rows;
+			internal int FirstRow;
 
-			internal int Columns;
+			internal int LastRow;
 
 			internal Vector3 Start;
 
 			internal Vector3 End;
 
-			internal int Kind;
+			internal int ChordType;
 
 			internal double ProfileWidth;
 
@@ -626,13 +626,13 @@ namespace App.Drawing
 
 			internal double Thickness;
 
-			internal int Layers;
+			internal int IsTapered;
 
-			internal Vector3 Center;
+			internal Vector3 AxisDirection;
 
-			internal List<Vector3> Corners;
+			internal List<Vector3> StartCorners;
 
-			internal List<Vector3> Edges;
+			internal List<Vector3> EndCorners;
 		}
 
 		internal class MathHelper
@@ -892,20 +892,20 @@ namespace App.Drawing
 
 		internal enum StressCase
 		{
-			Case0,
-			Case1,
-			Case2,
-			Case3,
-			Case4
+			Brace,
+			Member,
+			InteriorMember,
+			Continuous,
+			Break
 		}
 
 		internal enum ReportMode
 		{
-			Mode0,
-			Mode1,
-			Mode2,
-			Mode3,
-			Mode4
+			Basic,
+			ExteriorGirder,
+			InteriorGirder,
+			BoxBeam,
+			SpanRange
 		}
 
 		internal enum Orientation
@@ -928,7 +928,7 @@ namespace App.Drawing
 
 			internal Vector3 Direction;
 
-			internal StressCase Stress;
+			internal StressCase Kind;
 
 			internal int Index;
 
@@ -973,9 +973,9 @@ namespace App.Drawing
 
 		internal static GirderSection[] SectionArray = new GirderSection[1];
 
-		internal static GirderProfile[] ProfileArray = new GirderProfile[1];
+		internal static GirderProfile[] BraceArray = new GirderProfile[1];
 
-		internal static StrandGroup[] StrandArray = new StrandGroup[1];
+		internal static StrandGroup[] StringerArray = new StrandGroup[1];
 
 		internal static ReinforcementEntry[] ReinforcementArray = new ReinforcementEntry[1];
 

@@ -2816,50 +2816,50 @@ namespace App.Drawing
             GeometryUtil.ActiveParameters.SecondaryTable[2, 8] = ReadRounded(CellF28Input);
             GeometryUtil.ActiveParameters.SecondaryTable[2, 9] = ReadRounded(CellF29Input);
             GeometryUtil.ActiveParameters.SecondaryTable[2, 10] = ReadRounded(CellF210Input);
-            GeometryUtil.ActiveParameters.UseDeckLoad = FirstFlagCheckBox.Checked;
-            GeometryUtil.ActiveParameters.UseHaunch = SecondFlagCheckBox.Checked;
-            GeometryUtil.ActiveParameters.UseCreep = ThirdFlagCheckBox.Checked;
-            GeometryUtil.ActiveParameters.UseShrinkage = FourthFlagCheckBox.Checked;
+            GeometryUtil.ActiveParameters.UseWholeFlange = FirstFlagCheckBox.Checked;
+            GeometryUtil.ActiveParameters.UseWholeFlangeAtEnds = SecondFlagCheckBox.Checked;
+            GeometryUtil.ActiveParameters.CheckExteriorInnerFace = ThirdFlagCheckBox.Checked;
+            GeometryUtil.ActiveParameters.CheckInteriorInnerFace = FourthFlagCheckBox.Checked;
             GeometryUtil.ActiveParameters.Tolerance = (double)ScaleInput.Value;
             GeometryUtil.ActiveParameters.IsSymmetric = FifthFlagCheckBox.Checked;
             if (ModeZeroRadio.Checked)
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode0;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Basic;
             }
             else if (ModeOneRadio.Checked)
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode1;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.ExteriorGirder;
             }
             else if (ModeTwoRadio.Checked)
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode2;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.InteriorGirder;
             }
             else if (ModeThreeRadio.Checked)
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode3;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.BoxBeam;
             }
             else if (ModeFourRadio.Checked)
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode4;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.SpanRange;
                 int firstIndex = FindIndex(ComboFirst.Text);
                 int secondIndex = FindIndex(ComboSecond.Text);
-                GeometryUtil.ActiveParameters.Iterations = Math.Min(firstIndex, secondIndex);
-                GeometryUtil.ActiveParameters.MaxIterations = Math.Max(firstIndex, secondIndex);
+                GeometryUtil.ActiveParameters.FirstRow = Math.Min(firstIndex, secondIndex);
+                GeometryUtil.ActiveParameters.LastRow = Math.Max(firstIndex, secondIndex);
             }
             else
             {
-                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Mode0;
+                GeometryUtil.ActiveParameters.Report = GeometryUtil.ReportMode.Basic;
             }
 
-            GeometryUtil.ActiveParameters.Mode = 0;
+            GeometryUtil.ActiveParameters.IncrementFlags = 0;
             if (IncrementCheckBox.Checked)
             {
-                GeometryUtil.ActiveParameters.Mode++;
+                GeometryUtil.ActiveParameters.IncrementFlags++;
             }
 
             if (AddTwoCheckBox.Checked)
             {
-                GeometryUtil.ActiveParameters.Mode += 2;
+                GeometryUtil.ActiveParameters.IncrementFlags += 2;
             }
 
             if (ModeOneCheckRadio.Checked)

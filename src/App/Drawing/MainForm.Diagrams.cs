@@ -548,23 +548,23 @@ namespace App . Drawing
 			SetNumericValue ( ValueK1Input , GeometryUtil . ActiveParameters . StateLimits [ 1 ] ) ;
 			SetNumericValue ( ValueAaxInput , GeometryUtil . ActiveParameters . Factor ) ;
 			SetNumericValue ( ValueAayInput , GeometryUtil . ActiveParameters . Offset ) ;
-			FirstFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseDeckLoad ;
-			SecondFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseHaunch ;
-			ThirdFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseCreep ;
-			FourthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseShrinkage ;
+			FirstFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseWholeFlange ;
+			SecondFlagCheckBox . Checked = GeometryUtil . ActiveParameters . UseWholeFlangeAtEnds ;
+			ThirdFlagCheckBox . Checked = GeometryUtil . ActiveParameters . CheckExteriorInnerFace ;
+			FourthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . CheckInteriorInnerFace ;
 			SetNumericValue ( ScaleInput , GeometryUtil . ActiveParameters . Tolerance ) ;
 			FifthFlagCheckBox . Checked = GeometryUtil . ActiveParameters . IsSymmetric ;
 			// Exactly one mode radio ends up checked only when Report equals one of these five
 			// values.
-			ModeZeroRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode0 ;
-			ModeOneRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode1 ;
-			ModeTwoRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode2 ;
-			ModeThreeRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode3 ;
-			ModeFourRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Mode4 ;
-			// Bit 1 and bit 2 of Mode map to two independent checkboxes. For example, 3
+			ModeZeroRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . Basic ;
+			ModeOneRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . ExteriorGirder ;
+			ModeTwoRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . InteriorGirder ;
+			ModeThreeRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . BoxBeam ;
+			ModeFourRadio . Checked = GeometryUtil . ActiveParameters . Report == GeometryUtil . ReportMode . SpanRange ;
+			// Bit 1 and bit 2 of IncrementFlags map to two independent checkboxes. For example, 3
 			// checks both and 2 checks only the second.
-			IncrementCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 1 ) == 1 ;
-			AddTwoCheckBox . Checked = ( GeometryUtil . ActiveParameters . Mode & 2 ) == 2 ;
+			IncrementCheckBox . Checked = ( GeometryUtil . ActiveParameters . IncrementFlags & 1 ) == 1 ;
+			AddTwoCheckBox . Checked = ( GeometryUtil . ActiveParameters . IncrementFlags & 2 ) == 2 ;
 			// Any LimitCase other than 1 or 2 leaves both radios as they were.
 			if ( GeometryUtil . ActiveParameters . LimitCase == 1 )
 			{

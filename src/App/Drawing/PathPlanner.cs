@@ -24,41 +24,41 @@ namespace App.Drawing
 		/// Runs four rounds in a fixed order: end nodes, merging of continuing members, sorting,
 		/// then interior breaks. Merging reads the end flags set in round 1, and interior breaks
 		/// are inserted by distance against the end placements, so the rounds cannot be reordered.
-		/// Returns how many members are left with SegmentCount 0.
+		/// Returns how many members are left with Status 0.
 		/// </summary>
 		internal static int PlaceParts()//run nodal checks
 		{
 			//Round 1 - Check that all members have a node at each end
 			for (int member = 0; member < GeometryUtil.SectionArray.Length; member++)//loop through each member
 			{
-				// SegmentCount works as a status: 0 means the member is still analysed, 1 means it
+				// Status works as a status: 0 means the member is still analysed, 1 means it
 				// is excluded, and 2 (set in MergeOverlappingMembers) means it was absorbed into
 				// another member. Marking a member 1 here does not stop the end search below,
 				// which still runs and may add placements.
 				switch (GeometryUtil.ActiveParameters.Report)
 				{
-					case GeometryUtil.ReportMode.Mode1://If this is an exterior girder the exterior flange can't be braced
-						if (GeometryUtil.SectionArray[member].Variant != 0)//If the flange is not the exterior flange
-							GeometryUtil.SectionArray[member].SegmentCount = 1;//Stop
+					case GeometryUtil.ReportMode.ExteriorGirder://If this is an exterior girder the exterior flange can't be braced
+						if (GeometryUtil.SectionArray[member].Flange != 0)//If the flange is not the exterior flange
+							GeometryUtil.SectionArray[member].Status = 1;//Stop
 
 						break;
-					case GeometryUtil.ReportMode.Mode2://If this is an interior girder the interior flange can't be braced
-						if (GeometryUtil.SectionArray[member].Variant != 1)//If the flange is not the interior flange
-							GeometryUtil.SectionArray[member].SegmentCount = 1;//Stop
+					case GeometryUtil.ReportMode.InteriorGirder://If this is an interior girder the interior flange can't be braced
+						if (GeometryUtil.SectionArray[member].Flange != 1)//If the flange is not the interior flange
+							GeometryUtil.SectionArray[member].Status = 1;//Stop
 
 						break;
-					case GeometryUtil.ReportMode.Mode3://If this is a box beam the exterior flange can't be braced
+					case GeometryUtil.ReportMode.BoxBeam://If this is a box beam the exterior flange can't be braced
 						if (GeometryUtil.SectionArray[member].PanelCount == 0)
-							GeometryUtil.SectionArray[member].SegmentCount = 1;
+							GeometryUtil.SectionArray[member].Status = 1;
 
 						break;
-					case GeometryUtil.ReportMode.Mode4://If this is a span by span or jump span model, check to make sure the member is in the right place
-						if (GeometryUtil.ActiveParameters.Iterations > GeometryUtil.SectionArray[member].Row || GeometryUtil.SectionArray[member].Row > GeometryUtil.ActiveParameters.MaxIterations)
-							GeometryUtil.SectionArray[member].SegmentCount = 1;
+					case GeometryUtil.ReportMode.SpanRange://If this is a span by span or jump span model, check to make sure the member is in the right place
+						if (GeometryUtil.ActiveParameters.FirstRow > GeometryUtil.SectionArray[member].Row || GeometryUtil.SectionArray[member].Row > GeometryUtil.ActiveParameters.LastRow)
+							GeometryUtil.SectionArray[member].Status = 1;
 
 						break;
 				}
-				// StageCount is a bit set of braced ends: bit 1 for end 0 (TopPoint) and bit 2 for
+				// BracedEnds is a bit set of braced ends: bit 1 for end 0 (TopPoint) and bit 2 for
 				// end 1 (BottomPoint), so (1 | 2) means both ends have a node. For example, end =
 				// 1 gives end + 1 = 2.
 				for (int end = 0; end <= 1; end++)//loop throught each end of the member
@@ -71,12 +71,12 @@ namespace App.Drawing
 					{
 						found = FindBrace(end, member);//find a non-continuous brace at the end of the members
 						if (found < 0)
-							if (GeometryUtil.SectionArray[member].Variant == 1 || GeometryUtil.SectionArray[member].LoadMode == 0)//interior flange members and single girders should have a node at each end of the members
+							if (GeometryUtil.SectionArray[member].Flange == 1 || GeometryUtil.SectionArray[member].IsMultiBeam == 0)//interior flange members and single girders should have a node at each end of the members
 							{
 								found = FindOverlappingMember(end, member);//check for a member overlaping the end of the member being analyzed
 								if (found < 0)
 								{
-									GeometryUtil.SectionArray[member].SegmentCount = 1;
+									GeometryUtil.SectionArray[member].Status = 1;
 									// Leaving the loop here skips the second end, so a member that
 									// fails at end 0 never gets end 1 checked or flagged.
 									break;
@@ -84,7 +84,7 @@ namespace App.Drawing
 							}
 					}
 					if (found >= 0)
-						GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | (end + 1));
+						GeometryUtil.SectionArray[member].BracedEnds = (GeometryUtil.SectionArray[member].BracedEnds | (end + 1));
 				}
 			}
 
@@ -92,10 +92,10 @@ namespace App.Drawing
 			List<int> pending = new List<int>();
 			for (int member = 0; member < GeometryUtil.SectionArray.Length; member++)//loop through each member
 			{
-				// Only exterior flange members with LoadMode other than 0 and at least one
+				// Only exterior flange members with IsMultiBeam other than 0 and at least one
 				// unflagged end are merge candidates. These are exactly the members that skipped
 				// the overlap fallback in round 1.
-				if (GeometryUtil.SectionArray[member].SegmentCount == 0 && GeometryUtil.SectionArray[member].Variant != 1 && GeometryUtil.SectionArray[member].LoadMode != 0 && GeometryUtil.SectionArray[member].StageCount != (1 | 2))//don't need to check members with a node at each end
+				if (GeometryUtil.SectionArray[member].Status == 0 && GeometryUtil.SectionArray[member].Flange != 1 && GeometryUtil.SectionArray[member].IsMultiBeam != 0 && GeometryUtil.SectionArray[member].BracedEnds != (1 | 2))//don't need to check members with a node at each end
 					pending.Add(member);
 			}
 
@@ -120,12 +120,12 @@ namespace App.Drawing
 							int endFlag = end + 1;
 							// Ends already flagged keep their existing placement and are not
 							// searched again.
-							if ((GeometryUtil.SectionArray[current].StageCount & endFlag) != endFlag)//do not run on ends that already have a brace
+							if ((GeometryUtil.SectionArray[current].BracedEnds & endFlag) != endFlag)//do not run on ends that already have a brace
 							{
 								if (FindOverlappingMember(end, current) < 0)
-									GeometryUtil.SectionArray[current].SegmentCount = 1;
+									GeometryUtil.SectionArray[current].Status = 1;
 								else
-									GeometryUtil.SectionArray[current].StageCount = (GeometryUtil.SectionArray[current].StageCount | endFlag);
+									GeometryUtil.SectionArray[current].BracedEnds = (GeometryUtil.SectionArray[current].BracedEnds | endFlag);
 							}
 						}
 					}
@@ -148,11 +148,11 @@ namespace App.Drawing
 			//Round 4 - Create the interior breaks of all members
 			int checkedCount = 0;
 
-			// Interior placements are added only for members still active (SegmentCount 0). The
+			// Interior placements are added only for members still active (Status 0). The
 			// calls with end = 2 return -1 and work only through InsertPlacement.
 			for (int member = 0; member < GeometryUtil.SectionArray.Length; member++)
 			{
-				if (GeometryUtil.SectionArray[member].SegmentCount == 0)
+				if (GeometryUtil.SectionArray[member].Status == 0)
 				{
 					AddWidthBreaks(member);
 					// With end = 2 FindBrace looks for braces along the member, not at its ends.
@@ -183,25 +183,25 @@ namespace App.Drawing
 				case 1:
 					endPoint = GeometryUtil.SectionArray[member].BottomPoint; break;
 			}
-			// The flange point is the end offset by Depth along Extent, and it is tested against
+			// The flange point is the end offset by Depth along DepthDirection, and it is tested against
 			// the stringer's Z range. The plan distance test uses the end point itself.
-			Vector3 flangePoint = Vector3.Add(endPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].Extent, GeometryUtil.SectionArray[member].Depth)); //end of member not including offset
+			Vector3 flangePoint = Vector3.Add(endPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].DepthDirection, GeometryUtil.SectionArray[member].Depth)); //end of member not including offset
 			Vector3 center = Vector3.Divide(Vector3.Add(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint), 2.0); //center of member
 
 			// When several stringers qualify, the one whose plan position is closest to the member
 			// midpoint wins, not the one closest to the end.
 			double closest = Double.MaxValue;
-			for (int strand = 0; strand < GeometryUtil.StrandArray.Length; strand++)
+			for (int strand = 0; strand < GeometryUtil.StringerArray.Length; strand++)
 			{
-				int row = GeometryUtil.StrandArray[strand].Count;
-				Vector3 strandPoint = GeometryUtil.StrandArray[strand].First;
+				int row = GeometryUtil.StringerArray[strand].Row;
+				Vector3 strandPoint = GeometryUtil.StringerArray[strand].BaseCenter;
 				if (GeometryUtil.SectionArray[member].Row == row)//only check if node are on the same station
 				{
 					// HasPlacement keeps a stringer already used at the other end from being
 					// attached twice to the same member.
-					if ((end == 0 || end == 1) && HasPlacement(member, GeometryUtil.StressCase.Case3, strand) == false)
+					if ((end == 0 || end == 1) && HasPlacement(member, GeometryUtil.StressCase.Continuous, strand) == false)
 					{
-						if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0)) < GeometryUtil.StrandArray[strand].StrandOffset + Tolerance && GeometryUtil.StrandArray[strand].First.Z <= flangePoint.Z && flangePoint.Z <= GeometryUtil.StrandArray[strand].Last.Z)
+						if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0)) < GeometryUtil.StringerArray[strand].HalfWidth + Tolerance && GeometryUtil.StringerArray[strand].BaseCenter.Z <= flangePoint.Z && flangePoint.Z <= GeometryUtil.StringerArray[strand].TopCenter.Z)
 						{
 							double distance = new Vector3(center.X, center.Y, 0.0).DistanceTo(new Vector3(strandPoint.X, strandPoint.Y, 0.0));
 							if (closest > distance)
@@ -216,11 +216,11 @@ namespace App.Drawing
 
 			if (found >= 0)
 			{
-				GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case3, found, endPoint, 0, end));
-				// A continuous stringer at either end marks the member with IsComposite = 1.
+				GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Continuous, found, endPoint, 0, end));
+				// A continuous stringer at either end marks the member with IsCantilever = 1.
 				// CreateCut and BuildFlangeNodes later treat such members like cantilevers.
-				if (GeometryUtil.SectionArray[member].IsComposite != 1)//set cantilever flag
-					GeometryUtil.SectionArray[member].IsComposite = 1;
+				if (GeometryUtil.SectionArray[member].IsCantilever != 1)//set cantilever flag
+					GeometryUtil.SectionArray[member].IsCantilever = 1;
 				return found;
 			}
 
@@ -243,31 +243,31 @@ namespace App.Drawing
 			}
 
 			// Start points of tapered braces are skipped, but their end points can still match.
-			// That is why the tapered check after the match can still set IsComposite.
+			// That is why the tapered check after the match can still set IsCantilever.
 			for (int side = 0; side <= 1; side++)//check either end of the brace
 			{
-				for (int brace = 0; brace < GeometryUtil.ProfileArray.Length; brace++)//loop through each brace
+				for (int brace = 0; brace < GeometryUtil.BraceArray.Length; brace++)//loop through each brace
 				{
-					Vector3 bracePoint = GeometryUtil.ProfileArray[brace].Start;
+					Vector3 bracePoint = GeometryUtil.BraceArray[brace].Start;
 					if (side == 1)
 					{
-						bracePoint = GeometryUtil.ProfileArray[brace].End;
+						bracePoint = GeometryUtil.BraceArray[brace].End;
 					}
 					else
 					{
-						if (GeometryUtil.ProfileArray[brace].Layers == 1)//can't attach to tapered braces
+						if (GeometryUtil.BraceArray[brace].IsTapered == 1)//can't attach to tapered braces
 							continue;
 					}
 
 					// Braces carry a row range, so a brace applies to every member whose Row falls
 					// inside FirstRow..LastRow, inclusive.
-					if (GeometryUtil.ProfileArray[brace].Rows <= GeometryUtil.SectionArray[member].Row && GeometryUtil.SectionArray[member].Row <= GeometryUtil.ProfileArray[brace].Columns && HasPlacement(member, GeometryUtil.StressCase.Case0, brace) == false)//is the brace on top of this member?
+					if (GeometryUtil.BraceArray[brace].FirstRow <= GeometryUtil.SectionArray[member].Row && GeometryUtil.SectionArray[member].Row <= GeometryUtil.BraceArray[brace].LastRow && HasPlacement(member, GeometryUtil.StressCase.Brace, brace) == false)//is the brace on top of this member?
 					{
 						// The vertical test treats StartPoint.Z as the top of the brace and
 						// EndPoint.Z as its bottom. The flange band runs from the end Z down by
 						// Depth.
-						double braceTop = GeometryUtil.ProfileArray[brace].Start.Z;
-						double braceBottom = GeometryUtil.ProfileArray[brace].End.Z;
+						double braceTop = GeometryUtil.BraceArray[brace].Start.Z;
+						double braceBottom = GeometryUtil.BraceArray[brace].End.Z;
 
 						double flangeTop = 0;
 						double flangeBottom = 0;
@@ -286,12 +286,12 @@ namespace App.Drawing
 								// The plan radius is half the larger brace dimension plus
 								// Tolerance. For example, a width of 300 and a thickness of 20
 								// give 150 + 100 = 250.
-								if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(bracePoint.X, bracePoint.Y, 0.0)) < MathWrapper.Maximum(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance)//check web and brace spacing
+								if (new Vector3(endPoint.X, endPoint.Y, 0.0).DistanceTo(new Vector3(bracePoint.X, bracePoint.Y, 0.0)) < MathWrapper.Maximum(GeometryUtil.BraceArray[brace].ProfileWidth, GeometryUtil.BraceArray[brace].Thickness) / 2.0 + Tolerance)//check web and brace spacing
 								{
-									GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case0, brace, endPoint, side, end));
-									if (GeometryUtil.ProfileArray[brace].Layers == 1)//set cantilever flag
-										if (GeometryUtil.SectionArray[member].IsComposite != 1)
-											GeometryUtil.SectionArray[member].IsComposite = 1;
+									GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Brace, brace, endPoint, side, end));
+									if (GeometryUtil.BraceArray[brace].IsTapered == 1)//set cantilever flag
+										if (GeometryUtil.SectionArray[member].IsCantilever != 1)
+											GeometryUtil.SectionArray[member].IsCantilever = 1;
 									return brace;
 								}
 							}
@@ -300,16 +300,16 @@ namespace App.Drawing
 								// Mid-span braces are accepted within half the brace size + half
 								// the member width + Tolerance of the member line in plan.
 								// SegmentDistance is taken as absolute, so it may be signed.
-								if (MathWrapper.Absolute(GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[member].TopPoint.X, GeometryUtil.SectionArray[member].TopPoint.Y, GeometryUtil.SectionArray[member].BottomPoint.X, GeometryUtil.SectionArray[member].BottomPoint.Y, bracePoint.X, bracePoint.Y)) < MathWrapper.MaxOfPair(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + GeometryUtil.SectionArray[member].Width / 2.0 + Tolerance)//check brace distance to the member
+								if (MathWrapper.Absolute(GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[member].TopPoint.X, GeometryUtil.SectionArray[member].TopPoint.Y, GeometryUtil.SectionArray[member].BottomPoint.X, GeometryUtil.SectionArray[member].BottomPoint.Y, bracePoint.X, bracePoint.Y)) < MathWrapper.MaxOfPair(GeometryUtil.BraceArray[brace].ProfileWidth, GeometryUtil.BraceArray[brace].Thickness) / 2.0 + GeometryUtil.SectionArray[member].Width / 2.0 + Tolerance)//check brace distance to the member
 								{
 									Vector3 crossing = new Vector3(0.0, 0.0, 0.0);
 									// The crossing comes from intersecting the member with a line
-									// through the brace point along Origin. The return code is not
+									// through the brace point along WidthDirection. The return code is not
 									// checked, so crossing keeps its last value if no intersection
 									// is reported.
-									GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, bracePoint, Vector3.Add(bracePoint, GeometryUtil.SectionArray[member].Origin), out crossing, 0);
+									GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, bracePoint, Vector3.Add(bracePoint, GeometryUtil.SectionArray[member].WidthDirection), out crossing, 0);
 
-									double endDistance = MathWrapper.LargerOfTwo(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 + Tolerance;
+									double endDistance = MathWrapper.LargerOfTwo(GeometryUtil.BraceArray[brace].ProfileWidth, GeometryUtil.BraceArray[brace].Thickness) / 2.0 + Tolerance;
 									// Crossings within half the brace size + Tolerance of either
 									// member end are dropped, because end braces were already
 									// placed in round 1.
@@ -319,7 +319,7 @@ namespace App.Drawing
 										// later distance comparisons along the member are
 										// consistent.
 										crossing = ProjectOntoGirder(member, crossing);
-										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case0, brace, crossing, side, end));
+										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Brace, brace, crossing, side, end));
 									}
 								}
 							}
@@ -356,7 +356,7 @@ namespace App.Drawing
 				if (member == other)//don't check against yourself
 					continue;
 
-				if (GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && HasPlacement(member, GeometryUtil.StressCase.Case1, other) == false)
+				if (GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && HasPlacement(member, GeometryUtil.StressCase.Member, other) == false)
 				{
 					Vector3 crossing = new Vector3(0.0, 0.0, 0.0);
 
@@ -370,9 +370,9 @@ namespace App.Drawing
 						if (end == 0 || end == 1)//we need to find overlaping members at each end
 						{
 							//there are some restrictions
-							if (GeometryUtil.SectionArray[member].Variant == 0 && GeometryUtil.SectionArray[other].Variant == 1)
+							if (GeometryUtil.SectionArray[member].Flange == 0 && GeometryUtil.SectionArray[other].Flange == 1)
 								continue;
-							if (GeometryUtil.SectionArray[member].Variant == 1)//correct distance to cg of the top flange
+							if (GeometryUtil.SectionArray[member].Flange == 1)//correct distance to cg of the top flange
 							{
 								if (intersection != 0 && intersection != 3)//only run if the crossing is inside both members
 									continue;
@@ -395,7 +395,7 @@ namespace App.Drawing
 							if (flatEnd.DistanceTo(new Vector3(crossing.X, crossing.Y, 0.0)) < GeometryUtil.SectionArray[other].Width / 2.0 + Tolerance && GeometryUtil.SegmentDistance(GeometryUtil.SectionArray[other].TopPoint.X, GeometryUtil.SectionArray[other].TopPoint.Y, GeometryUtil.SectionArray[other].BottomPoint.X, GeometryUtil.SectionArray[other].BottomPoint.Y, crossing.X, crossing.Y) != Double.MaxValue)
 							{
 								crossing = ProjectOntoGirder(member, crossing);
-								GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
+								GeometryUtil.SectionArray[member].Placements.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
 								return other;
 							}
 						}
@@ -403,7 +403,7 @@ namespace App.Drawing
 						{
 							if (intersection == 0)//only accept overlapping members
 							{
-								if (GeometryUtil.SectionArray[member].Variant == 1)
+								if (GeometryUtil.SectionArray[member].Flange == 1)
 								{
 									//check to see if the crossing is close to either end of this member
 									double startDistance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(crossing);
@@ -415,11 +415,11 @@ namespace App.Drawing
 									int girder = GeometryUtil.SectionArray[member].Placements[0].Index;
 									// Overlaps lying within half the end girder width + Tolerance
 									// of an end are already covered by that end node.
-									if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case1 && startDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
+									if (GeometryUtil.SectionArray[member].Placements[0].Kind == GeometryUtil.StressCase.Member && startDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
 										continue;
 									double endDistance = GeometryUtil.SectionArray[member].BottomPoint.DistanceTo(crossing);
 									girder = GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Index;
-									if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case1 && endDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
+									if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Kind == GeometryUtil.StressCase.Member && endDistance < GeometryUtil.SectionArray[girder].Width / 2.0 + Tolerance)
 										continue;
 								}
 
@@ -435,7 +435,7 @@ namespace App.Drawing
 									continue;
 
 								crossing = ProjectOntoGirder(member, crossing);
-								InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
+								InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
 							}
 							else if (intersection == 2)//member crossed - must be in plane
 							{
@@ -459,7 +459,7 @@ namespace App.Drawing
 									if ((memberBottom <= otherTop && otherTop <= memberTop) || (memberBottom <= otherBottom && otherBottom <= memberTop))
 									{
 										crossing = ProjectOntoGirder(member, crossing);
-										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case1, other, crossing, 0, end));
+										InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Member, other, crossing, 0, end));
 									}
 								}
 							}
@@ -474,7 +474,7 @@ namespace App.Drawing
 		/// <summary>
 		/// Joins this member with a parallel candidate on the same Row whose open end lies within
 		/// Tolerance of one of this member's open ends. It moves the shared end to the far end of
-		/// the absorbed member and prepends or appends its Stages and Placements. Each junction
+		/// the absorbed member and prepends or appends its MergedMembers and Placements. Each junction
 		/// midpoint is added to breaks. Returns 0 when both ends end up flagged, otherwise -1.
 		/// </summary>
 		private static int MergeOverlappingMembers(int member, ref List<int> candidates, ref List<GeometryUtil.SegmentPlacement> breaks)//merge members that continue each other
@@ -486,7 +486,7 @@ namespace App.Drawing
 			for (int end = 0; end <= 1 && !merged; end++)//check either end in case multiple breaks occur
 			{
 				int endFlag = end + 1;
-				if ((GeometryUtil.SectionArray[member].StageCount & endFlag) != endFlag)
+				if ((GeometryUtil.SectionArray[member].BracedEnds & endFlag) != endFlag)
 				{
 					Vector3 endPoint = new Vector3(0.0, 0.0, 0.0);
 					if (end == 0)
@@ -497,15 +497,15 @@ namespace App.Drawing
 					for (int i = 0; i < candidates.Count && !merged; i++)//look at each member still to be checked
 					{
 						int other = candidates[i];
-						// The parallel test compares Centroid directions: a cross product length
+						// The parallel test compares AxisDirection directions: a cross product length
 						// below 0.01 counts as parallel, in either direction. Candidates already
 						// flagged at both ends are skipped.
-						if (GeometryUtil.SectionArray[other].StageCount != (1 | 2) && member != other && GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && (GeometryUtil.SectionArray[member].Centroid.Cross(GeometryUtil.SectionArray[other].Centroid).Length() < 0.01))//only check parallel members
+						if (GeometryUtil.SectionArray[other].BracedEnds != (1 | 2) && member != other && GeometryUtil.SectionArray[member].Row == GeometryUtil.SectionArray[other].Row && (GeometryUtil.SectionArray[member].AxisDirection.Cross(GeometryUtil.SectionArray[other].AxisDirection).Length() < 0.01))//only check parallel members
 						{
 							for (int otherEnd = 0; otherEnd <= 1 && !merged; otherEnd++)//check either end of the other member
 							{
 								int otherFlag = otherEnd + 1;
-								if ((GeometryUtil.SectionArray[other].StageCount & otherFlag) != otherFlag)
+								if ((GeometryUtil.SectionArray[other].BracedEnds & otherFlag) != otherFlag)
 								{
 									if (end == 0)
 									{
@@ -519,27 +519,27 @@ namespace App.Drawing
 												// carried over, as this member's bit 1.
 												GeometryUtil.SectionArray[member].TopPoint = GeometryUtil.SectionArray[other].BottomPoint;//make the member start at the far end of the other member
 
-												int copied = (GeometryUtil.SectionArray[other].StageCount & 2) >> 1;
-												GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);//copy any braces
+												int copied = (GeometryUtil.SectionArray[other].BracedEnds & 2) >> 1;
+												GeometryUtil.SectionArray[member].BracedEnds = (GeometryUtil.SectionArray[member].BracedEnds | copied);//copy any braces
 
 												// Reverse works in place, so the absorbed member's
-												// own Stages and Placements are left reversed. It is
+												// own MergedMembers and Placements are left reversed. It is
 												// marked 2 below and not analysed again.
-												GeometryUtil.SectionArray[other].Stages.Reverse();
-												GeometryUtil.SectionArray[member].Stages.InsertRange(0, GeometryUtil.SectionArray[other].Stages);
+												GeometryUtil.SectionArray[other].MergedMembers.Reverse();
+												GeometryUtil.SectionArray[member].MergedMembers.InsertRange(0, GeometryUtil.SectionArray[other].MergedMembers);
 
 												GeometryUtil.SectionArray[other].Placements.Reverse();
 												// Its placements, all end placements here, now stand at this member's other end.
-												GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Stress, p.Index, p.Anchor, p.StartIndex, 1 - p.EndIndex));
+												GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Kind, p.Index, p.Anchor, p.BraceEnd, 1 - p.MemberEnd));
 												GeometryUtil.SectionArray[member].Placements.InsertRange(0, GeometryUtil.SectionArray[other].Placements);
 
 												// The junction sits halfway between the two touching
 												// ends. For example, ends at x = 0 and x = 40 give a
 												// break at x = 20.
 												Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].TopPoint), 2.0);
-												breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));//add a node at the junction of both members
+												breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));//add a node at the junction of both members
 
-												GeometryUtil.SectionArray[other].SegmentCount = 2;//this member is now redundant
+												GeometryUtil.SectionArray[other].Status = 2;//this member is now redundant
 												candidates.RemoveAt(i);
 
 												merged = true;
@@ -552,16 +552,16 @@ namespace App.Drawing
 											// flag carrying over.
 											GeometryUtil.SectionArray[member].TopPoint = GeometryUtil.SectionArray[other].TopPoint;
 
-											int copied = (GeometryUtil.SectionArray[other].StageCount & 1);
-											GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);
+											int copied = (GeometryUtil.SectionArray[other].BracedEnds & 1);
+											GeometryUtil.SectionArray[member].BracedEnds = (GeometryUtil.SectionArray[member].BracedEnds | copied);
 
-											GeometryUtil.SectionArray[member].Stages.InsertRange(0, GeometryUtil.SectionArray[other].Stages);
+											GeometryUtil.SectionArray[member].MergedMembers.InsertRange(0, GeometryUtil.SectionArray[other].MergedMembers);
 											GeometryUtil.SectionArray[member].Placements.InsertRange(0, GeometryUtil.SectionArray[other].Placements);
 
 											Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].BottomPoint), 2.0);
-											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
+											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
 
-											GeometryUtil.SectionArray[other].SegmentCount = 2;
+											GeometryUtil.SectionArray[other].Status = 2;
 											candidates.RemoveAt(i);
 
 											merged = true;
@@ -576,16 +576,16 @@ namespace App.Drawing
 											// member's far end.
 											GeometryUtil.SectionArray[member].BottomPoint = GeometryUtil.SectionArray[other].BottomPoint;
 
-											int copied = (GeometryUtil.SectionArray[other].StageCount & 2);
-											GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);
+											int copied = (GeometryUtil.SectionArray[other].BracedEnds & 2);
+											GeometryUtil.SectionArray[member].BracedEnds = (GeometryUtil.SectionArray[member].BracedEnds | copied);
 
-											GeometryUtil.SectionArray[member].Stages.AddRange(GeometryUtil.SectionArray[other].Stages);
+											GeometryUtil.SectionArray[member].MergedMembers.AddRange(GeometryUtil.SectionArray[other].MergedMembers);
 											GeometryUtil.SectionArray[member].Placements.AddRange(GeometryUtil.SectionArray[other].Placements);
 
 											Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].TopPoint), 2.0);
-											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
+											breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
 
-											GeometryUtil.SectionArray[other].SegmentCount = 2;
+											GeometryUtil.SectionArray[other].Status = 2;
 											candidates.RemoveAt(i);
 
 											merged = true;
@@ -598,21 +598,21 @@ namespace App.Drawing
 										// bit-1 flag ends up at the far end, as this member's bit 2.
 										GeometryUtil.SectionArray[member].BottomPoint = GeometryUtil.SectionArray[other].TopPoint;
 
-										int copied = (GeometryUtil.SectionArray[other].StageCount & 1) << 1;
-										GeometryUtil.SectionArray[member].StageCount = (GeometryUtil.SectionArray[member].StageCount | copied);
+										int copied = (GeometryUtil.SectionArray[other].BracedEnds & 1) << 1;
+										GeometryUtil.SectionArray[member].BracedEnds = (GeometryUtil.SectionArray[member].BracedEnds | copied);
 
-										GeometryUtil.SectionArray[other].Stages.Reverse();
-										GeometryUtil.SectionArray[member].Stages.AddRange(GeometryUtil.SectionArray[other].Stages);
+										GeometryUtil.SectionArray[other].MergedMembers.Reverse();
+										GeometryUtil.SectionArray[member].MergedMembers.AddRange(GeometryUtil.SectionArray[other].MergedMembers);
 
 										GeometryUtil.SectionArray[other].Placements.Reverse();
 										// Its placements, all end placements here, now stand at this member's other end.
-										GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Stress, p.Index, p.Anchor, p.StartIndex, 1 - p.EndIndex));
+										GeometryUtil.SectionArray[other].Placements = GeometryUtil.SectionArray[other].Placements.ConvertAll(p => new GeometryUtil.SegmentPlacement(p.Kind, p.Index, p.Anchor, p.BraceEnd, 1 - p.MemberEnd));
 										GeometryUtil.SectionArray[member].Placements.AddRange(GeometryUtil.SectionArray[other].Placements);
 
 										Vector3 junction = Vector3.Divide(Vector3.Add(endPoint, GeometryUtil.SectionArray[other].BottomPoint), 2.0);
-										breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, junction, 0, 0));
+										breaks.Add(new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, junction, 0, 0));
 
-										GeometryUtil.SectionArray[other].SegmentCount = 2;
+										GeometryUtil.SectionArray[other].Status = 2;
 										candidates.RemoveAt(i);
 
 										merged = true;
@@ -624,7 +624,7 @@ namespace App.Drawing
 				}
 			}
 
-			if (GeometryUtil.SectionArray[member].StageCount == (1 | 2))//don't check a member if both ends have been declared
+			if (GeometryUtil.SectionArray[member].BracedEnds == (1 | 2))//don't check a member if both ends have been declared
 				return 0;
 			if (merged == false)//nothing changed
 				return -1;
@@ -638,32 +638,33 @@ namespace App.Drawing
 		}
 
 		/// <summary>
-		/// Inserts breaks at Widths[0] from TopPoint and Widths[1] back from BottomPoint, measured
-		/// along Centroid. Zero or negative widths are skipped. Returns -1 on every path.
+		/// Inserts breaks at WidthChangeDistances[0] from TopPoint and WidthChangeDistances[1] back
+		/// from BottomPoint, measured along AxisDirection. Zero or negative distances are skipped.
+		/// Returns -1 on every path.
 		/// </summary>
 		private static int AddWidthBreaks(int member)//break a member at its width changes
 		{
-			if (GeometryUtil.SectionArray[member].Variant == 1)//nothing to do for internal flange members
+			if (GeometryUtil.SectionArray[member].Flange == 1)//nothing to do for internal flange members
 				return -1;
-			if (GeometryUtil.SectionArray[member].LoadMode == 0)//nothing to do for single girders
+			if (GeometryUtil.SectionArray[member].IsMultiBeam == 0)//nothing to do for single girders
 				return -1;
 			// Merged members carry more than one stage, and their junction breaks take the place
 			// of width breaks.
-			if (GeometryUtil.SectionArray[member].Stages.Count > 1)//nothing to do for merged members
+			if (GeometryUtil.SectionArray[member].MergedMembers.Count > 1)//nothing to do for merged members
 				return -1;
 
-			for (int i = 0; i < GeometryUtil.SectionArray[member].Widths.Length; i++)
+			for (int i = 0; i < GeometryUtil.SectionArray[member].WidthChangeDistances.Length; i++)
 			{
-				if (GeometryUtil.SectionArray[member].Widths[i] > 0)
+				if (GeometryUtil.SectionArray[member].WidthChangeDistances[i] > 0)
 				{
 					Vector3 point = new Vector3(0.0, 0.0, 0.0);
 					// Width breaks are not projected onto the top plane, unlike the brace and
 					// overlap placements.
 					if (i == 0)
-						point = Vector3.Add(GeometryUtil.SectionArray[member].TopPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, GeometryUtil.SectionArray[member].Widths[i]));
+						point = Vector3.Add(GeometryUtil.SectionArray[member].TopPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, GeometryUtil.SectionArray[member].WidthChangeDistances[i]));
 					else
-						point = Vector3.Subtract(GeometryUtil.SectionArray[member].BottomPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, GeometryUtil.SectionArray[member].Widths[i]));
-					InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Case4, -1, point, 0, 0));
+						point = Vector3.Subtract(GeometryUtil.SectionArray[member].BottomPoint, Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, GeometryUtil.SectionArray[member].WidthChangeDistances[i]));
+					InsertPlacement(member, new GeometryUtil.SegmentPlacement(GeometryUtil.StressCase.Break, -1, point, 0, 0));
 				}
 			}
 
@@ -682,17 +683,17 @@ namespace App.Drawing
 			{
 				// The Break test is redundant with the kind test unless kind is Break, so
 				// HasPlacement(…, Break, …) is always false and breaks are never filtered here.
-				if (GeometryUtil.SectionArray[member].Placements[i].Stress != GeometryUtil.StressCase.Case4 && GeometryUtil.SectionArray[member].Placements[i].Stress == kind)//don't run for nodes and make sure it is the correct kind
+				if (GeometryUtil.SectionArray[member].Placements[i].Kind != GeometryUtil.StressCase.Break && GeometryUtil.SectionArray[member].Placements[i].Kind == kind)//don't run for nodes and make sure it is the correct kind
 				{
 					if (GeometryUtil.SectionArray[member].Placements[i].Index == index)//test the index
 					{
 						return true;
 					}
-					else if (kind == GeometryUtil.StressCase.Case1 && GeometryUtil.SectionArray[index].Stages.Count > 1)//if this is a member test to see if its merged members are already there
+					else if (kind == GeometryUtil.StressCase.Member && GeometryUtil.SectionArray[index].MergedMembers.Count > 1)//if this is a member test to see if its merged members are already there
 					{
-						for (int j = 0; j < GeometryUtil.SectionArray[index].Stages.Count; j++)
+						for (int j = 0; j < GeometryUtil.SectionArray[index].MergedMembers.Count; j++)
 						{
-							if (GeometryUtil.SectionArray[member].Placements[i].Index == GeometryUtil.SectionArray[index].Stages[j])//test the index
+							if (GeometryUtil.SectionArray[member].Placements[i].Index == GeometryUtil.SectionArray[index].MergedMembers[j])//test the index
 							{
 								return true;
 							}
@@ -713,7 +714,7 @@ namespace App.Drawing
 		private static void InsertPlacement(int member, GeometryUtil.SegmentPlacement placement)//insert the break in the proper location within the member's brace/stringer list
 		{
 			//first make sure this break doesn't exist already
-			if (HasPlacement(member, placement.Stress, placement.Index))//if true don't add the break
+			if (HasPlacement(member, placement.Kind, placement.Index))//if true don't add the break
 				return;
 
 			// Distances are full 3D from TopPoint, so anchors must already lie near the member
@@ -721,13 +722,13 @@ namespace App.Drawing
 			double distance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(placement.Anchor);
 			for (int i = 0; i < GeometryUtil.SectionArray[member].Placements.Count; i++)
 			{
-				if (placement.Stress == GeometryUtil.StressCase.Case1 || i != 0)//only members check the first index
+				if (placement.Kind == GeometryUtil.StressCase.Member || i != 0)//only members check the first index
 				{
 					double existing = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor);
 
 					if (distance <= existing)
 					{
-						if (placement.Stress == GeometryUtil.StressCase.Case1)//only run on members
+						if (placement.Kind == GeometryUtil.StressCase.Member)//only run on members
 						{
 							if (i == 0)
 							{
@@ -743,27 +744,27 @@ namespace App.Drawing
 								return;
 
 							//make sure the break isn't too close to a brace at the start of the member
-							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case0)
+							if (GeometryUtil.SectionArray[member].Placements[0].Kind == GeometryUtil.StressCase.Brace)
 							{
 								if (IsClearOfBrace(member, placement, 0) == false)//if true the break is okay
 								{
 									return;
 								}
 							}
-							else if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 && IsClearOfStringer(member, placement, 0) == false)
+							else if (GeometryUtil.SectionArray[member].Placements[0].Kind == GeometryUtil.StressCase.Continuous && IsClearOfStringer(member, placement, 0) == false)
 							{
 								return;
 							}
 
 							//do the same at the back end of the member
-							if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case0)
+							if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Kind == GeometryUtil.StressCase.Brace)
 							{
 								if (IsClearOfBrace(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
 								{
 									return;
 								}
 							}
-							else if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3 && IsClearOfStringer(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
+							else if (GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Kind == GeometryUtil.StressCase.Continuous && IsClearOfStringer(member, placement, GeometryUtil.SectionArray[member].Placements.Count - 1) == false)
 							{
 								return;
 							}
@@ -790,7 +791,7 @@ namespace App.Drawing
 									// that side.
 									if (GeometryUtil.SectionArray[member].Placements.Count > position)
 									{
-										if (GeometryUtil.SectionArray[member].Placements[position].Stress != GeometryUtil.StressCase.Case0)
+										if (GeometryUtil.SectionArray[member].Placements[position].Kind != GeometryUtil.StressCase.Brace)
 											continue;
 										if (IsClearOfBrace(member, placement, position) == false)//too close to the brace
 											return;
@@ -811,15 +812,15 @@ namespace App.Drawing
 		/// Returns false when the break lies in plan closer to the brace than the minimum: brace
 		/// capacity + half the larger brace dimension − (half member width + InteriorMember
 		/// capacity). For example, 200 + 150 − (100 + 50) = 200. The brace end is the one the
-		/// stored brace placement matched (its StartIndex).
+		/// stored brace placement matched (its BraceEnd).
 		/// </summary>
 		private static bool IsClearOfBrace(int member, GeometryUtil.SegmentPlacement placement, int position)//returns false if the break is too close to the brace
 		{
 			int brace = GeometryUtil.SectionArray[member].Placements[position].Index;//index of brace
 
-			Vector3 bracePoint = GeometryUtil.ProfileArray[brace].Start;
-			if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)
-				bracePoint = GeometryUtil.ProfileArray[brace].End;
+			Vector3 bracePoint = GeometryUtil.BraceArray[brace].Start;
+			if (GeometryUtil.SectionArray[member].Placements[position].BraceEnd == 1)
+				bracePoint = GeometryUtil.BraceArray[brace].End;
 			bracePoint = new Vector3(bracePoint.X, bracePoint.Y, 0.0);
 			Vector3 breakPoint = placement.Anchor;//break point
 			breakPoint = new Vector3(breakPoint.X, breakPoint.Y, 0.0);
@@ -828,7 +829,7 @@ namespace App.Drawing
 			double distance = breakPoint.DistanceTo(bracePoint);
 
 			//min length of break to brace
-			double minimum = GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Case0) + MathWrapper.GreaterOfTwo(GeometryUtil.ProfileArray[brace].ProfileWidth, GeometryUtil.ProfileArray[brace].Thickness) / 2.0 - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Case2));
+			double minimum = GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.Brace) + MathWrapper.GreaterOfTwo(GeometryUtil.BraceArray[brace].ProfileWidth, GeometryUtil.BraceArray[brace].Thickness) / 2.0 - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].StressCapacity(GeometryUtil.StressCase.InteriorMember));
 
 			if (distance < minimum)
 				return false;
@@ -844,7 +845,7 @@ namespace App.Drawing
 		{
 			int strand = GeometryUtil.SectionArray[member].Placements[position].Index;//index of stringer
 
-			Vector3 strandPoint = GeometryUtil.StrandArray[strand].First;
+			Vector3 strandPoint = GeometryUtil.StringerArray[strand].BaseCenter;
 			strandPoint = new Vector3(strandPoint.X, strandPoint.Y, 0.0);
 			Vector3 breakPoint = placement.Anchor;//break point
 			breakPoint = new Vector3(breakPoint.X, breakPoint.Y, 0.0);
@@ -853,7 +854,7 @@ namespace App.Drawing
 			double distance = breakPoint.DistanceTo(strandPoint);
 
 			//min length of break to stringer
-			double minimum = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6) + GeometryUtil.StrandArray[strand].StrandOffset - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component2));
+			double minimum = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6) + GeometryUtil.StringerArray[strand].HalfWidth - (GeometryUtil.SectionArray[member].Width / 2.0 + GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component2));
 
 			if (distance < minimum)
 				return false;
@@ -863,8 +864,8 @@ namespace App.Drawing
 
 		/// <summary>
 		/// Drops a point vertically onto the plane through the member's top (end 0) or bottom (end
-		/// 1) point with normal Extent. With flange = 1 the plane is first lowered by Depth /
-		/// cos(CentroidDepth()), which is the vertical drop for that tilt. For example, Depth 100
+		/// 1) point with normal DepthDirection. With flange = 1 the plane is first lowered by Depth /
+		/// cos(TiltAngle()), which is the vertical drop for that tilt. For example, Depth 100
 		/// at a tilt with cosine 0.8 lowers it by 125.
 		/// </summary>
 		private static Vector3 ProjectOntoGirder(int member, Vector3 point, int flange = 0, int end = 0)//project a point vertically onto the plane of the member
@@ -875,11 +876,11 @@ namespace App.Drawing
 
 			if (flange == 1)//bottom flange member
 			{
-				double cosine = MathWrapper.Cosine(GeometryUtil.SectionArray[member].CentroidDepth());
+				double cosine = MathWrapper.Cosine(GeometryUtil.SectionArray[member].TiltAngle());
 				origin = Vector3.Add(origin, Vector3.Divide(Vector3.Multiply(new Vector3(0.0, 0.0, -1.0), GeometryUtil.SectionArray[member].Depth), cosine));
 			}
 
-			Vector3 normal = GeometryUtil.SectionArray[member].Extent;
+			Vector3 normal = GeometryUtil.SectionArray[member].DepthDirection;
 			// This is the plane constant d in n·p + d = 0. For example, normal (0,0,1) through z =
 			// 500 gives d = −500.
 			double offset = -(normal.X * origin.X + normal.Y * origin.Y + normal.Z * origin.Z);
@@ -900,7 +901,7 @@ namespace App.Drawing
 			//Loop through each member
 			for (int member = 0; member < GeometryUtil.SectionArray.Length; member++)
 			{
-				if (GeometryUtil.SectionArray[member].SegmentCount == 0)//don't run on bad members
+				if (GeometryUtil.SectionArray[member].Status == 0)//don't run on bad members
 				{
 					//Make a list of points to create
 					List<GeometryUtil.CrossSectionCut> cuts = new List<GeometryUtil.CrossSectionCut>();
@@ -967,7 +968,7 @@ namespace App.Drawing
 						if (cut.Index == 1)
 						{
 							frontCuts.Add(cut);
-							if (cut.Stress == GeometryUtil.StressCase.Case3)
+							if (cut.Kind == GeometryUtil.StressCase.Continuous)
 							{
 								frontBraced = true;//we have a braced node at the front of the member
 								continue;
@@ -976,7 +977,7 @@ namespace App.Drawing
 						if (cut.Index == -1)
 						{
 							backCuts.Add(cut);
-							if (cut.Stress == GeometryUtil.StressCase.Case3)
+							if (cut.Kind == GeometryUtil.StressCase.Continuous)
 								backBraced = true;//we have a braced node at the back of the member
 						}
 					}
@@ -992,7 +993,7 @@ namespace App.Drawing
 						double braceRatio = 0.0;
 						for (int i = 0; i < cuts.Count(); i++)
 						{
-							if (cuts[i].Index != -1 && cuts[i].Stress == GeometryUtil.StressCase.Case3)
+							if (cuts[i].Index != -1 && cuts[i].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								braceRatio = cuts[i].Ratio;
 								break;
@@ -1005,7 +1006,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != -1 && cuts[i].Ratio < braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Case1)
+								if (cuts[i].Index != -1 && cuts[i].Ratio < braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1020,7 +1021,7 @@ namespace App.Drawing
 						double braceRatio = 0.0;
 						for (int i = cuts.Count() - 1; i >= 0; i--)
 						{
-							if (cuts[i].Index != 1 && cuts[i].Stress == GeometryUtil.StressCase.Case3)
+							if (cuts[i].Index != 1 && cuts[i].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								braceRatio = cuts[i].Ratio;
 								break;
@@ -1031,7 +1032,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != 1 && cuts[i].Ratio > braceRatio && cuts[i].Stress == GeometryUtil.StressCase.Case1)
+								if (cuts[i].Index != 1 && cuts[i].Ratio > braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1095,7 +1096,7 @@ namespace App.Drawing
 						bool frontEnd = false;
 						for (int i = 0; i < groups[groupIndex][0].Count(); i++)
 						{
-							if (groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][0][i].Stress == GeometryUtil.StressCase.Case3)
+							if (groups[groupIndex][0][i].Kind == GeometryUtil.StressCase.Brace || groups[groupIndex][0][i].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								frontEnd = true;//we have a braced end point
 								break;
@@ -1109,7 +1110,7 @@ namespace App.Drawing
 						bool backEnd = false;
 						for (int i = 0; i < groups[groupIndex][1].Count(); i++)
 						{
-							if (groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][1][i].Stress == GeometryUtil.StressCase.Case3)
+							if (groups[groupIndex][1][i].Kind == GeometryUtil.StressCase.Brace || groups[groupIndex][1][i].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								backEnd = true;//we have a braced end point
 								break;
@@ -1137,8 +1138,8 @@ namespace App.Drawing
 							// placement's anchor, not the cut's intersection point.
 							int position = groups[groupIndex][side][0].Flag;
 							Vector3 web = GeometryUtil.SectionArray[member].Placements[position].Anchor;
-							Vector3 depthDirection = groups[groupIndex][side][0].Point.Cross(GeometryUtil.SectionArray[member].Origin).Normalized();
-							double cosine = MathWrapper.CosineOfAngle(GeometryUtil.SectionArray[member].CentroidDepth());
+							Vector3 depthDirection = groups[groupIndex][side][0].Point.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
+							double cosine = MathWrapper.CosineOfAngle(GeometryUtil.SectionArray[member].TiltAngle());
 							// The flange point is the web point moved by Depth / cos(tilt) across
 							// the cut plane.
 							Vector3 flange = Vector3.Add(web, Vector3.Divide(Vector3.Multiply(depthDirection, GeometryUtil.SectionArray[member].Depth), cosine));
@@ -1151,10 +1152,10 @@ namespace App.Drawing
 							Vector3 offset = Vector3.Multiply(Vector3.Negate(new Vector3(0.0, 0.0, 1.0).Cross(cutNormal).Normalized()), halfWidth);
 
 							//adjust the location of the top node
-							if (GeometryUtil.SectionArray[member].LoadMode == 1 && GeometryUtil.SectionArray[member].Variant == 0 && GeometryUtil.SectionArray[member].Stages.Count > 1)
+							if (GeometryUtil.SectionArray[member].IsMultiBeam == 1 && GeometryUtil.SectionArray[member].Flange == 0 && GeometryUtil.SectionArray[member].MergedMembers.Count > 1)
 							{
 								int girder = FindStageGirder(member, groups[groupIndex][side][0]);
-								flange = Vector3.Add(web, Vector3.Multiply(GeometryUtil.SectionArray[member].Extent, GeometryUtil.SectionArray[girder].Depth));
+								flange = Vector3.Add(web, Vector3.Multiply(GeometryUtil.SectionArray[member].DepthDirection, GeometryUtil.SectionArray[girder].Depth));
 							}
 
 							switch (side)
@@ -1193,12 +1194,12 @@ namespace App.Drawing
 					bool[] runFaces = new bool[] { true, true };
 					// A face is skipped when Depth minus the clear depth is below 50. For example,
 					// Depth 300 with capacities 140 + 120 leaves 40, so the member is skipped.
-					if (GeometryUtil.SectionArray[member].LoadMode == 0)//single girders
+					if (GeometryUtil.SectionArray[member].IsMultiBeam == 0)//single girders
 					{
-						if (GeometryUtil.SectionArray[member].Variant == 0)
+						if (GeometryUtil.SectionArray[member].Flange == 0)
 						{
 							double clearDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point1) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point2);
-							if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3)
+							if (GeometryUtil.SectionArray[member].Placements[0].Kind == GeometryUtil.StressCase.Continuous || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								clearDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point7) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point8);
 							}
@@ -1217,19 +1218,19 @@ namespace App.Drawing
 					}
 					else
 					{
-						if (GeometryUtil.SectionArray[member].Variant == 0)
+						if (GeometryUtil.SectionArray[member].Flange == 0)
 						{
 							// Across merged stages, a face runs if at least one stage girder is
 							// deep enough. The inner face also needs CheckExteriorInnerFace.
 							bool[] faces = new bool[2];//do we run for each face
-							for (int i = 0; i < GeometryUtil.SectionArray[member].Stages.Count; i++)
+							for (int i = 0; i < GeometryUtil.SectionArray[member].MergedMembers.Count; i++)
 							{
-								int girder = GeometryUtil.SectionArray[member].Stages[i];
+								int girder = GeometryUtil.SectionArray[member].MergedMembers[i];
 
 								double outerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point11) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point12);
 								double innerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point13) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point14);
 
-								if (GeometryUtil.SectionArray[member].Placements[0].Stress == GeometryUtil.StressCase.Case3 || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Stress == GeometryUtil.StressCase.Case3)
+								if (GeometryUtil.SectionArray[member].Placements[0].Kind == GeometryUtil.StressCase.Continuous || GeometryUtil.SectionArray[member].Placements[GeometryUtil.SectionArray[member].Placements.Count - 1].Kind == GeometryUtil.StressCase.Continuous)
 								{
 									outerDepth = GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point7) + GeometryUtil.SectionArray[girder].CapacityFor(GeometryUtil.LimitStateKind.Point8);
 								}
@@ -1243,7 +1244,7 @@ namespace App.Drawing
 								//check the inside face
 								if (GeometryUtil.SectionArray[girder].Depth - innerDepth >= 50.0)
 								{
-									faces[1] = faces[1] | GeometryUtil.ActiveParameters.UseCreep;
+									faces[1] = faces[1] | GeometryUtil.ActiveParameters.CheckExteriorInnerFace;
 								}
 							}
 
@@ -1255,7 +1256,7 @@ namespace App.Drawing
 							double outerDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point15) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point16);
 							double innerDepth = GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point17) + GeometryUtil.SectionArray[member].CapacityFor(GeometryUtil.LimitStateKind.Point18);
 
-							runFaces[1] = GeometryUtil.ActiveParameters.UseShrinkage;
+							runFaces[1] = GeometryUtil.ActiveParameters.CheckInteriorInnerFace;
 
 							if (GeometryUtil.SectionArray[member].Depth - outerDepth < 50.0)
 								runFaces[0] = false;//flag to skip this face
@@ -1303,14 +1304,14 @@ namespace App.Drawing
 							// from 1/3 to 6/8, and the setting switches to UseWholeFlangeAtEnds.
 							double length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component1);
 							double reach = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component3);
-							bool allowWhole = GeometryUtil.ActiveParameters.UseDeckLoad;
-							if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case3)
+							bool allowWhole = GeometryUtil.ActiveParameters.UseWholeFlange;
+							if (groups[groupIndex][side][0].Kind == GeometryUtil.StressCase.Continuous)
 							{
 								length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component6);
 								reach = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component8);
-								allowWhole = GeometryUtil.ActiveParameters.UseHaunch;
+								allowWhole = GeometryUtil.ActiveParameters.UseWholeFlangeAtEnds;
 							}
-							if (GeometryUtil.SectionArray[member].LoadMode == 1)
+							if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)
 								allowWhole = false;//never do this with multi beams
 
 							if (allowWhole)
@@ -1319,10 +1320,10 @@ namespace App.Drawing
 								// single brace or stringer cut, where the reach exceeds the length
 								// by at least 50. It is also cancelled if any cut on the opposite
 								// side is within reach plus that cut's capacity.
-								if (GeometryUtil.SectionArray[member].Variant == 0 && groups[groupIndex][side].Count == 1)
+								if (GeometryUtil.SectionArray[member].Flange == 0 && groups[groupIndex][side].Count == 1)
 								{
 									//only works if it's a brace
-									if (groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case0 || groups[groupIndex][side][0].Stress == GeometryUtil.StressCase.Case3)
+									if (groups[groupIndex][side][0].Kind == GeometryUtil.StressCase.Brace || groups[groupIndex][side][0].Kind == GeometryUtil.StressCase.Continuous)
 									{
 										if (reach - length >= 50.0)
 										{
@@ -1333,7 +1334,7 @@ namespace App.Drawing
 											//check the other face for braces too
 											for (int i = 0; i < groups[groupIndex][otherSide].Count; i++)
 											{
-												double otherLength = GeometryUtil.SectionArray[member].StressCapacity(groups[groupIndex][otherSide][i].Stress);
+												double otherLength = GeometryUtil.SectionArray[member].StressCapacity(groups[groupIndex][otherSide][i].Kind);
 												if (groups[groupIndex][side][0].Direction.DistanceTo(groups[groupIndex][otherSide][i].Direction) <= reach + otherLength)
 												{
 													wholeFlange = false;
@@ -1395,33 +1396,33 @@ namespace App.Drawing
 									// kind. Multi-beam members replace this with component
 									// capacities below, while innerLength keeps the base value for
 									// the inner face.
-									length = GeometryUtil.SectionArray[member].StressCapacity(groups[groupIndex][side][cutIndex].Stress);
+									length = GeometryUtil.SectionArray[member].StressCapacity(groups[groupIndex][side][cutIndex].Kind);
 									double innerLength = length;
-									if (GeometryUtil.SectionArray[member].LoadMode == 1)//multi beam bridge
+									if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)//multi beam bridge
 									{
-										if (GeometryUtil.SectionArray[member].Variant == 1)//interior flange
+										if (GeometryUtil.SectionArray[member].Flange == 1)//interior flange
 										{
-											switch (groups[groupIndex][side][cutIndex].Stress)
+											switch (groups[groupIndex][side][cutIndex].Kind)
 											{
-												case GeometryUtil.StressCase.Case0:
+												case GeometryUtil.StressCase.Brace:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9); break;
-												case GeometryUtil.StressCase.Case1:
+												case GeometryUtil.StressCase.Member:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component15); break;
-												case GeometryUtil.StressCase.Case2:
+												case GeometryUtil.StressCase.InteriorMember:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component18); break;
 											}
 										}
 										else
 										{
-											switch (groups[groupIndex][side][cutIndex].Stress)
+											switch (groups[groupIndex][side][cutIndex].Kind)
 											{
-												case GeometryUtil.StressCase.Case0:
+												case GeometryUtil.StressCase.Brace:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9); break;
-												case GeometryUtil.StressCase.Case1:
+												case GeometryUtil.StressCase.Member:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component10); break;
-												case GeometryUtil.StressCase.Case2:
+												case GeometryUtil.StressCase.InteriorMember:
 													length = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component10); break;
-												case GeometryUtil.StressCase.Case4:
+												case GeometryUtil.StressCase.Break:
 													// On exterior multi-beam members, a break near a
 													// brace is pushed out to at least the brace offset
 													// minus the gap to the brace. For example, an offset
@@ -1442,10 +1443,10 @@ namespace App.Drawing
 														{
 															for (int k = 0; k < groups[earlier][side].Count; k++)
 															{
-																if (groups[earlier][side][k].Stress == GeometryUtil.StressCase.Case0)
+																if (groups[earlier][side][k].Kind == GeometryUtil.StressCase.Brace)
 																{
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
-																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[earlier][side][k].Stress);
+																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[earlier][side][k].Kind);
 
 																	double gap = groups[earlier][side][k].Direction.DistanceTo(groups[groupIndex][side][cutIndex].Direction);
 
@@ -1466,10 +1467,10 @@ namespace App.Drawing
 														{
 															for (int k = 0; k < groups[later][side].Count; k++)
 															{
-																if (groups[later][side][k].Stress == GeometryUtil.StressCase.Case0)
+																if (groups[later][side][k].Kind == GeometryUtil.StressCase.Brace)
 																{
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
-																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[later][side][k].Stress);
+																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[later][side][k].Kind);
 
 																	double gap = groups[later][side][k].Direction.DistanceTo(groups[groupIndex][side][cutIndex].Direction);
 
@@ -1562,7 +1563,7 @@ namespace App.Drawing
 
 						// Multi-beam members store outer and inner faces separately. All other
 						// members store only the outer node set.
-						if (GeometryUtil.SectionArray[member].LoadMode == 1)
+						if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)
 						{
 							AddMultiBeamSegment(member, segmentStart, segmentEnd, outerNodes, innerNodes, groupIndex, runFaces);
 						}
@@ -1577,7 +1578,7 @@ namespace App.Drawing
 
 		/// <summary>
 		/// Builds the cutting plane at a placement. Point is its unit normal, flipped to face along
-		/// Centroid, and Length is the plane constant d. Direction is where the plane meets the
+		/// AxisDirection, and Length is the plane constant d. Direction is where the plane meets the
 		/// member line, and Ratio is the distance of Direction from TopPoint. Index is −1 for end 0
 		/// and 1 otherwise.
 		/// </summary>
@@ -1600,27 +1601,27 @@ namespace App.Drawing
 			if (end == 0)
 				cut.Index = -1;
 
-			GeometryUtil.StressCase kind = GeometryUtil.SectionArray[member].Placements[position].Stress;
+			GeometryUtil.StressCase kind = GeometryUtil.SectionArray[member].Placements[position].Kind;
 			switch (kind)
 			{
-				case GeometryUtil.StressCase.Case3://stringer
+				case GeometryUtil.StressCase.Continuous://stringer
 					double closest = Double.MaxValue;
 					int nearest = -1;
 
 					//Loop through the stringer outline edges
-					for (int corner = 0; corner < GeometryUtil.StrandArray[index].Strands.Length; corner++)
+					for (int corner = 0; corner < GeometryUtil.StringerArray[index].Outline.Length; corner++)
 					{
 						int next = corner + 1;
-						if (next >= GeometryUtil.StrandArray[index].Strands.Length)
+						if (next >= GeometryUtil.StringerArray[index].Outline.Length)
 							next = 0;
 
-						Vector3 edge = Vector3.Subtract(GeometryUtil.StrandArray[index].Strands[next], GeometryUtil.StrandArray[index].Strands[corner]).Normalized();
+						Vector3 edge = Vector3.Subtract(GeometryUtil.StringerArray[index].Outline[next], GeometryUtil.StringerArray[index].Outline[corner]).Normalized();
 
 						//Find the intersection point of the member and the edge
 						Vector3 crossing;
 						// Only edges that the member line crosses within both segments (code 0)
 						// count. The crossing nearest the chosen member end defines the plane.
-						if (GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, GeometryUtil.StrandArray[index].Strands[corner], GeometryUtil.StrandArray[index].Strands[next], out crossing, 0) == 0)
+						if (GeometryUtil.IntersectSegmentsPoint(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, GeometryUtil.StringerArray[index].Outline[corner], GeometryUtil.StringerArray[index].Outline[next], out crossing, 0) == 0)
 						{
 							double distance = endPoint.DistanceTo(crossing);
 							if (distance < closest)
@@ -1629,9 +1630,9 @@ namespace App.Drawing
 								basePoint = crossing;
 								upPoint = Vector3.Add(basePoint, new Vector3(0.0, 0.0, 1.0));
 								// The side vector follows the crossed edge, flipped to agree with
-								// Origin. Together with the vertical up vector it spans the
+								// WidthDirection. Together with the vertical up vector it spans the
 								// cutting plane.
-								sidePoint = Vector3.Add(basePoint, Vector3.Multiply(edge, GeometryUtil.SectionArray[member].Origin.Dot(edge) < 0.0 ? -1 : 1));
+								sidePoint = Vector3.Add(basePoint, Vector3.Multiply(edge, GeometryUtil.SectionArray[member].WidthDirection.Dot(edge) < 0.0 ? -1 : 1));
 								closest = distance;
 								nearest = corner;
 							}
@@ -1639,14 +1640,14 @@ namespace App.Drawing
 					}
 
 					// If no outline edge is crossed, the plane passes through the nearest outline
-					// corner and follows Origin instead.
+					// corner and follows WidthDirection instead.
 					if (nearest == -1)
 					{
 						//Just pick the closest point
 						closest = Double.MaxValue;
-						for (int corner = 0; corner < GeometryUtil.StrandArray[index].Strands.Length; corner++)
+						for (int corner = 0; corner < GeometryUtil.StringerArray[index].Outline.Length; corner++)
 						{
-							double distance = endPoint.DistanceTo(GeometryUtil.StrandArray[index].Strands[corner]);
+							double distance = endPoint.DistanceTo(GeometryUtil.StringerArray[index].Outline[corner]);
 							if (distance < closest)
 							{
 								closest = distance;
@@ -1654,14 +1655,14 @@ namespace App.Drawing
 							}
 						}
 
-						basePoint = GeometryUtil.StrandArray[index].Strands[nearest];
+						basePoint = GeometryUtil.StringerArray[index].Outline[nearest];
 						upPoint = Vector3.Add(basePoint, new Vector3(0.0, 0.0, 1.0));
-						sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].Origin);
+						sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].WidthDirection);
 					}
 
 					//normal vector of the cutting plane
 					cut.Point = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].Centroid) < 0.0)
+					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
 						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
 					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
 
@@ -1669,23 +1670,23 @@ namespace App.Drawing
 					cut.Direction = new Vector3(0.0, 0.0, 0.0);
 					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
 
-					cut.Stress = GeometryUtil.StressCase.Case3;
+					cut.Kind = GeometryUtil.StressCase.Continuous;
 					break;
-				case GeometryUtil.StressCase.Case0://brace
+				case GeometryUtil.StressCase.Brace://brace
 					// With ChordType 0 the plane goes through the brace node nearest the member
-					// end, taken from OuterNodes or InnerNodes by StartIndex. Otherwise it goes
-					// through the brace end shifted by half the brace width along Centroid, toward
+					// end, taken from StartCorners or EndCorners by BraceEnd. Otherwise it goes
+					// through the brace end shifted by half the brace width along AxisDirection, toward
 					// the side given by Index.
-					if (GeometryUtil.ProfileArray[index].Kind == 0)//use the closest node of the brace
+					if (GeometryUtil.BraceArray[index].ChordType == 0)//use the closest node of the brace
 					{
 						List<Vector3> nodes = new List<Vector3>();
-						if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)//which edge are we dealing with
+						if (GeometryUtil.SectionArray[member].Placements[position].BraceEnd == 1)//which edge are we dealing with
 						{
-							nodes.AddRange(GeometryUtil.ProfileArray[index].Edges);
+							nodes.AddRange(GeometryUtil.BraceArray[index].EndCorners);
 						}
 						else
 						{
-							nodes.AddRange(GeometryUtil.ProfileArray[index].Corners);
+							nodes.AddRange(GeometryUtil.BraceArray[index].StartCorners);
 						}
 
 						double shortest = Double.MaxValue;
@@ -1702,17 +1703,17 @@ namespace App.Drawing
 
 						basePoint = nodes[pick];
 					}
-					else if (GeometryUtil.SectionArray[member].Placements[position].StartIndex == 1)
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].End, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
+					else if (GeometryUtil.SectionArray[member].Placements[position].BraceEnd == 1)
+						basePoint = Vector3.Add(GeometryUtil.BraceArray[index].End, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, cut.Index), GeometryUtil.BraceArray[index].ProfileWidth), 2.0));
 					else
-						basePoint = Vector3.Add(GeometryUtil.ProfileArray[index].Start, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, cut.Index), GeometryUtil.ProfileArray[index].ProfileWidth), 2.0));
+						basePoint = Vector3.Add(GeometryUtil.BraceArray[index].Start, Vector3.Divide(Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, cut.Index), GeometryUtil.BraceArray[index].ProfileWidth), 2.0));
 
-					upPoint = Vector3.Add(basePoint, GeometryUtil.ProfileArray[index].Center);
-					sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].Origin);
+					upPoint = Vector3.Add(basePoint, GeometryUtil.BraceArray[index].AxisDirection);
+					sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].WidthDirection);
 
 					//normal vector of the cutting plane
 					cut.Point = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].Centroid) < 0.0)
+					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
 						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
 					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
 
@@ -1720,20 +1721,20 @@ namespace App.Drawing
 					cut.Direction = new Vector3(0.0, 0.0, 0.0);
 					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
 
-					cut.Stress = GeometryUtil.StressCase.Case0;
+					cut.Kind = GeometryUtil.StressCase.Brace;
 					// Cuts from braces on cantilever members, or from tapered braces, are reported
 					// as Continuous. That selects the stringer capacities later on.
-					if (GeometryUtil.SectionArray[member].IsComposite == 1 || GeometryUtil.ProfileArray[index].Layers == 1)//treat cantilevers and tapered braces like continuous braces
+					if (GeometryUtil.SectionArray[member].IsCantilever == 1 || GeometryUtil.BraceArray[index].IsTapered == 1)//treat cantilevers and tapered braces like continuous braces
 					{
-						cut.Stress = GeometryUtil.StressCase.Case3;
+						cut.Kind = GeometryUtil.StressCase.Continuous;
 					}
 					break;
-				case GeometryUtil.StressCase.Case1://member
+				case GeometryUtil.StressCase.Member://member
 					double halfWidth = GeometryUtil.SectionArray[index].Width / 2.0;
 					// The plane is placed on whichever face of the crossing member is nearer the
 					// chosen member end, half that member's width from its anchor.
-					Vector3 plusSide = Vector3.Add(GeometryUtil.SectionArray[member].Placements[position].Anchor, Vector3.Multiply(GeometryUtil.SectionArray[index].Origin, halfWidth));
-					Vector3 minusSide = Vector3.Subtract(GeometryUtil.SectionArray[member].Placements[position].Anchor, Vector3.Multiply(GeometryUtil.SectionArray[index].Origin, halfWidth));
+					Vector3 plusSide = Vector3.Add(GeometryUtil.SectionArray[member].Placements[position].Anchor, Vector3.Multiply(GeometryUtil.SectionArray[index].WidthDirection, halfWidth));
+					Vector3 minusSide = Vector3.Subtract(GeometryUtil.SectionArray[member].Placements[position].Anchor, Vector3.Multiply(GeometryUtil.SectionArray[index].WidthDirection, halfWidth));
 
 					if (plusSide.DistanceTo(endPoint) < minusSide.DistanceTo(endPoint))
 						basePoint = plusSide;
@@ -1741,8 +1742,8 @@ namespace App.Drawing
 						basePoint = minusSide;
 
 					//normal vector of the cutting plane
-					cut.Point = GeometryUtil.SectionArray[index].Origin;
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].Centroid) < 0.0)
+					cut.Point = GeometryUtil.SectionArray[index].WidthDirection;
+					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
 						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
 					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
 
@@ -1750,23 +1751,23 @@ namespace App.Drawing
 					cut.Direction = new Vector3(0.0, 0.0, 0.0);
 					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
 
-					// A crossing member with a Variant other than 0 or 1 keeps the default Stress
+					// A crossing member with a Flange other than 0 or 1 keeps the default Kind
 					// value.
-					if (GeometryUtil.SectionArray[index].Variant == 0)//exterior flange
-						cut.Stress = GeometryUtil.StressCase.Case1;
-					else if (GeometryUtil.SectionArray[index].Variant == 1)//interior flange
-						cut.Stress = GeometryUtil.StressCase.Case2;
+					if (GeometryUtil.SectionArray[index].Flange == 0)//exterior flange
+						cut.Kind = GeometryUtil.StressCase.Member;
+					else if (GeometryUtil.SectionArray[index].Flange == 1)//interior flange
+						cut.Kind = GeometryUtil.StressCase.InteriorMember;
 					break;
-				case GeometryUtil.StressCase.Case4://break
+				case GeometryUtil.StressCase.Break://break
 					basePoint = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 
 					// Break planes are perpendicular to the member. Direction is the anchor
 					// itself, not a line intersection.
-					cut.Point = GeometryUtil.SectionArray[member].Centroid;
+					cut.Point = GeometryUtil.SectionArray[member].AxisDirection;
 
 					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
 
-					cut.Stress = GeometryUtil.StressCase.Case4;
+					cut.Kind = GeometryUtil.StressCase.Break;
 					cut.Direction = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 					break;
 			}
@@ -1790,19 +1791,19 @@ namespace App.Drawing
 		}
 
 		/// <summary>
-		/// Moves the cut point along Centroid by the reach (Component3, or Component8 for
+		/// Moves the cut point along AxisDirection by the reach (Component3, or Component8 for
 		/// stringers). Side is +1 or −1. The plane normal is kept and d is recomputed. The offset
-		/// cut has a default Stress, so it is not treated as a stringer afterwards.
+		/// cut has a default Kind, so it is not treated as a stringer afterwards.
 		/// </summary>
 		private static GeometryUtil.CrossSectionCut OffsetCut(GeometryUtil.CrossSectionCut cut, int member, int side)//shift a cut along the member by the flange reach
 		{
 			double offset = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component3);
-			if (cut.Stress == GeometryUtil.StressCase.Case3)
+			if (cut.Kind == GeometryUtil.StressCase.Continuous)
 				offset = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component8);
 
 			GeometryUtil.CrossSectionCut shifted = new GeometryUtil.CrossSectionCut()
 			{
-				Direction = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].Centroid, offset), side)),
+				Direction = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, offset), side)),
 				Point = cut.Point
 			};
 			shifted.Length = -(shifted.Point.X * shifted.Direction.X + shifted.Point.Y * shifted.Direction.Y + shifted.Point.Z * shifted.Direction.Z);
@@ -1831,9 +1832,9 @@ namespace App.Drawing
 			across = across.Normalized();
 
 			// The half width is divided by the overlap between the cut's cross direction and
-			// Origin, which widens it for skewed cuts. For example, a width of 300 and an overlap
+			// WidthDirection, which widens it for skewed cuts. For example, a width of 300 and an overlap
 			// of 0.5 give 300 rather than 150.
-			double overlap = GeometryUtil.ProjectedOverlap(across, GeometryUtil.SectionArray[member].Origin, new Vector3(0.0, 0.0, 1.0));
+			double overlap = GeometryUtil.ProjectedOverlap(across, GeometryUtil.SectionArray[member].WidthDirection, new Vector3(0.0, 0.0, 1.0));
 
 			//half width along the cut
 			double halfWidth = GeometryUtil.SectionArray[member].Width / 2.0 / overlap;
@@ -1842,7 +1843,7 @@ namespace App.Drawing
 			Vector3 plusFace = ProjectOntoGirder(member, Vector3.Add(center, Vector3.Multiply(across, halfWidth)), 0, 0);
 			Vector3 minusFace = ProjectOntoGirder(member, Vector3.Subtract(center, Vector3.Multiply(across, halfWidth)), 0, 0);
 
-			Vector3 depthDirection = cut.Point.Cross(GeometryUtil.SectionArray[member].Origin).Normalized();
+			Vector3 depthDirection = cut.Point.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
 
 			GeometryUtil.LimitStateKind bottomKind = GeometryUtil.LimitStateKind.Point1;
 			GeometryUtil.LimitStateKind topKind = GeometryUtil.LimitStateKind.Point2;
@@ -1853,25 +1854,25 @@ namespace App.Drawing
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point3;
 				topKind = GeometryUtil.LimitStateKind.Point4;
-				if (cut.Stress == GeometryUtil.StressCase.Case3)
+				if (cut.Kind == GeometryUtil.StressCase.Continuous)
 				{
 					bottomKind = GeometryUtil.LimitStateKind.Point9;
 					topKind = GeometryUtil.LimitStateKind.Point10;
 				}
-				if (GeometryUtil.SectionArray[member].IsComposite == 1)
+				if (GeometryUtil.SectionArray[member].IsCantilever == 1)
 				{
 					bottomKind = GeometryUtil.LimitStateKind.Point9;
 					topKind = GeometryUtil.LimitStateKind.Point10;
 				}
 			}
-			else if (cut.Stress == GeometryUtil.StressCase.Case3)
+			else if (cut.Kind == GeometryUtil.StressCase.Continuous)
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point7;
 				topKind = GeometryUtil.LimitStateKind.Point8;
 			}
-			else if (GeometryUtil.SectionArray[member].Variant == 1)//interior flange
+			else if (GeometryUtil.SectionArray[member].Flange == 1)//interior flange
 			{
-				if (GeometryUtil.SectionArray[member].LoadMode == 1)
+				if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)
 				{
 					if (innerFace)
 					{
@@ -1890,7 +1891,7 @@ namespace App.Drawing
 					topKind = GeometryUtil.LimitStateKind.Point6;
 				}
 			}
-			else if (GeometryUtil.SectionArray[member].LoadMode == 1)//exterior flanges on multi-beam bridges
+			else if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)//exterior flanges on multi-beam bridges
 			{
 				if (innerFace)
 				{
@@ -1903,7 +1904,7 @@ namespace App.Drawing
 					topKind = GeometryUtil.LimitStateKind.Point12;
 				}
 			}
-			else if (GeometryUtil.SectionArray[member].IsComposite == 1)//cantilevers
+			else if (GeometryUtil.SectionArray[member].IsCantilever == 1)//cantilevers
 			{
 				bottomKind = GeometryUtil.LimitStateKind.Point7;
 				topKind = GeometryUtil.LimitStateKind.Point8;
@@ -1911,10 +1912,10 @@ namespace App.Drawing
 
 			int girder = member;
 			//on merged multi-beam exterior flanges use the girder the cut lies on
-			if (GeometryUtil.SectionArray[member].LoadMode == 1 && GeometryUtil.SectionArray[member].Variant == 0 && GeometryUtil.SectionArray[member].Stages.Count > 1)
+			if (GeometryUtil.SectionArray[member].IsMultiBeam == 1 && GeometryUtil.SectionArray[member].Flange == 0 && GeometryUtil.SectionArray[member].MergedMembers.Count > 1)
 				girder = FindStageGirder(member, cut);
 
-			double cosine = MathWrapper.CosineOfTilt(GeometryUtil.SectionArray[girder].CentroidDepth());
+			double cosine = MathWrapper.CosineOfTilt(GeometryUtil.SectionArray[girder].TiltAngle());
 			// Both offsets are divided by the tilt cosine. For example, Depth 400 with a top
 			// capacity of 50 at cosine 0.8 gives a top offset of 437.5.
 			double bottomOffset = GeometryUtil.SectionArray[girder].CapacityFor(bottomKind) / cosine;
@@ -2133,14 +2134,14 @@ namespace App.Drawing
 
 		/// <summary>
 		/// Maps the nine nodes into 2D: X is the distance from a vertical plane through node 0
-		/// normal to the plan direction of Centroid, and Y is the distance from the horizontal
+		/// normal to the plan direction of AxisDirection, and Y is the distance from the horizontal
 		/// plane through node 0. Returns false if any back corner does not lie beyond its front
 		/// corner in X, or any bottom corner is not below its top corner in Y. The caller then
 		/// drops the segment.
 		/// </summary>
 		private static bool RotateIntoPlane(int member, Vector3[] nodes, ref Vector3[] rotated)//accepts 9 points and rotates them into the plane of the girder
 		{
-			Vector3 normal = GeometryUtil.SectionArray[member].Centroid;
+			Vector3 normal = GeometryUtil.SectionArray[member].AxisDirection;
 			normal = new Vector3(normal.X, normal.Y, 0.0);//2d
 			normal = normal.Normalized();
 
@@ -2184,7 +2185,7 @@ namespace App.Drawing
 		/// <summary>
 		/// Picks the stage girder under the cut by counting the junction breaks before it. Cuts
 		/// within 0.01 of a junction count as before it, except front break cuts (Index 1), which
-		/// take the following stage. The stage index can reach Stages.Count only if there are more
+		/// take the following stage. The stage index can reach MergedMembers.Count only if there are more
 		/// breaks than stages − 1.
 		/// </summary>
 		private static int FindStageGirder(int member, GeometryUtil.CrossSectionCut cut)//find the merged girder that a cut lies on for multi-beam bridges
@@ -2193,7 +2194,7 @@ namespace App.Drawing
 			List<double> breakDistances = new List<double>();
 			for (int i = 0; i < GeometryUtil.SectionArray[member].Placements.Count; i++)
 			{
-				if (GeometryUtil.SectionArray[member].Placements[i].Stress == GeometryUtil.StressCase.Case4)
+				if (GeometryUtil.SectionArray[member].Placements[i].Kind == GeometryUtil.StressCase.Break)
 				{
 					breakDistances.Add(GeometryUtil.SectionArray[member].TopPoint.DistanceTo(GeometryUtil.SectionArray[member].Placements[i].Anchor));
 				}
@@ -2207,7 +2208,7 @@ namespace App.Drawing
 			{
 				if (cutDistance < breakDistances[i] || MathWrapper.AbsoluteValue(cutDistance - breakDistances[i]) < 0.01)//closer or within 0.01 inches
 				{
-					if (cut.Stress == GeometryUtil.StressCase.Case4)
+					if (cut.Kind == GeometryUtil.StressCase.Break)
 					{
 						if (cut.Index == -1)
 						{
@@ -2228,7 +2229,7 @@ namespace App.Drawing
 				}
 			}
 
-			return GeometryUtil.SectionArray[member].Stages[stage];
+			return GeometryUtil.SectionArray[member].MergedMembers[stage];
 		}
 
 		/// <summary>
@@ -2269,15 +2270,15 @@ namespace App.Drawing
 		}
 
 		/// <summary>
-		/// Two placements match when they share stress kind, StartIndex and an exact anchor, and
-		/// the second one is an end placement (EndIndex 0 or 1). A mid-span overlap (EndIndex 2)
+		/// Two placements match when they share stress kind, BraceEnd and an exact anchor, and
+		/// the second one is an end placement (MemberEnd 0 or 1). A mid-span overlap (MemberEnd 2)
 		/// never matches as the second argument.
 		/// </summary>
 		private static bool SameAnchor(GeometryUtil.SegmentPlacement first, GeometryUtil.SegmentPlacement second)//check if two breaks sit at the same place
 		{
-			if (first.Stress == second.Stress && first.StartIndex == second.StartIndex && SamePoint(first.Anchor, second.Anchor))
+			if (first.Kind == second.Kind && first.BraceEnd == second.BraceEnd && SamePoint(first.Anchor, second.Anchor))
 			{
-				switch (second.EndIndex)
+				switch (second.MemberEnd)
 				{
 					case 0:
 					case 1:
@@ -2291,21 +2292,21 @@ namespace App.Drawing
 
 		private static bool SamePlacement(GeometryUtil.SegmentPlacement first, GeometryUtil.SegmentPlacement second)//check if two breaks are identical
 		{
-			if (first.Stress == second.Stress && first.Index == second.Index && first.StartIndex == second.StartIndex && first.EndIndex == second.EndIndex && SamePoint(first.Anchor, second.Anchor))
+			if (first.Kind == second.Kind && first.Index == second.Index && first.BraceEnd == second.BraceEnd && first.MemberEnd == second.MemberEnd && SamePoint(first.Anchor, second.Anchor))
 				return true;
 
 			return false;
 		}
 
 		/// <summary>
-		/// Removes mid-span overlap placements (EndIndex 2) from member index when they sit exactly
+		/// Removes mid-span overlap placements (MemberEnd 2) from member index when they sit exactly
 		/// on an end placement of the same kind. The overlaps are read from part but removed from
 		/// SectionArray[index], so part must be that same entry.
 		/// </summary>
 		internal static void RemoveDuplicateContacts(GeometryUtil.GirderSection part, int index)//remove overlaps that match other breaks on the member
 		{
 			//collect the overlaps
-			List<GeometryUtil.SegmentPlacement> overlaps = part.Placements.Where(placement => placement.EndIndex == 2).ToList();
+			List<GeometryUtil.SegmentPlacement> overlaps = part.Placements.Where(placement => placement.MemberEnd == 2).ToList();
 
 			if (overlaps.Count() < 1)//no overlaps
 				return;
@@ -2317,7 +2318,7 @@ namespace App.Drawing
 				for (int j = 0; j < overlaps.Count(); j++)
 				{
 					// Overlaps compared with themselves never match, because SameAnchor rejects
-					// EndIndex 2 as the second argument.
+					// MemberEnd 2 as the second argument.
 					if (SameAnchor(overlaps[j], GeometryUtil.SectionArray[index].Placements[i]))
 					{
 						matches.Add(j);
@@ -2333,7 +2334,7 @@ namespace App.Drawing
 			//remove the matching overlaps
 			for (int i = GeometryUtil.SectionArray[index].Placements.Count() - 1; i >= 0; i--)
 			{
-				if (GeometryUtil.SectionArray[index].Placements[i].EndIndex == 2)
+				if (GeometryUtil.SectionArray[index].Placements[i].MemberEnd == 2)
 				{
 					for (int j = 0; j < overlaps.Count(); j++)
 					{
@@ -2357,17 +2358,17 @@ namespace App.Drawing
 		}
 
 		/// <summary>
-		/// Sorts only lists whose first placement is not an end-0 placement. Sorting by EndIndex
+		/// Sorts only lists whose first placement is not an end-0 placement. Sorting by MemberEnd
 		/// moves 0, then 1, then 2, but List.Sort is not stable, so the distance order within each
-		/// EndIndex value is not guaranteed to survive.
+		/// MemberEnd value is not guaranteed to survive.
 		/// </summary>
 		internal static void SortAllContacts()//sort the breaks of each member
 		{
 			for (int i = 0; i < GeometryUtil.SectionArray.Length; i++)
 			{
-				if (GeometryUtil.SectionArray[i].Placements.Count() >= 2 && GeometryUtil.SectionArray[i].Placements[0].EndIndex != 0)
+				if (GeometryUtil.SectionArray[i].Placements.Count() >= 2 && GeometryUtil.SectionArray[i].Placements[0].MemberEnd != 0)
 				{
-					GeometryUtil.SectionArray[i].Placements.Sort((x, y) => x.EndIndex - y.EndIndex);
+					GeometryUtil.SectionArray[i].Placements.Sort((x, y) => x.MemberEnd - y.MemberEnd);
 				}
 			}
 		}

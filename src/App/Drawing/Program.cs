@@ -44,7 +44,7 @@ namespace App.Drawing
 					// successful load.
 					try
 					{
-						if (!TrackFileReader.LoadSettingsFile())
+						if (!TrackFileReader.LoadModelFile())
 						{
 							Program.Helpers.ExitWithSettingsError(10);
 						}

@@ -9,10 +9,10 @@ namespace App.Drawing {
         const int FormatVersion = 1;
         internal const string SettingsFileName = "Settings.txt";
 
-        // Set by a successful LoadSettingsFile; the dialog's OK plans that model once.
+        // Set by a successful LoadModelFile; the dialog's OK plans that model once.
         internal static bool ModelLoaded;
 
-        internal static bool LoadSettingsFile() {
+        internal static bool LoadModelFile() {
 
             string fileName = EmbeddedStrings.ReadText4726x22();
             // The name is appended without a separator. This relies on Path.GetTempPath returning
@@ -71,7 +71,7 @@ namespace App.Drawing {
                         cols = TextHelper.SplitSegmentRow(lines[lineIndex], new char[] { ',' });
                         GeometryUtil.SectionArray[sectionIndex].Label = TextHelper.TrimText06(cols[0]);
                         TextHelper.TryParseInt03(TextHelper.TrimText07(cols[1]), out GeometryUtil.SectionArray[sectionIndex].Row);
-                        TextHelper.TryParseInt04(TextHelper.TrimText08(cols[2]), out GeometryUtil.SectionArray[sectionIndex].Variant);
+                        TextHelper.TryParseInt04(TextHelper.TrimText08(cols[2]), out GeometryUtil.SectionArray[sectionIndex].Flange);
                         GeometryUtil.SectionArray[sectionIndex].TopPoint = ParseVector(TextHelper.TrimText09(cols[3]), TextHelper.TrimText10(cols[4]), TextHelper.TrimText11(cols[5]));
                         GeometryUtil.SectionArray[sectionIndex].BottomPoint = ParseVector(TextHelper.TrimText12(cols[6]), TextHelper.TrimText13(cols[7]), TextHelper.TrimText14(cols[8]));
                         TextHelper.TryParseDouble02(TextHelper.TrimText15(cols[9]), out GeometryUtil.SectionArray[sectionIndex].Width);
@@ -79,16 +79,16 @@ namespace App.Drawing {
                         TextHelper.TryParseInt05(TextHelper.TrimText17(cols[11]), out GeometryUtil.SectionArray[sectionIndex].TopIndex);
                         TextHelper.TryParseInt06(TextHelper.TrimText18(cols[12]), out GeometryUtil.SectionArray[sectionIndex].BottomIndex);
                         TextHelper.TryParseInt07(TextHelper.TrimText19(cols[13]), out GeometryUtil.SectionArray[sectionIndex].PanelCount);
-                        TextHelper.TryParseInt08(TextHelper.TrimText20(cols[14]), out GeometryUtil.SectionArray[sectionIndex].LoadMode);
+                        TextHelper.TryParseInt08(TextHelper.TrimText20(cols[14]), out GeometryUtil.SectionArray[sectionIndex].IsMultiBeam);
                         TextHelper.TryParseDouble04(TextHelper.TrimText21(cols[15]), out GeometryUtil.SectionArray[sectionIndex].Eccentricity);
-                        TextHelper.TryParseInt09(TextHelper.TrimText22(cols[16]), out GeometryUtil.SectionArray[sectionIndex].IsComposite);
+                        TextHelper.TryParseInt09(TextHelper.TrimText22(cols[16]), out GeometryUtil.SectionArray[sectionIndex].IsCantilever);
                         GeometryUtil.SectionArray[sectionIndex].Offsets = new double[2];
                         TextHelper.TryParseDouble05(TextHelper.TrimText23(cols[17]), out GeometryUtil.SectionArray[sectionIndex].Offsets[0]);
                         TextHelper.TryParseDouble06(TextHelper.TrimText24(cols[18]), out GeometryUtil.SectionArray[sectionIndex].Offsets[1]);
                         GeometryUtil.SectionArray[sectionIndex].RebarCodes = new string[2, 4];
                         // Column 18 holds Offsets[1], so the codes start at column 19. Slot 0 of
                         // each side is never filled; codes go to [0,1..3] from columns 19–21 and
-                        // [1,1..3] from columns 22–24. Widths come from columns 25–26 and
+                        // [1,1..3] from columns 22–24. WidthChangeDistances come from columns 25–26 and
                         // DesignCode from 27, so a section row needs at least 28 fields.
                         int column = 18;
                         for (int side = 0; side <= 1; side++) {
@@ -98,30 +98,30 @@ namespace App.Drawing {
 
                             }
                         }
-                        GeometryUtil.SectionArray[sectionIndex].Widths = new double[2];
-                        for (int w = 0; w < GeometryUtil.SectionArray[sectionIndex].Widths.Length; w++) {
+                        GeometryUtil.SectionArray[sectionIndex].WidthChangeDistances = new double[2];
+                        for (int w = 0; w < GeometryUtil.SectionArray[sectionIndex].WidthChangeDistances.Length; w++) {
                             column++;
-                            double.TryParse(cols[column].Trim(), out GeometryUtil.SectionArray[sectionIndex].Widths[w]);
+                            double.TryParse(cols[column].Trim(), out GeometryUtil.SectionArray[sectionIndex].WidthChangeDistances[w]);
                         }
                         column++;
                         GeometryUtil.SectionArray[sectionIndex].DesignCode = cols[column].Trim();
 
-                        // Stages starts with only the section's own index. ResolveSegmentName
+                        // MergedMembers starts with only the section's own index. ResolveSegmentName
                         // searches stages only when this list holds more than one entry, so a
                         // section fresh from the file always resolves to its own Label.
-                        GeometryUtil.SectionArray[sectionIndex].Stages = new List<int> { sectionIndex };
-                        GeometryUtil.SectionArray[sectionIndex].StageCount = 0;
-                        // Centroid is the unit direction from TopPoint to BottomPoint. Origin and
-                        // Extent are built from it with cross products, so the three vectors form
+                        GeometryUtil.SectionArray[sectionIndex].MergedMembers = new List<int> { sectionIndex };
+                        GeometryUtil.SectionArray[sectionIndex].BracedEnds = 0;
+                        // AxisDirection is the unit direction from TopPoint to BottomPoint. WidthDirection and
+                        // DepthDirection are built from it with cross products, so the three vectors form
                         // a right-handed frame. When the section axis is parallel to Z, the cross
                         // product with (0,0,1) is the zero vector. Example: Top (0,0,0) and Bottom
-                        // (10,0,0) give Centroid (1,0,0), Origin (0,-1,0) and Extent (0,0,-1).
-                        GeometryUtil.SectionArray[sectionIndex].Centroid = Vector3.Subtract(GeometryUtil.SectionArray[sectionIndex].BottomPoint, GeometryUtil.SectionArray[sectionIndex].TopPoint).Normalized();
-                        GeometryUtil.SectionArray[sectionIndex].Origin = (GeometryUtil.SectionArray[sectionIndex].Centroid.Cross(new Vector3(0.0, 0.0, 1.0))).Normalized();
-                        GeometryUtil.SectionArray[sectionIndex].Extent = (GeometryUtil.SectionArray[sectionIndex].Centroid.Cross(GeometryUtil.SectionArray[sectionIndex].Origin)).Normalized();
+                        // (10,0,0) give AxisDirection (1,0,0), WidthDirection (0,-1,0) and DepthDirection (0,0,-1).
+                        GeometryUtil.SectionArray[sectionIndex].AxisDirection = Vector3.Subtract(GeometryUtil.SectionArray[sectionIndex].BottomPoint, GeometryUtil.SectionArray[sectionIndex].TopPoint).Normalized();
+                        GeometryUtil.SectionArray[sectionIndex].WidthDirection = (GeometryUtil.SectionArray[sectionIndex].AxisDirection.Cross(new Vector3(0.0, 0.0, 1.0))).Normalized();
+                        GeometryUtil.SectionArray[sectionIndex].DepthDirection = (GeometryUtil.SectionArray[sectionIndex].AxisDirection.Cross(GeometryUtil.SectionArray[sectionIndex].WidthDirection)).Normalized();
                         GeometryUtil.SectionArray[sectionIndex].Height = 0;
                         GeometryUtil.SectionArray[sectionIndex].Placements = new List<GeometryUtil.SegmentPlacement>();
-                        GeometryUtil.SectionArray[sectionIndex].SegmentCount = 0;
+                        GeometryUtil.SectionArray[sectionIndex].Status = 0;
                         GeometryUtil.SectionArray[sectionIndex].TopOutlines = new List<Vector3[]>();
                         GeometryUtil.SectionArray[sectionIndex].BottomOutlines = new List<Vector3[]>();
                         GeometryUtil.SectionArray[sectionIndex].TopGroups = new List<GeometryUtil.BoundaryLines>();
@@ -130,36 +130,36 @@ namespace App.Drawing {
                 }
                 else if (tag == EmbeddedStrings.ReadText3692x12()) {
                     int.TryParse(cols[1].Trim(), out count);
-                    GeometryUtil.ProfileArray = new GeometryUtil.GirderProfile[count];
+                    GeometryUtil.BraceArray = new GeometryUtil.GirderProfile[count];
 
-                    for (int profileIndex = 0; profileIndex < GeometryUtil.ProfileArray.Length; profileIndex++) {
+                    for (int profileIndex = 0; profileIndex < GeometryUtil.BraceArray.Length; profileIndex++) {
                         lineIndex++;
                         cols = lines[lineIndex].Split(',');
-                        GeometryUtil.ProfileArray[profileIndex].Name = cols[0].Trim();
-                        int.TryParse(cols[1].Trim(), out GeometryUtil.ProfileArray[profileIndex].Rows);
-                        int.TryParse(cols[2].Trim(), out GeometryUtil.ProfileArray[profileIndex].Columns);
+                        GeometryUtil.BraceArray[profileIndex].Name = cols[0].Trim();
+                        int.TryParse(cols[1].Trim(), out GeometryUtil.BraceArray[profileIndex].FirstRow);
+                        int.TryParse(cols[2].Trim(), out GeometryUtil.BraceArray[profileIndex].LastRow);
 
-                        GeometryUtil.ProfileArray[profileIndex].Start = ParseVector(cols[3].Trim(), cols[4].Trim(), cols[5].Trim());
-                        GeometryUtil.ProfileArray[profileIndex].End = ParseVector(cols[6].Trim(), cols[7].Trim(), cols[8].Trim());
+                        GeometryUtil.BraceArray[profileIndex].Start = ParseVector(cols[3].Trim(), cols[4].Trim(), cols[5].Trim());
+                        GeometryUtil.BraceArray[profileIndex].End = ParseVector(cols[6].Trim(), cols[7].Trim(), cols[8].Trim());
 
-                        int.TryParse(cols[9].Trim(), out GeometryUtil.ProfileArray[profileIndex].Kind);
-                        double.TryParse(cols[10].Trim(), out GeometryUtil.ProfileArray[profileIndex].ProfileWidth);
-                        double.TryParse(cols[11].Trim(), out GeometryUtil.ProfileArray[profileIndex].ProfileHeight);
-                        double.TryParse(cols[12].Trim(), out GeometryUtil.ProfileArray[profileIndex].Thickness);
-                        int.TryParse(cols[13].Trim(), out GeometryUtil.ProfileArray[profileIndex].Layers);
+                        int.TryParse(cols[9].Trim(), out GeometryUtil.BraceArray[profileIndex].ChordType);
+                        double.TryParse(cols[10].Trim(), out GeometryUtil.BraceArray[profileIndex].ProfileWidth);
+                        double.TryParse(cols[11].Trim(), out GeometryUtil.BraceArray[profileIndex].ProfileHeight);
+                        double.TryParse(cols[12].Trim(), out GeometryUtil.BraceArray[profileIndex].Thickness);
+                        int.TryParse(cols[13].Trim(), out GeometryUtil.BraceArray[profileIndex].IsTapered);
 
-                        // Center points from End toward Start. This is the opposite order from a
-                        // section's Centroid, which is Bottom minus Top.
-                        GeometryUtil.ProfileArray[profileIndex].Center = (Vector3.Subtract(GeometryUtil.ProfileArray[profileIndex].Start, GeometryUtil.ProfileArray[profileIndex].End)).Normalized();
+                        // AxisDirection points from End toward Start. This is the opposite order from a
+                        // section's AxisDirection, which is Bottom minus Top.
+                        GeometryUtil.BraceArray[profileIndex].AxisDirection = (Vector3.Subtract(GeometryUtil.BraceArray[profileIndex].Start, GeometryUtil.BraceArray[profileIndex].End)).Normalized();
 
-                        GeometryUtil.ProfileArray[profileIndex].Corners = new List<Vector3>();
-                        GeometryUtil.ProfileArray[profileIndex].Edges = new List<Vector3>();
+                        GeometryUtil.BraceArray[profileIndex].StartCorners = new List<Vector3>();
+                        GeometryUtil.BraceArray[profileIndex].EndCorners = new List<Vector3>();
 
-                        // Kind 1 leaves Corners and Edges empty. Every other Kind gets exactly
+                        // ChordType 1 leaves StartCorners and EndCorners empty. Every other ChordType gets exactly
                         // four corners at each end, at the same list index in both lists.
-                        if (GeometryUtil.ProfileArray[profileIndex].Kind != 1) {
-                            double halfWidth = GeometryUtil.ProfileArray[profileIndex].ProfileWidth / 2.0;
-                            double halfHeight = GeometryUtil.ProfileArray[profileIndex].ProfileHeight / 2.0;
+                        if (GeometryUtil.BraceArray[profileIndex].ChordType != 1) {
+                            double halfWidth = GeometryUtil.BraceArray[profileIndex].ProfileWidth / 2.0;
+                            double halfHeight = GeometryUtil.BraceArray[profileIndex].ProfileHeight / 2.0;
                             // Corners are taken in the order (-,-), (+,-), (+,+), (-,+), which is
                             // counter-clockwise in the XY plane before rotation.
                             for (int corner = 0; corner < 4; corner++) {
@@ -191,17 +191,17 @@ namespace App.Drawing {
                                 // because Math.Cos and Math.Sin take radians. Example: width 2,
                                 // height 1 and angle 0 put corner 0 at (-1,-0.5). An angle of π/2
                                 // moves it to (0.5,-1).
-                                double rotatedX = localX * Math.Cos(GeometryUtil.ProfileArray[profileIndex].Thickness) - localY * Math.Sin(GeometryUtil.ProfileArray[profileIndex].Thickness);
-                                double rotatedY = localX * Math.Sin(GeometryUtil.ProfileArray[profileIndex].Thickness) + localY * Math.Cos(GeometryUtil.ProfileArray[profileIndex].Thickness);
+                                double rotatedX = localX * Math.Cos(GeometryUtil.BraceArray[profileIndex].Thickness) - localY * Math.Sin(GeometryUtil.BraceArray[profileIndex].Thickness);
+                                double rotatedY = localX * Math.Sin(GeometryUtil.BraceArray[profileIndex].Thickness) + localY * Math.Cos(GeometryUtil.BraceArray[profileIndex].Thickness);
 
                                 // The offset has no Z part, so the corner rectangles lie in
                                 // horizontal planes through Start and End whatever the profile
                                 // direction is.
-                                Vector3 startCorner = Vector3.Add(GeometryUtil.ProfileArray[profileIndex].Start, new Vector3(rotatedX, rotatedY, 0.0));
-                                Vector3 endCorner = Vector3.Add(GeometryUtil.ProfileArray[profileIndex].End, new Vector3(rotatedX, rotatedY, 0.0));
+                                Vector3 startCorner = Vector3.Add(GeometryUtil.BraceArray[profileIndex].Start, new Vector3(rotatedX, rotatedY, 0.0));
+                                Vector3 endCorner = Vector3.Add(GeometryUtil.BraceArray[profileIndex].End, new Vector3(rotatedX, rotatedY, 0.0));
 
-                                GeometryUtil.ProfileArray[profileIndex].Corners.Add(startCorner);
-                                GeometryUtil.ProfileArray[profileIndex].Edges.Add(endCorner);
+                                GeometryUtil.BraceArray[profileIndex].StartCorners.Add(startCorner);
+                                GeometryUtil.BraceArray[profileIndex].EndCorners.Add(endCorner);
                             }
                         }
 
@@ -209,19 +209,19 @@ namespace App.Drawing {
                 }
                 else if (tag == EmbeddedStrings.ReadText3324x20()) {
                     int.TryParse(cols[1].Trim(), out count);
-                    GeometryUtil.StrandArray = new GeometryUtil.StrandGroup[count];
+                    GeometryUtil.StringerArray = new GeometryUtil.StrandGroup[count];
 
-                    for (int strandIndex = 0; strandIndex < GeometryUtil.StrandArray.Length; strandIndex++) {
+                    for (int strandIndex = 0; strandIndex < GeometryUtil.StringerArray.Length; strandIndex++) {
                         lineIndex++;
                         cols = lines[lineIndex].Split(',');
-                        GeometryUtil.StrandArray[strandIndex].Label = cols[0].Trim();
+                        GeometryUtil.StringerArray[strandIndex].Label = cols[0].Trim();
 
-                        int.TryParse(cols[1].Trim(), out GeometryUtil.StrandArray[strandIndex].Count);
-                        double.TryParse(cols[2].Trim(), out GeometryUtil.StrandArray[strandIndex].Spacing);
+                        int.TryParse(cols[1].Trim(), out GeometryUtil.StringerArray[strandIndex].Row);
+                        double.TryParse(cols[2].Trim(), out GeometryUtil.StringerArray[strandIndex].Height);
                         int pointCount;
                         int.TryParse(cols[3].Trim(), out pointCount);
 
-                        GeometryUtil.StrandArray[strandIndex].Strands = new Vector3[pointCount];
+                        GeometryUtil.StringerArray[strandIndex].Outline = new Vector3[pointCount];
                         Vector3 sum = new Vector3(0.0, 0.0, 0.0);
                         for (int p = 0; p < pointCount; p++) {
                             // Each point takes three fields after the four header fields, so point
@@ -231,20 +231,20 @@ namespace App.Drawing {
                             int zCol = xCol + 2;
                             Vector3 point = ParseVector(cols[xCol].Trim(), cols[yCol].Trim(), cols[zCol].Trim());
 
-                            GeometryUtil.StrandArray[strandIndex].Strands[p] = point;
+                            GeometryUtil.StringerArray[strandIndex].Outline[p] = point;
                             sum = Vector3.Add(sum, point);
                         }
-                        // First is the mean of the points. Example: (0,0,0) and (2,4,0) give
+                        // BaseCenter is the mean of the points. Example: (0,0,0) and (2,4,0) give
                         // (1,2,0).
-                        GeometryUtil.StrandArray[strandIndex].First = Vector3.Divide(sum, pointCount);
+                        GeometryUtil.StringerArray[strandIndex].BaseCenter = Vector3.Divide(sum, pointCount);
 
-                        // Last lies Spacing units straight above First along Z.
-                        GeometryUtil.StrandArray[strandIndex].Last = Vector3.Add(GeometryUtil.StrandArray[strandIndex].First, Vector3.Multiply(new Vector3(0.0, 0.0, 1.0), GeometryUtil.StrandArray[strandIndex].Spacing));
+                        // TopCenter lies Height units straight above BaseCenter along Z.
+                        GeometryUtil.StringerArray[strandIndex].TopCenter = Vector3.Add(GeometryUtil.StringerArray[strandIndex].BaseCenter, Vector3.Multiply(new Vector3(0.0, 0.0, 1.0), GeometryUtil.StringerArray[strandIndex].Height));
                         for (int p = 0; p < pointCount; p++) {
-                            // StrandOffset becomes the largest distance from the mean point to any
+                            // HalfWidth becomes the largest distance from the mean point to any
                             // strand point. It starts from the value already in the field, which
                             // is 0 in a freshly allocated array.
-                            GeometryUtil.StrandArray[strandIndex].StrandOffset = Math.Max(GeometryUtil.StrandArray[strandIndex].StrandOffset, GeometryUtil.StrandArray[strandIndex].First.DistanceTo(GeometryUtil.StrandArray[strandIndex].Strands[p]));
+                            GeometryUtil.StringerArray[strandIndex].HalfWidth = Math.Max(GeometryUtil.StringerArray[strandIndex].HalfWidth, GeometryUtil.StringerArray[strandIndex].BaseCenter.DistanceTo(GeometryUtil.StringerArray[strandIndex].Outline[p]));
                         }
                     }
                 }
@@ -277,7 +277,7 @@ namespace App.Drawing {
 
         /// <summary>
         /// Hands the planned outlines back to the host: a text file in the temp folder under the
-        /// name LoadSettingsFile reads, in the same encoding, replacing any file there. One line
+        /// name LoadModelFile reads, in the same encoding, replacing any file there. One line
         /// per outline in a section's TopOutlines: the label of the outline's slot-0 node, then
         /// x,y,z of each node.
         /// </summary>
@@ -300,28 +300,28 @@ namespace App.Drawing {
             TextHelper.WriteTextFile(path, contents, TextHelper.GetEncodingOf(EmbeddedStrings.ReadText5182x18()));
         }
         /// <summary>
-        /// Picks the label of the stage a point falls in along the section axis. Joint placements
-        /// (StressCase.Case4) are taken in list order, and the n-th Joint maps to Stages[n]. The
-        /// first joint whose Anchor lies ahead of the point along Centroid, meaning a negative dot
-        /// product, decides the label. After the joints, BottomPoint acts as the last boundary. A
+        /// Picks the label of the stage a point falls in along the section axis. Break placements
+        /// are taken in list order, and the n-th Break maps to MergedMembers[n]. The
+        /// first break whose Anchor lies ahead of the point along AxisDirection, meaning a negative dot
+        /// product, decides the label. After the breaks, BottomPoint acts as the last boundary. A
         /// point past every boundary, or a section with one stage, gets the section's own Label.
         /// </summary>
         internal static string ResolveSegmentName(int sectionIndex, Vector3 point) {
-            if (GeometryUtil.SectionArray[sectionIndex].Stages.Count > 1) {
+            if (GeometryUtil.SectionArray[sectionIndex].MergedMembers.Count > 1) {
                 int stageIndex = 0;
                 for (int placementIndex = 0; placementIndex < GeometryUtil.SectionArray[sectionIndex].Placements.Count; placementIndex++) {
-                    if (GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Stress == GeometryUtil.StressCase.Case4) {
-                        if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Anchor).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].Centroid) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].Stages.Count) {
-                            int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
+                    if (GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Kind == GeometryUtil.StressCase.Break) {
+                        if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].Placements[placementIndex].Anchor).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].AxisDirection) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].MergedMembers.Count) {
+                            int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].MergedMembers[stageIndex];
                             return GeometryUtil.SectionArray[stageSectionIndex].Label;
                         }
-                        // The stage counter advances only on Joint placements, so other stress
-                        // cases do not shift the mapping to Stages.
+                        // The stage counter advances only on Break placements, so other placement
+                        // kinds do not shift the mapping to MergedMembers.
                         stageIndex++;
                     }
                 }
-                if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].BottomPoint).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].Centroid) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].Stages.Count) {
-                    int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].Stages[stageIndex];
+                if (Vector3.Subtract(point, GeometryUtil.SectionArray[sectionIndex].BottomPoint).Normalized().Dot(GeometryUtil.SectionArray[sectionIndex].AxisDirection) < 0.0 && stageIndex < GeometryUtil.SectionArray[sectionIndex].MergedMembers.Count) {
+                    int stageSectionIndex = GeometryUtil.SectionArray[sectionIndex].MergedMembers[stageIndex];
                     return GeometryUtil.SectionArray[stageSectionIndex].Label;
                 }
             }
@@ -476,16 +476,16 @@ namespace App.Drawing {
                     if (tag == EmbeddedStrings.ReadText496x6()) {
                         // These flags are true only when the value equals the one expected text.
                         // Any other value, including a blank one, sets them false.
-                        GeometryUtil.ActiveParameters.UseDeckLoad = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseWholeFlange = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == EmbeddedStrings.ReadText5372x12()) {
-                        GeometryUtil.ActiveParameters.UseHaunch = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.UseWholeFlangeAtEnds = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == EmbeddedStrings.ReadText5676x10()) {
-                        GeometryUtil.ActiveParameters.UseCreep = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.CheckExteriorInnerFace = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == EmbeddedStrings.ReadText6396x10()) {
-                        GeometryUtil.ActiveParameters.UseShrinkage = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
+                        GeometryUtil.ActiveParameters.CheckInteriorInnerFace = cols[1].Trim() == EmbeddedStrings.ReadText14x2();
                     }
                     else if (tag == EmbeddedStrings.ReadText824x4()) {
                         int mode;
@@ -499,7 +499,7 @@ namespace App.Drawing {
                     else if (tag == EmbeddedStrings.ReadText2974x8()) {
                         int value;
                         if (int.TryParse(cols[1].Trim(), out value)) {
-                            GeometryUtil.ActiveParameters.Mode = value;
+                            GeometryUtil.ActiveParameters.IncrementFlags = value;
                         }
                     }
                     else if (tag == EmbeddedStrings.ReadText626x8()) {
