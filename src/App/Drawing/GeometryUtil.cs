@@ -922,19 +922,19 @@ namespace App.Drawing
 
 		internal struct CrossSectionCut
 		{
-			internal Vector3 Point;
+			internal Vector3 Normal;
 
-			internal double Length;
+			internal double PlaneOffset;
 
-			internal Vector3 Direction;
+			internal Vector3 Crossing;
 
 			internal StressCase Kind;
 
 			internal int Index;
 
-			internal double Ratio;
+			internal double Distance;
 
-			internal int Flag;
+			internal int Position;
 		}
 
 		internal struct ReinforcementEntry

@@ -916,7 +916,7 @@ namespace App.Drawing
 					cuts.Add(endCut);
 
 					//grab the length of the member
-					GeometryUtil.SectionArray[member].Height = startCut.Direction.DistanceTo(endCut.Direction);
+					GeometryUtil.SectionArray[member].Height = startCut.Crossing.DistanceTo(endCut.Crossing);
 
 					//create inline points
 					for (int position = 1; position < GeometryUtil.SectionArray[member].Placements.Count - 1; position++)//check each brace/stringer on this member
@@ -926,15 +926,15 @@ namespace App.Drawing
 						for (int end = 0; end <= 1; end++)//check each end of the brace/stringer
 						{
 							GeometryUtil.CrossSectionCut cut = CreateCut(member, position, end);
-							// Flag −999 marks cuts that lie outside the member span, and these are
+							// Position −999 marks cuts that lie outside the member span, and these are
 							// dropped.
-							if (cut.Flag >= 0)//points without a position index are not real points
+							if (cut.Position >= 0)//points without a position index are not real points
 							{
 								bool inserted = false;
 								for (int i = 0; i < cuts.Count; i++)
 								{
 									//keep the nodes in ascending order along the member
-									if (cuts[i].Ratio > cut.Ratio)
+									if (cuts[i].Distance > cut.Distance)
 									{
 										inserted = true;
 										cuts.Insert(i, cut);
@@ -943,7 +943,7 @@ namespace App.Drawing
 								}
 								if (inserted == false)//place the node at the end of the list
 								{
-									// A cut with no larger Ratio is appended only if it is a back
+									// A cut with no larger Distance is appended only if it is a back
 									// cut. A front cut beyond every existing cut could not start a
 									// segment, so it is not added.
 									if (cut.Index == -1)
@@ -988,14 +988,14 @@ namespace App.Drawing
 					if (frontBraced)
 					{
 						//find the minimum front node
-						double frontMin = frontCuts.Select(cut => cut.Ratio).Min();
+						double frontMin = frontCuts.Select(cut => cut.Distance).Min();
 
 						double braceRatio = 0.0;
 						for (int i = 0; i < cuts.Count(); i++)
 						{
 							if (cuts[i].Index != -1 && cuts[i].Kind == GeometryUtil.StressCase.Continuous)
 							{
-								braceRatio = cuts[i].Ratio;
+								braceRatio = cuts[i].Distance;
 								break;
 							}
 						}
@@ -1006,7 +1006,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != -1 && cuts[i].Ratio < braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
+								if (cuts[i].Index != -1 && cuts[i].Distance < braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1016,14 +1016,14 @@ namespace App.Drawing
 					if (backBraced)
 					{
 						//find the maximum back node
-						double backMax = backCuts.Select(cut => cut.Ratio).Max();
+						double backMax = backCuts.Select(cut => cut.Distance).Max();
 
 						double braceRatio = 0.0;
 						for (int i = cuts.Count() - 1; i >= 0; i--)
 						{
 							if (cuts[i].Index != 1 && cuts[i].Kind == GeometryUtil.StressCase.Continuous)
 							{
-								braceRatio = cuts[i].Ratio;
+								braceRatio = cuts[i].Distance;
 								break;
 							}
 						}
@@ -1032,7 +1032,7 @@ namespace App.Drawing
 						{
 							for (int i = cuts.Count() - 1; i >= 0; i--)
 							{
-								if (cuts[i].Index != 1 && cuts[i].Ratio > braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
+								if (cuts[i].Index != 1 && cuts[i].Distance > braceRatio && cuts[i].Kind == GeometryUtil.StressCase.Member)
 									cuts.RemoveAt(i);
 							}
 						}
@@ -1134,18 +1134,18 @@ namespace App.Drawing
 
 						for (int side = 0; side <= 1; side++)
 						{
-							// Flag holds the placement position, so the web point is that
+							// Position holds the placement position, so the web point is that
 							// placement's anchor, not the cut's intersection point.
-							int position = groups[groupIndex][side][0].Flag;
+							int position = groups[groupIndex][side][0].Position;
 							Vector3 web = GeometryUtil.SectionArray[member].Placements[position].Anchor;
-							Vector3 depthDirection = groups[groupIndex][side][0].Point.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
+							Vector3 depthDirection = groups[groupIndex][side][0].Normal.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
 							double cosine = MathWrapper.CosineOfAngle(GeometryUtil.SectionArray[member].TiltAngle());
 							// The flange point is the web point moved by Depth / cos(tilt) across
 							// the cut plane.
 							Vector3 flange = Vector3.Add(web, Vector3.Divide(Vector3.Multiply(depthDirection, GeometryUtil.SectionArray[member].Depth), cosine));
 
 							//get the local axis of the member segment
-							Vector3 cutNormal = groups[groupIndex][side][0].Point;
+							Vector3 cutNormal = groups[groupIndex][side][0].Normal;
 							// The offset is half the member width, horizontal and perpendicular to
 							// the cut normal. Subtracting it gives the "positive" side and adding
 							// it gives the "negative" side.
@@ -1335,7 +1335,7 @@ namespace App.Drawing
 											for (int i = 0; i < groups[groupIndex][otherSide].Count; i++)
 											{
 												double otherLength = GeometryUtil.SectionArray[member].StressCapacity(groups[groupIndex][otherSide][i].Kind);
-												if (groups[groupIndex][side][0].Direction.DistanceTo(groups[groupIndex][otherSide][i].Direction) <= reach + otherLength)
+												if (groups[groupIndex][side][0].Crossing.DistanceTo(groups[groupIndex][otherSide][i].Crossing) <= reach + otherLength)
 												{
 													wholeFlange = false;
 													break;
@@ -1448,7 +1448,7 @@ namespace App.Drawing
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
 																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[earlier][side][k].Kind);
 
-																	double gap = groups[earlier][side][k].Direction.DistanceTo(groups[groupIndex][side][cutIndex].Direction);
+																	double gap = groups[earlier][side][k].Crossing.DistanceTo(groups[groupIndex][side][cutIndex].Crossing);
 
 																	braceShift = braceShift - gap;
 																	innerShift = innerShift - gap;
@@ -1472,7 +1472,7 @@ namespace App.Drawing
 																	braceShift = GeometryUtil.SectionArray[member].ComponentCapacity(GeometryUtil.ComponentKind.Component9);
 																	innerShift = GeometryUtil.SectionArray[member].StressCapacity(groups[later][side][k].Kind);
 
-																	double gap = groups[later][side][k].Direction.DistanceTo(groups[groupIndex][side][cutIndex].Direction);
+																	double gap = groups[later][side][k].Crossing.DistanceTo(groups[groupIndex][side][cutIndex].Crossing);
 
 																	braceShift = braceShift - gap;
 																	innerShift = innerShift - gap;
@@ -1577,9 +1577,9 @@ namespace App.Drawing
 		}
 
 		/// <summary>
-		/// Builds the cutting plane at a placement. Point is its unit normal, flipped to face along
-		/// AxisDirection, and Length is the plane constant d. Direction is where the plane meets the
-		/// member line, and Ratio is the distance of Direction from TopPoint. Index is −1 for end 0
+		/// Builds the cutting plane at a placement. Normal is its unit normal, flipped to face along
+		/// AxisDirection, and PlaneOffset is the plane constant d. Crossing is where the plane meets the
+		/// member line, and Distance is the distance of Crossing from TopPoint. Index is −1 for end 0
 		/// and 1 otherwise.
 		/// </summary>
 		private static GeometryUtil.CrossSectionCut CreateCut(int member, int position, int end) //send in a member and a break index - 0 or 1 for an end
@@ -1661,14 +1661,14 @@ namespace App.Drawing
 					}
 
 					//normal vector of the cutting plane
-					cut.Point = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
-						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
-					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
+					cut.Normal = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
+					if (cut.Normal.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
+						cut.Normal = Vector3.Negate(cut.Normal);//flip the normal so that it is the correct direction
+					cut.PlaneOffset = -(cut.Normal.X * basePoint.X + cut.Normal.Y * basePoint.Y + cut.Normal.Z * basePoint.Z);
 
 					//intersect the plane with the member
-					cut.Direction = new Vector3(0.0, 0.0, 0.0);
-					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
+					cut.Crossing = new Vector3(0.0, 0.0, 0.0);
+					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Normal.X, cut.Normal.Y, cut.Normal.Z, cut.PlaneOffset, out cut.Crossing);
 
 					cut.Kind = GeometryUtil.StressCase.Continuous;
 					break;
@@ -1712,14 +1712,14 @@ namespace App.Drawing
 					sidePoint = Vector3.Add(basePoint, GeometryUtil.SectionArray[member].WidthDirection);
 
 					//normal vector of the cutting plane
-					cut.Point = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
-						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
-					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
+					cut.Normal = Vector3.Subtract(sidePoint, basePoint).Cross(Vector3.Subtract(upPoint, basePoint)).Normalized();
+					if (cut.Normal.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
+						cut.Normal = Vector3.Negate(cut.Normal);//flip the normal so that it is the correct direction
+					cut.PlaneOffset = -(cut.Normal.X * basePoint.X + cut.Normal.Y * basePoint.Y + cut.Normal.Z * basePoint.Z);
 
 					//intersect the plane with the member
-					cut.Direction = new Vector3(0.0, 0.0, 0.0);
-					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
+					cut.Crossing = new Vector3(0.0, 0.0, 0.0);
+					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Normal.X, cut.Normal.Y, cut.Normal.Z, cut.PlaneOffset, out cut.Crossing);
 
 					cut.Kind = GeometryUtil.StressCase.Brace;
 					// Cuts from braces on cantilever members, or from tapered braces, are reported
@@ -1742,14 +1742,14 @@ namespace App.Drawing
 						basePoint = minusSide;
 
 					//normal vector of the cutting plane
-					cut.Point = GeometryUtil.SectionArray[index].WidthDirection;
-					if (cut.Point.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
-						cut.Point = Vector3.Negate(cut.Point);//flip the normal so that it is the correct direction
-					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
+					cut.Normal = GeometryUtil.SectionArray[index].WidthDirection;
+					if (cut.Normal.Dot(GeometryUtil.SectionArray[member].AxisDirection) < 0.0)
+						cut.Normal = Vector3.Negate(cut.Normal);//flip the normal so that it is the correct direction
+					cut.PlaneOffset = -(cut.Normal.X * basePoint.X + cut.Normal.Y * basePoint.Y + cut.Normal.Z * basePoint.Z);
 
 					//intersect the plane with the member
-					cut.Direction = new Vector3(0.0, 0.0, 0.0);
-					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point.X, cut.Point.Y, cut.Point.Z, cut.Length, out cut.Direction);
+					cut.Crossing = new Vector3(0.0, 0.0, 0.0);
+					GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Normal.X, cut.Normal.Y, cut.Normal.Z, cut.PlaneOffset, out cut.Crossing);
 
 					// A crossing member with a Flange other than 0 or 1 keeps the default Kind
 					// value.
@@ -1761,31 +1761,31 @@ namespace App.Drawing
 				case GeometryUtil.StressCase.Break://break
 					basePoint = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 
-					// Break planes are perpendicular to the member. Direction is the anchor
+					// Break planes are perpendicular to the member. Crossing is the anchor
 					// itself, not a line intersection.
-					cut.Point = GeometryUtil.SectionArray[member].AxisDirection;
+					cut.Normal = GeometryUtil.SectionArray[member].AxisDirection;
 
-					cut.Length = -(cut.Point.X * basePoint.X + cut.Point.Y * basePoint.Y + cut.Point.Z * basePoint.Z);
+					cut.PlaneOffset = -(cut.Normal.X * basePoint.X + cut.Normal.Y * basePoint.Y + cut.Normal.Z * basePoint.Z);
 
 					cut.Kind = GeometryUtil.StressCase.Break;
-					cut.Direction = GeometryUtil.SectionArray[member].Placements[position].Anchor;
+					cut.Crossing = GeometryUtil.SectionArray[member].Placements[position].Anchor;
 					break;
 			}
 
 			//distance from the start of the member
-			cut.Ratio = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(cut.Direction);
+			cut.Distance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(cut.Crossing);
 
 			//reject cuts that lie outside the member
-			Vector3 toStart = Vector3.Subtract(GeometryUtil.SectionArray[member].TopPoint, cut.Direction).Normalized();
-			Vector3 toEnd = Vector3.Subtract(GeometryUtil.SectionArray[member].BottomPoint, cut.Direction).Normalized();
-			// End placements always keep their position as Flag, even when their plane meets the
+			Vector3 toStart = Vector3.Subtract(GeometryUtil.SectionArray[member].TopPoint, cut.Crossing).Normalized();
+			Vector3 toEnd = Vector3.Subtract(GeometryUtil.SectionArray[member].BottomPoint, cut.Crossing).Normalized();
+			// End placements always keep their placement position as Position, even when their plane meets the
 			// member line beyond an end.
 			if (position == 0 || position == GeometryUtil.SectionArray[member].Placements.Count - 1)//don't delete ends
-				cut.Flag = position;
+				cut.Position = position;
 			else if (toStart.Dot(toEnd) >= 0)
-				cut.Flag = -999;//the calling loop rejects these
+				cut.Position = -999;//the calling loop rejects these
 			else
-				cut.Flag = position;
+				cut.Position = position;
 
 			return cut;
 		}
@@ -1803,10 +1803,10 @@ namespace App.Drawing
 
 			GeometryUtil.CrossSectionCut shifted = new GeometryUtil.CrossSectionCut()
 			{
-				Direction = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, offset), side)),
-				Point = cut.Point
+				Crossing = Vector3.Add(cut.Crossing, Vector3.Multiply(Vector3.Multiply(GeometryUtil.SectionArray[member].AxisDirection, offset), side)),
+				Normal = cut.Normal
 			};
-			shifted.Length = -(shifted.Point.X * shifted.Direction.X + shifted.Point.Y * shifted.Direction.Y + shifted.Point.Z * shifted.Direction.Z);
+			shifted.PlaneOffset = -(shifted.Normal.X * shifted.Crossing.X + shifted.Normal.Y * shifted.Crossing.Y + shifted.Normal.Z * shifted.Crossing.Z);
 
 			return shifted;
 		}
@@ -1819,16 +1819,16 @@ namespace App.Drawing
 		private static Vector3 BuildFlangeNodes(int member, int side, GeometryUtil.CrossSectionCut cut, double offset, bool wholeFlangeEnd, ref Vector3[] nodes, bool innerFace = false)
 		{
 			//find the plane point
-			Vector3 planePoint = Vector3.Add(cut.Direction, Vector3.Multiply(Vector3.Multiply(cut.Point, side), offset));
+			Vector3 planePoint = Vector3.Add(cut.Crossing, Vector3.Multiply(Vector3.Multiply(cut.Normal, side), offset));
 
-			double planeOffset = -cut.Point.Dot(planePoint);
+			double planeOffset = -cut.Normal.Dot(planePoint);
 
 			//intersect the plane with the member
 			Vector3 center;
-			GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Point, planeOffset, out center);
+			GeometryUtil.PlaneLineIntersection(GeometryUtil.SectionArray[member].TopPoint, GeometryUtil.SectionArray[member].BottomPoint, cut.Normal, planeOffset, out center);
 
 			//direction across the flange
-			Vector3 across = cut.Point.Cross(new Vector3(0.0, 0.0, 1.0));
+			Vector3 across = cut.Normal.Cross(new Vector3(0.0, 0.0, 1.0));
 			across = across.Normalized();
 
 			// The half width is divided by the overlap between the cut's cross direction and
@@ -1843,7 +1843,7 @@ namespace App.Drawing
 			Vector3 plusFace = ProjectOntoGirder(member, Vector3.Add(center, Vector3.Multiply(across, halfWidth)), 0, 0);
 			Vector3 minusFace = ProjectOntoGirder(member, Vector3.Subtract(center, Vector3.Multiply(across, halfWidth)), 0, 0);
 
-			Vector3 depthDirection = cut.Point.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
+			Vector3 depthDirection = cut.Normal.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
 
 			GeometryUtil.LimitStateKind bottomKind = GeometryUtil.LimitStateKind.Point1;
 			GeometryUtil.LimitStateKind topKind = GeometryUtil.LimitStateKind.Point2;
@@ -2200,7 +2200,7 @@ namespace App.Drawing
 				}
 			}
 
-			double cutDistance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(cut.Direction);
+			double cutDistance = GeometryUtil.SectionArray[member].TopPoint.DistanceTo(cut.Crossing);
 
 			//find the first junction beyond the cut
 			int stage = breakDistances.Count;
@@ -2255,7 +2255,7 @@ namespace App.Drawing
 		{
 			// All comparisons are exact floating-point equality, so values that differ by any
 			// rounding count as different cuts.
-			if (first.Ratio == second.Ratio && first.Length == second.Length && SamePoint(first.Point, second.Point) && SamePoint(first.Direction, second.Direction))
+			if (first.Distance == second.Distance && first.PlaneOffset == second.PlaneOffset && SamePoint(first.Normal, second.Normal) && SamePoint(first.Crossing, second.Crossing))
 				return true;
 
 			return false;
