@@ -87,9 +87,9 @@ namespace App.Drawing.Tests
                 AssertPoint(10000, y, 1000, parts[2].Anchor);
                 // Brace planes lie half the brace width (100) past the brace, and the flange segment
                 // starts Component1's capacity (max(500 * 0.2, 150)) beyond them.
-                Assert.Equal(2, SectionArray[g].TopOutlines.Count);
-                AssertOutline(SectionArray[g].TopOutlines[0], 250, 4750, y);
-                AssertOutline(SectionArray[g].TopOutlines[1], 5250, 9750, y);
+                Assert.Equal(2, SectionArray[g].SegmentNodes.Count);
+                AssertOutline(SectionArray[g].SegmentNodes[0], 250, 4750, y);
+                AssertOutline(SectionArray[g].SegmentNodes[1], 5250, 9750, y);
             }
         }
 
@@ -225,7 +225,7 @@ namespace App.Drawing.Tests
             PathPlanner.PlaceParts();
             PathPlanner.DeduplicateAllParts();
             PathPlanner.BuildFootprints();
-            var outlines = SectionArray[0].TopOutlines;
+            var outlines = SectionArray[0].SegmentNodes;
             Assert.Equal(2, outlines.Count);
             // Each side of the junction at 5010 is cut Component21's capacity (80) away from it.
             Assert.Equal(new double[] { 250, 4930, 5090, 9750 }, outlines.SelectMany(n => new[] { n[1].X, n[5].X }));
@@ -262,7 +262,7 @@ namespace App.Drawing.Tests
             Assert.Equal(excluded.Count(c => c == '0'), PathPlanner.PlaceParts());
             PathPlanner.BuildFootprints();
             Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.Status)));
-            Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.TopOutlines.Count == 0 ? 1 : 0)));
+            Assert.Equal(excluded, string.Concat(SectionArray.Select(s => s.SegmentNodes.Count == 0 ? 1 : 0)));
         }
     }
 }

@@ -197,7 +197,7 @@ namespace App.Drawing.Tests
             string[] labels = { "G1", "G2" };
             for (int i = 0; i < SectionArray.Length; i++)
             {
-                expected.AddRange(SectionArray[i].TopOutlines.Select(nodes => labels[i] + string.Concat(nodes.Select(n => "," + n.X + "," + n.Y + "," + n.Z))));
+                expected.AddRange(SectionArray[i].SegmentNodes.Select(nodes => labels[i] + string.Concat(nodes.Select(n => "," + n.X + "," + n.Y + "," + n.Z))));
             }
             Assert.Equal(4, expected.Count);
             Assert.Equal(expected, File.ReadAllLines(ModelPath, Encoding.Default));

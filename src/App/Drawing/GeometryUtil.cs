@@ -58,13 +58,13 @@ namespace App.Drawing
 
 			internal int Status;
 
-			internal List<Vector3[]> TopOutlines;
+			internal List<Vector3[]> SegmentNodes;
 
-			internal List<Vector3[]> BottomOutlines;
+			internal List<Vector3[]> RotatedSegmentNodes;
 
-			internal List<BoundaryLines> TopGroups;
+			internal List<BoundaryLines> SegmentGroups;
 
-			internal List<BoundaryLines> BottomGroups;
+			internal List<BoundaryLines> InnerFaceGroups;
 
 			internal double CapacityFor(LimitStateKind kind)
 			{
@@ -566,21 +566,21 @@ namespace App.Drawing
 
 		internal struct BoundaryLines
 		{
-			internal Vector3[] OuterPolygon;
+			internal Vector3[] Nodes;
 
-			internal Vector3[] InnerPolygon;
+			internal Vector3[] RotatedNodes;
 
-			internal List<Vector3[]> OuterOutlines;
+			internal List<Vector3[]> Outlines;
 
-			internal List<Vector3[]> InnerOutlines;
+			internal List<Vector3[]> RotatedOutlines;
 
 			/// <summary>
 			/// The polygon arrays are left null. Only the outline lists are created.
 			/// </summary>
 			internal void Initialize()
 			{
-				this.OuterOutlines = new List<Vector3[]>();
-				this.InnerOutlines = new List<Vector3[]>();
+				this.Outlines = new List<Vector3[]>();
+				this.RotatedOutlines = new List<Vector3[]>();
 			}
 		}
 

@@ -1181,13 +1181,13 @@ namespace App.Drawing
 						RotateIntoPlane(member, outer, ref rotated);
 
 						//store results in this segment
-						outline.OuterPolygon = outer;
-						outline.InnerPolygon = rotated;
+						outline.Nodes = outer;
+						outline.RotatedNodes = rotated;
 
-						// TopGroups is appended once per group, so TopGroups[groupIndex] lines up
+						// SegmentGroups is appended once per group, so SegmentGroups[groupIndex] lines up
 						// with group indices only for this member's own list. AddSegment depends
 						// on that.
-						GeometryUtil.SectionArray[member].TopGroups.Add(outline);
+						GeometryUtil.SectionArray[member].SegmentGroups.Add(outline);
 					}
 
 					//decide whether to skip the unbraced length test
@@ -1953,33 +1953,33 @@ namespace App.Drawing
 				return;
 
 			// This overwrites slot 0 of the caller's array, which is stored by reference in
-			// TopOutlines.
+			// SegmentNodes.
 			nodes[0] = Vector3.Divide(Vector3.Add(start, end), 2.0);//mid node of the segment
 
 			Vector3[] rotated = new Vector3[nodes.Length];
 			if (!RotateIntoPlane(member, nodes, ref rotated))
 				return;//the segment doesn't fit in the plane
-			GeometryUtil.SectionArray[member].TopOutlines.Add(nodes);
-			GeometryUtil.SectionArray[member].BottomOutlines.Add(rotated);
+			GeometryUtil.SectionArray[member].SegmentNodes.Add(nodes);
+			GeometryUtil.SectionArray[member].RotatedSegmentNodes.Add(rotated);
 
 			Vector3[] outline = new Vector3[nodes.Length];
 			Vector3[] outlineRotated = new Vector3[nodes.Length];
 			//take the mid node from the group
-			outline[0] = GeometryUtil.SectionArray[member].TopGroups[group].OuterPolygon[0];
+			outline[0] = GeometryUtil.SectionArray[member].SegmentGroups[group].Nodes[0];
 			for (int i = 1; i < outline.Length; i++)
 			{
 				outline[i] = nodes[i];
 			}
 			RotateIntoPlane(member, outline, ref outlineRotated);
 
-			GeometryUtil.SectionArray[member].TopGroups[group].OuterOutlines.Add(outline);
-			GeometryUtil.SectionArray[member].TopGroups[group].InnerOutlines.Add(outlineRotated);
+			GeometryUtil.SectionArray[member].SegmentGroups[group].Outlines.Add(outline);
+			GeometryUtil.SectionArray[member].SegmentGroups[group].RotatedOutlines.Add(outlineRotated);
 		}
 
 		/// <summary>
 		/// Like AddSegment, but handles outer (faces[0]) and inner (faces[1]) node sets. If the
 		/// outer face covers the inner on all eight corners, only the outer outline is kept.
-		/// Otherwise the inner face goes into BottomGroups as its own segment.
+		/// Otherwise the inner face goes into InnerFaceGroups as its own segment.
 		/// </summary>
 		private static void AddMultiBeamSegment(int member, Vector3 start, Vector3 end, Vector3[] outerNodes, Vector3[] innerNodes, int group, bool[] faces)//store a flange segment for multi-beam bridges
 		{
@@ -2001,10 +2001,10 @@ namespace App.Drawing
 				outerFits = RotateIntoPlane(member, outerNodes, ref outerRotated);
 				if (outerFits)
 				{
-					GeometryUtil.SectionArray[member].TopOutlines.Add(outerNodes);
-					GeometryUtil.SectionArray[member].BottomOutlines.Add(outerRotated);
+					GeometryUtil.SectionArray[member].SegmentNodes.Add(outerNodes);
+					GeometryUtil.SectionArray[member].RotatedSegmentNodes.Add(outerRotated);
 
-					outline[0] = GeometryUtil.SectionArray[member].TopGroups[group].OuterPolygon[0];
+					outline[0] = GeometryUtil.SectionArray[member].SegmentGroups[group].Nodes[0];
 					for (int i = 1; i < outline.Length; i++)
 					{
 						outline[i] = outerNodes[i];
@@ -2075,42 +2075,42 @@ namespace App.Drawing
 					// so the inner face adds nothing.
 					if (matchedX == 8 && matchedY == 8)
 					{
-						GeometryUtil.SectionArray[member].TopGroups[group].OuterOutlines.Add(outline);//they match up so add in one of each
-						GeometryUtil.SectionArray[member].TopGroups[group].InnerOutlines.Add(outlineRotated);
+						GeometryUtil.SectionArray[member].SegmentGroups[group].Outlines.Add(outline);//they match up so add in one of each
+						GeometryUtil.SectionArray[member].SegmentGroups[group].RotatedOutlines.Add(outlineRotated);
 						return;
 					}
 
 					GeometryUtil.BoundaryLines lines = default(GeometryUtil.BoundaryLines);
 					lines.Initialize();
-					lines.OuterPolygon = innerNodes;
-					lines.InnerPolygon = innerRotated;
-					lines.OuterOutlines.Add(outerNodes);
-					lines.InnerOutlines.Add(outerRotated);
+					lines.Nodes = innerNodes;
+					lines.RotatedNodes = innerRotated;
+					lines.Outlines.Add(outerNodes);
+					lines.RotatedOutlines.Add(outerRotated);
 					Vector3[] innerOutline = new Vector3[innerNodes.Length];
 					Vector3[] innerOutlineRotated = new Vector3[innerNodes.Length];
 
-					innerOutline[0] = GeometryUtil.SectionArray[member].TopGroups[group].OuterPolygon[0];
+					innerOutline[0] = GeometryUtil.SectionArray[member].SegmentGroups[group].Nodes[0];
 					for (int i = 1; i < innerOutline.Length; i++)
 					{
 						innerOutline[i] = innerNodes[i];
 					}
 					RotateIntoPlane(member, innerOutline, ref innerOutlineRotated);
 
-					GeometryUtil.SectionArray[member].BottomGroups.Add(lines);//they don't match, so add a whole new segment
+					GeometryUtil.SectionArray[member].InnerFaceGroups.Add(lines);//they don't match, so add a whole new segment
 
-					GeometryUtil.SectionArray[member].TopGroups[group].OuterOutlines.Add(innerOutline);
-					GeometryUtil.SectionArray[member].TopGroups[group].InnerOutlines.Add(innerOutlineRotated);
+					GeometryUtil.SectionArray[member].SegmentGroups[group].Outlines.Add(innerOutline);
+					GeometryUtil.SectionArray[member].SegmentGroups[group].RotatedOutlines.Add(innerOutlineRotated);
 					return;
 				}
 
 				GeometryUtil.BoundaryLines innerLines = default(GeometryUtil.BoundaryLines);
 				innerLines.Initialize();
-				innerLines.OuterPolygon = innerNodes;
-				innerLines.InnerPolygon = innerRotated;
+				innerLines.Nodes = innerNodes;
+				innerLines.RotatedNodes = innerRotated;
 				Vector3[] segmentOutline = new Vector3[innerNodes.Length];
 				Vector3[] segmentOutlineRotated = new Vector3[innerNodes.Length];
 
-				segmentOutline[0] = GeometryUtil.SectionArray[member].TopGroups[group].OuterPolygon[0];
+				segmentOutline[0] = GeometryUtil.SectionArray[member].SegmentGroups[group].Nodes[0];
 				for (int i = 1; i < segmentOutline.Length; i++)
 				{
 					segmentOutline[i] = innerNodes[i];
@@ -2118,17 +2118,17 @@ namespace App.Drawing
 
 				RotateIntoPlane(member, segmentOutline, ref segmentOutlineRotated);
 
-				GeometryUtil.SectionArray[member].BottomGroups.Add(innerLines);
-				GeometryUtil.SectionArray[member].TopGroups[group].OuterOutlines.Add(segmentOutline);
-				GeometryUtil.SectionArray[member].TopGroups[group].InnerOutlines.Add(segmentOutlineRotated);
+				GeometryUtil.SectionArray[member].InnerFaceGroups.Add(innerLines);
+				GeometryUtil.SectionArray[member].SegmentGroups[group].Outlines.Add(segmentOutline);
+				GeometryUtil.SectionArray[member].SegmentGroups[group].RotatedOutlines.Add(segmentOutlineRotated);
 				return;
 			}
 
 			//just an outside face
 			if (outerFits)
 			{
-				GeometryUtil.SectionArray[member].TopGroups[group].OuterOutlines.Add(outline);
-				GeometryUtil.SectionArray[member].TopGroups[group].InnerOutlines.Add(outlineRotated);
+				GeometryUtil.SectionArray[member].SegmentGroups[group].Outlines.Add(outline);
+				GeometryUtil.SectionArray[member].SegmentGroups[group].RotatedOutlines.Add(outlineRotated);
 			}
 		}
 

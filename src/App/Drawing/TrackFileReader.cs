@@ -122,10 +122,10 @@ namespace App.Drawing {
                         GeometryUtil.SectionArray[sectionIndex].Height = 0;
                         GeometryUtil.SectionArray[sectionIndex].Placements = new List<GeometryUtil.SegmentPlacement>();
                         GeometryUtil.SectionArray[sectionIndex].Status = 0;
-                        GeometryUtil.SectionArray[sectionIndex].TopOutlines = new List<Vector3[]>();
-                        GeometryUtil.SectionArray[sectionIndex].BottomOutlines = new List<Vector3[]>();
-                        GeometryUtil.SectionArray[sectionIndex].TopGroups = new List<GeometryUtil.BoundaryLines>();
-                        GeometryUtil.SectionArray[sectionIndex].BottomGroups = new List<GeometryUtil.BoundaryLines>();
+                        GeometryUtil.SectionArray[sectionIndex].SegmentNodes = new List<Vector3[]>();
+                        GeometryUtil.SectionArray[sectionIndex].RotatedSegmentNodes = new List<Vector3[]>();
+                        GeometryUtil.SectionArray[sectionIndex].SegmentGroups = new List<GeometryUtil.BoundaryLines>();
+                        GeometryUtil.SectionArray[sectionIndex].InnerFaceGroups = new List<GeometryUtil.BoundaryLines>();
                     }
                 }
                 else if (tag == EmbeddedStrings.ReadText3692x12()) {
@@ -278,14 +278,14 @@ namespace App.Drawing {
         /// <summary>
         /// Hands the planned outlines back to the host: a text file in the temp folder under the
         /// name LoadModelFile reads, in the same encoding, replacing any file there. One line
-        /// per outline in a section's TopOutlines: the label of the outline's slot-0 node, then
+        /// per outline in a section's SegmentNodes: the label of the outline's slot-0 node, then
         /// x,y,z of each node.
         /// </summary>
         internal static void WriteResultFile() {
             string path = TextHelper.JoinPair02(TextHelper.GetTempFolderPath(), EmbeddedStrings.ReadText4726x22());
             string contents = "";
             for (int sectionIndex = 0; sectionIndex < GeometryUtil.SectionArray.Length; sectionIndex++) {
-                foreach (Vector3[] nodes in GeometryUtil.SectionArray[sectionIndex].TopOutlines) {
+                foreach (Vector3[] nodes in GeometryUtil.SectionArray[sectionIndex].SegmentNodes) {
                     string line = ResolveSegmentName(sectionIndex, nodes[0]);
                     for (int node = 0; node < nodes.Length; node++) {
                         line = TextHelper.JoinQuad01(line, ",", nodes[node].X.ToString(), ",");
