@@ -1845,30 +1845,30 @@ namespace App.Drawing
 
 			Vector3 depthDirection = cut.Normal.Cross(GeometryUtil.SectionArray[member].WidthDirection).Normalized();
 
-			GeometryUtil.LimitStateKind bottomKind = GeometryUtil.LimitStateKind.Point1;
-			GeometryUtil.LimitStateKind topKind = GeometryUtil.LimitStateKind.Point2;
+			GeometryUtil.LimitStateKind topKind = GeometryUtil.LimitStateKind.Point1;
+			GeometryUtil.LimitStateKind bottomKind = GeometryUtil.LimitStateKind.Point2;
 			// The limit-state pair sets how far down the web the flange band starts and ends.
 			// Whole-flange end pieces, stringer, interior flange and cantilever cases each use
 			// their own pair, and whole-flange end pieces take precedence over the rest.
 			if (wholeFlangeEnd)
 			{
-				bottomKind = GeometryUtil.LimitStateKind.Point3;
-				topKind = GeometryUtil.LimitStateKind.Point4;
+				topKind = GeometryUtil.LimitStateKind.Point3;
+				bottomKind = GeometryUtil.LimitStateKind.Point4;
 				if (cut.Kind == GeometryUtil.StressCase.Continuous)
 				{
-					bottomKind = GeometryUtil.LimitStateKind.Point9;
-					topKind = GeometryUtil.LimitStateKind.Point10;
+					topKind = GeometryUtil.LimitStateKind.Point9;
+					bottomKind = GeometryUtil.LimitStateKind.Point10;
 				}
 				if (GeometryUtil.SectionArray[member].IsCantilever == 1)
 				{
-					bottomKind = GeometryUtil.LimitStateKind.Point9;
-					topKind = GeometryUtil.LimitStateKind.Point10;
+					topKind = GeometryUtil.LimitStateKind.Point9;
+					bottomKind = GeometryUtil.LimitStateKind.Point10;
 				}
 			}
 			else if (cut.Kind == GeometryUtil.StressCase.Continuous)
 			{
-				bottomKind = GeometryUtil.LimitStateKind.Point7;
-				topKind = GeometryUtil.LimitStateKind.Point8;
+				topKind = GeometryUtil.LimitStateKind.Point7;
+				bottomKind = GeometryUtil.LimitStateKind.Point8;
 			}
 			else if (GeometryUtil.SectionArray[member].Flange == 1)//interior flange
 			{
@@ -1876,38 +1876,38 @@ namespace App.Drawing
 				{
 					if (innerFace)
 					{
-						bottomKind = GeometryUtil.LimitStateKind.Point17;
-						topKind = GeometryUtil.LimitStateKind.Point18;
+						topKind = GeometryUtil.LimitStateKind.Point17;
+						bottomKind = GeometryUtil.LimitStateKind.Point18;
 					}
 					else
 					{
-						bottomKind = GeometryUtil.LimitStateKind.Point15;
-						topKind = GeometryUtil.LimitStateKind.Point16;
+						topKind = GeometryUtil.LimitStateKind.Point15;
+						bottomKind = GeometryUtil.LimitStateKind.Point16;
 					}
 				}
 				else
 				{
-					bottomKind = GeometryUtil.LimitStateKind.Point5;
-					topKind = GeometryUtil.LimitStateKind.Point6;
+					topKind = GeometryUtil.LimitStateKind.Point5;
+					bottomKind = GeometryUtil.LimitStateKind.Point6;
 				}
 			}
 			else if (GeometryUtil.SectionArray[member].IsMultiBeam == 1)//exterior flanges on multi-beam bridges
 			{
 				if (innerFace)
 				{
-					bottomKind = GeometryUtil.LimitStateKind.Point13;
-					topKind = GeometryUtil.LimitStateKind.Point14;
+					topKind = GeometryUtil.LimitStateKind.Point13;
+					bottomKind = GeometryUtil.LimitStateKind.Point14;
 				}
 				else
 				{
-					bottomKind = GeometryUtil.LimitStateKind.Point11;
-					topKind = GeometryUtil.LimitStateKind.Point12;
+					topKind = GeometryUtil.LimitStateKind.Point11;
+					bottomKind = GeometryUtil.LimitStateKind.Point12;
 				}
 			}
 			else if (GeometryUtil.SectionArray[member].IsCantilever == 1)//cantilevers
 			{
-				bottomKind = GeometryUtil.LimitStateKind.Point7;
-				topKind = GeometryUtil.LimitStateKind.Point8;
+				topKind = GeometryUtil.LimitStateKind.Point7;
+				bottomKind = GeometryUtil.LimitStateKind.Point8;
 			}
 
 			int girder = member;
@@ -1916,24 +1916,24 @@ namespace App.Drawing
 				girder = FindStageGirder(member, cut);
 
 			double cosine = MathWrapper.CosineOfTilt(GeometryUtil.SectionArray[girder].TiltAngle());
-			// Both offsets are divided by the tilt cosine. For example, Depth 400 with a top
-			// capacity of 50 at cosine 0.8 gives a top offset of 437.5.
-			double bottomOffset = GeometryUtil.SectionArray[girder].CapacityFor(bottomKind) / cosine;
-			double topOffset = (GeometryUtil.SectionArray[girder].Depth - GeometryUtil.SectionArray[girder].CapacityFor(topKind)) / cosine;
+			// Both offsets are divided by the tilt cosine. For example, Depth 400 with a bottom
+			// capacity of 50 at cosine 0.8 gives a bottom offset of 437.5.
+			double topOffset = GeometryUtil.SectionArray[girder].CapacityFor(topKind) / cosine;
+			double bottomOffset = (GeometryUtil.SectionArray[girder].Depth - GeometryUtil.SectionArray[girder].CapacityFor(bottomKind)) / cosine;
 
 			if (side == 1)
 			{
-				nodes[1] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, topOffset));
-				nodes[2] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, topOffset));
-				nodes[3] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, bottomOffset));
-				nodes[4] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[1] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[2] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[3] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, topOffset));
+				nodes[4] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, topOffset));
 			}
 			else //side == -1
 			{
-				nodes[5] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, topOffset));
-				nodes[6] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, topOffset));
-				nodes[7] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, bottomOffset));
-				nodes[8] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[5] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[6] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, bottomOffset));
+				nodes[7] = Vector3.Add(plusFace, Vector3.Multiply(depthDirection, topOffset));
+				nodes[8] = Vector3.Add(minusFace, Vector3.Multiply(depthDirection, topOffset));
 			}
 
 			return center;
